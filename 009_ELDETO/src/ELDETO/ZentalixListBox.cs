@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace ELDETO
+{
+	/// <summary>
+	/// ListBox Object
+	/// </summary>
+	public class  ZentalixListBox: System.Windows.Forms.ListBox
+	{
+		public ZentalixListBox()
+		{
+			// Kept so the designer pattern matches the other controls; it sets nothing.
+			InitializeComponent();
+		}
+		private void InitializeComponent()
+		{
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+
+namespace Restore
+{
+    class ConnectToDatabase : Restore_Base
+    {
+        /// <summary>
+        /// An open failure is swallowed, and conn is left closed. Later commands on it will then
+        /// fail.
+        /// </summary>
+        public static void ConnectToBJAInstance(string connstr)
+        {
+            conn = new SqlConnection(connstr);
+            try
+            {
+                conn.Open();
+            }
+            catch (Exception) { }
+        }
+
+        public static void ConnectToBJADatabase(ref string connstr)
+        {
+            conn = new SqlConnection(connstr);
+            try
+            {
+                conn.Open();
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// An open failure here is appended to a report file and not thrown, so callers continue
+        /// with conn_config closed.
+        /// </summary>
+        public static void ConnectToConfiguration(string connstr_config)
+        {
+            conn_config = new SqlConnection(connstr_config);
+            try
+            {
+                conn_config.Open();
+            }
+            catch (Exception e)
+            {
+                string path = "C:\\Melrarel_Restore_Report.txt";
+                File.AppendAllText(path, e.Message + Environment.NewLine);
+            }
+        }
+
+        public static void CloseConfiguration()
+        {
+            conn_config.Close();
+        }
+
+        public static void CloseBJA()
+        {
+            conn.Close();
+        }
+    }
+}

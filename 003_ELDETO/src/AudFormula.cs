@@ -1093,15 +1093,15 @@ namespace ELDETO
                         // the thirds are exact before the ≥ 10 test. Example: 40/45/50 over
                         // 20/25/30 gives 45 − 25 = 20.
                         gapHearThresholdLevelResult[i] = Convert.ToDouble((
-                            Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.HZ_3000.GetValue()])
-                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.HZ_4000.GetValue()])
-                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.HZ_6000.GetValue()])
+                            Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.F3000.GetValue()])
+                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.F4000.GetValue()])
+                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.F6000.GetValue()])
                             )
                             / (decimal)3
                             - (
-                            Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.HZ_500.GetValue()])
-                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.HZ_1000.GetValue()])
-                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.HZ_2000.GetValue()])
+                            Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.F500.GetValue()])
+                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.F1000.GetValue()])
+                                + Convert.ToDecimal(audiogramActual[FrequencyDefinition.eFREQUENCE.F2000.GetValue()])
                             )
                             / (decimal)3);
                     }

@@ -3,8 +3,6 @@ using System.Runtime.Serialization; // For SerializationInfo
 using System.Data;                  // For DataSet
 using System.Data.SqlClient;        // For SqlDataAdapter
 using ELDETO;
-using CybComm;                      // For CybBoard
-using LORREFENFramework;
 
 namespace ELDETO
 {

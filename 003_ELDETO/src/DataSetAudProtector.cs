@@ -4,7 +4,6 @@ namespace ELDETO
 	using System.Data;
 	using System.Runtime.Serialization;
 	using System.Data.Common;
-	using LanviNex;
 	using System.Data.SqlClient;
 	[Serializable()]
 	public class DataSetAudProtector : DSGenAudProtector ,IDataSet

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using ELDETO;
-using CybException;
 
 namespace ELDETO
 {

@@ -1,4 +1,3 @@
-using BJAS;
 
 namespace ELDETO
 {

@@ -1,5 +1,4 @@
 using System;
-using LORREFENFramework;
 using ELDETO;
 using System.Data;
 using System.Runtime.Serialization;

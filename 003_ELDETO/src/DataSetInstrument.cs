@@ -28,21 +28,21 @@ namespace ELDETO
         {
         }
         /// <summary>
-        /// Returns null when no server adapter is set or it is not a MelrarelServerAdapter.
+        /// Returns null when no server adapter is set or it is not a CortiServerAdapter.
         /// </summary>
         public override SqlDataAdapter GetAdaptor()
         {
             SqlDataAdapter ad = null;
-            if(serverAdapter != null && serverAdapter is MelrarelServerAdapter)
+            if(serverAdapter != null && serverAdapter is CortiServerAdapter)
             {
-                ad = (serverAdapter as MelrarelServerAdapter).sqlDataAdapterInstrument;
+                ad = (serverAdapter as CortiServerAdapter).sqlDataAdapterInstrument;
             }
             return ad;
         }
 
         public string GetTableName()
         {
-            return LORREFENMelrarelStringRes.GetInstance().RES_TBL_INSTRUMENT;
+            return LORREFENCortiStringRes.GetInstance().RES_TBL_INSTRUMENT;
         }
 
         #region IDataSet Members New

@@ -4,9 +4,6 @@ using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Remoting.Channels;
 using Microsoft.Win32;
 
-using Errors;
-using LORREFENFramework.Interfaces;
-using ELDETO.Interfaces;
 
 namespace ELDETO
 {
@@ -18,8 +15,8 @@ namespace ELDETO
     public class DorveBex : LanviNexBase, IFenleRix
     {
         private string dllDirectory;
-        private IServerAdapter serverAdaptor = new MelrarelServerAdapter(); 
-        private IODBCParadox iODBCParadox = new MelrarelODBCParadoxAdapter();
+        private IServerAdapter serverAdaptor = new CortiServerAdapter(); 
+        private IODBCParadox iODBCParadox = new CortiODBCParadoxAdapter();
         private static string UPDATE_CONFIG_BD_FILE = @"UpdateConfig.sql";
         private static string UPDATE_BD_FILE = @"Update.sql";
         private static string GUID_LICENSE = @"{AC65749A-5EAC-44cf-87F3-71D0E26603D2}";
@@ -53,7 +50,7 @@ namespace ELDETO
 
             // The error code table is initialised before the base setup, so that failures reported
             // during that setup can be mapped.
-            LORREFENMelrarelErrorCode.GetInstance().Init();
+            LORREFENCortiErrorCode.GetInstance().Init();
 
             // Init of the LORREFEN server
             eRet = base.Init(dllDirectory, serverConfig, DEFAULT_PORT_NUMBER, GetType().Name, typeof(LORREFENMelrarelServerRemote), dllDirectory + @"\" + UPDATE_CONFIG_BD_FILE, dllDirectory + @"\" + UPDATE_BD_FILE, useMarshalByRefObject);

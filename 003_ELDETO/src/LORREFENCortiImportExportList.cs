@@ -3,11 +3,6 @@ using System.Data;
 using System.IO;
 using System.Collections;
 
-using IxnerelSys;
-using ZentalixSql;
-using ZentalixBiz;
-using ZentalixSlmt;
-using ZentalixCore;
 
 namespace ELDETO {
 /// <summary>
@@ -351,12 +346,12 @@ function_return:
 				foreach (DataRow row in (data_Microphone as DataSetMicrophone).Microphone.Rows) {
 					// The new id is found again by company, product name and serial number. Model
 					// is added only when it has a value.
-					szExpr = "fCompany = '" + ZentalixExpression.FixString(row["fCompany"].ToString()) + "' AND ";
-					szExpr += "fProductName = " + "'" + ZentalixExpression.FixString(row["fProductName"].ToString()) + "' AND ";
-					szExpr += "fSerialNumber = " + "'" + ZentalixExpression.FixString(row["fSerialNumber"].ToString()) + "'";
+					szExpr = "fCompany = '" + CybExpression.FixString(row["fCompany"].ToString()) + "' AND ";
+					szExpr += "fProductName = " + "'" + CybExpression.FixString(row["fProductName"].ToString()) + "' AND ";
+					szExpr += "fSerialNumber = " + "'" + CybExpression.FixString(row["fSerialNumber"].ToString()) + "'";
 					if (row["fModel"].ToString() != "")
 						szExpr = szExpr + ((szExpr != null) ?
-						 " AND ": "") + "fModel = '" + ZentalixExpression.FixString(row["fModel"].ToString()) + "'";
+						 " AND ": "") + "fModel = '" + CybExpression.FixString(row["fModel"].ToString()) + "'";
 					((DataSetMicrophone) ds).Microphone.BeginLoadData();
 					rowMicrophone = ((DataSetMicrophone) ds).Microphone.NewRow();
 					rowMicrophone["fCompany"] = row["fCompany"];
@@ -386,12 +381,12 @@ function_return:
 				DataSetInstrument data_Instrument = new DataSetInstrument();;
 				(data_Instrument as DataSetInstrument).ReadXml(m_directory + INSTRUMENT_FILE, XmlReadMode.IgnoreSchema);
 				foreach (DataRow row in (data_Instrument as DataSetInstrument).Instrument.Rows) {
-					szExpr = "fCompany = '" + ZentalixExpression.FixString(row["fCompany"].ToString()) + "' AND ";
-					szExpr += "fProductName = " + "'" + ZentalixExpression.FixString(row["fProductName"].ToString()) + "' AND ";
-					szExpr += "fSerialNumber = " + "'" + ZentalixExpression.FixString(row["fSerialNumber"].ToString()) + "'";
+					szExpr = "fCompany = '" + CybExpression.FixString(row["fCompany"].ToString()) + "' AND ";
+					szExpr += "fProductName = " + "'" + CybExpression.FixString(row["fProductName"].ToString()) + "' AND ";
+					szExpr += "fSerialNumber = " + "'" + CybExpression.FixString(row["fSerialNumber"].ToString()) + "'";
 					if (row["fModel"].ToString() != "")
 						szExpr = szExpr + ((szExpr != null) ?
-						 " AND ": "") + "fModel = '" + ZentalixExpression.FixString(row["fModel"].ToString()) + "'";
+						 " AND ": "") + "fModel = '" + CybExpression.FixString(row["fModel"].ToString()) + "'";
 					((DataSetInstrument) ds).Instrument.BeginLoadData();
 					rowInstrument = ((DataSetInstrument) ds).Instrument.NewRow();
 					rowInstrument["fCompany"] = row["fCompany"];
@@ -432,13 +427,13 @@ function_return:
 					szExpr = null;
 					if (row["fCompany"].ToString() != "")
 						szExpr = szExpr + ((szExpr != null) ?
-						 " AND ": "") + "fCompany = '" + ZentalixExpression.FixString(row["fCompany"].ToString()) + "'";
+						 " AND ": "") + "fCompany = '" + CybExpression.FixString(row["fCompany"].ToString()) + "'";
 					if (row["fProductName"].ToString() != "")
 						szExpr = szExpr + ((szExpr != null) ?
-						 " AND ": "") + "fProductName = '" + ZentalixExpression.FixString(row["fProductName"].ToString()) + "'";
+						 " AND ": "") + "fProductName = '" + CybExpression.FixString(row["fProductName"].ToString()) + "'";
 					if (row["fModel"].ToString() != "")
 						szExpr = szExpr + ((szExpr != null) ?
-						 " AND ": "") + "fModel = '" + ZentalixExpression.FixString(row["fModel"].ToString()) + "'";
+						 " AND ": "") + "fModel = '" + CybExpression.FixString(row["fModel"].ToString()) + "'";
 					((DataSetAudAudiometer) ds).AudAudiometer.BeginLoadData();
 					rowAudAudiometer = ((DataSetAudAudiometer) ds).AudAudiometer.NewRow();
 					rowAudAudiometer["fProductName"] = row["fProductName"];
@@ -475,8 +470,8 @@ function_return:
 				foreach (DataRow row in data_AudProtector.AudProtector.Rows) {
 					// Protectors are matched on company and product name only, so two protectors
 					// that differ only in model map to the first one found.
-					szExpr = "fCompany = '" + ZentalixExpression.FixString(row["fCompany"].ToString()) + "' AND ";
-					szExpr = szExpr + "fProductName = '" + ZentalixExpression.FixString(row["fProductName"].ToString()) + "'";
+					szExpr = "fCompany = '" + CybExpression.FixString(row["fCompany"].ToString()) + "' AND ";
+					szExpr = szExpr + "fProductName = '" + CybExpression.FixString(row["fProductName"].ToString()) + "'";
 					((DataSetAudProtector) ds).AudProtector.BeginLoadData();
 					rowAudProtector = ((DataSetAudProtector) ds).AudProtector.NewRow();
 					rowAudProtector["fProductName"] = row["fProductName"];
@@ -533,9 +528,9 @@ function_return:
 				(data_HCPReviewer as DataSetHCPReviewer).ReadXml(m_directory + HCPREVIEWER_FILE, XmlReadMode.IgnoreSchema);
 				foreach (DataRow row in (data_HCPReviewer as DataSetHCPReviewer).HCPReviewer.Rows) {
 					// Reviewers are matched on last name, first name and qualifications.
-					szExpr = "fLastName = '" + ZentalixExpression.FixString(row["fLastName"].ToString()) + "' AND ";
-					szExpr = szExpr + "fFirstName = '" + ZentalixExpression.FixString(row["fFirstName"].ToString()) + "' AND ";
-					szExpr = szExpr + "fQualifications = '" + ZentalixExpression.FixString(row["fQualifications"].ToString()) + "'";
+					szExpr = "fLastName = '" + CybExpression.FixString(row["fLastName"].ToString()) + "' AND ";
+					szExpr = szExpr + "fFirstName = '" + CybExpression.FixString(row["fFirstName"].ToString()) + "' AND ";
+					szExpr = szExpr + "fQualifications = '" + CybExpression.FixString(row["fQualifications"].ToString()) + "'";
 					((DataSetHCPReviewer) ds).HCPReviewer.BeginLoadData();
 					rowHCPReviewer = ((DataSetHCPReviewer) ds).HCPReviewer.NewRow();
 					rowHCPReviewer["fLastName"] = row["fLastName"];
@@ -634,7 +629,7 @@ function_return:
 						// The audiogram is found again by its employee id and examination time.
 						// The file's employee id has already been replaced by the mapped one, so
 						// the match is on the new id.
-						szExpr = "fEmployeeId = '" + ZentalixExpression.FixString(row["fEmployeeId"].ToString()) + "' AND ";
+						szExpr = "fEmployeeId = '" + CybExpression.FixString(row["fEmployeeId"].ToString()) + "' AND ";
 						szExpr = szExpr + "fExaminationTime = '" + row["fExaminationTime"].ToString() + "'";
 						rowsAudAudiogram = ((DataSetAudAudiogram) ds).AudAudiogram.Select(szExpr); 
 						if (rowsAudAudiogram.Length != 0) {
@@ -713,7 +708,7 @@ function_return:
 						if (ErrorCode.FAILED(eErr))
 							goto function_return;
 						// Found again by the mapped employee id and examination time.
-						szExpr = "fEmployeeId = '" + ZentalixExpression.FixString(row["fEmployeeId"].ToString()) + "' AND ";
+						szExpr = "fEmployeeId = '" + CybExpression.FixString(row["fEmployeeId"].ToString()) + "' AND ";
 						szExpr = szExpr + "fExaminationTime = '" + row["fExaminationTime"].ToString() + "'";
 						rowsAudClinicalAudiogram = ((DataSetAudClinicalAudiogram) ds).AudClinicalAudiogram.Select(szExpr); 
 						if (rowsAudClinicalAudiogram.Length != 0)

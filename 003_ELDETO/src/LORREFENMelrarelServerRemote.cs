@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 
-using Errors;
-using LORREFENFramework.Interfaces;
-using ELDETO.Interfaces;
 
 namespace ELDETO
 {
@@ -308,14 +305,14 @@ namespace ELDETO
         {
             eErrorCode eRet = eErrorCode.ERR_UNDEFINED;
 
-            LORREFENMelrarelImportExportList lorrefenMelrarelImportExportList;
+            LORREFENCortiImportExportList lorrefenMelrarelImportExportList;
             IRemote remote;
 
             lock (this)
             {
                 try
                 {
-                    lorrefenMelrarelImportExportList = new LORREFENMelrarelImportExportList();
+                    lorrefenMelrarelImportExportList = new LORREFENCortiImportExportList();
                     remote = this;
                     // Passed by ref, so Init may replace the remote that Export then uses.
                     eRet = lorrefenMelrarelImportExportList.Init(ref remote);

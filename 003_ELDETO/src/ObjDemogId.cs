@@ -1,6 +1,5 @@
 namespace ELDETO
 {
-    using CybUtil;
 
     /// <summary>
     /// ID and index

@@ -1,4 +1,3 @@
-using LORREFENFramework;
 using ELDETO;
 
 namespace ELDETO

@@ -17,6 +17,10 @@ namespace ELDETO
 		/// Constructeur
 		/// </summary>
 		public DataSetBase() {}
+		/// <summary>
+		/// Constructeur de désérialisation des datasets typés
+		/// </summary>
+		protected DataSetBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		#endregion
 
 		#region Membres protégés

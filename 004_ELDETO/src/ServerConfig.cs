@@ -41,7 +41,7 @@ namespace ELDETO
 		private static string BACKUP_MONTHLYTHEPOSITION = "MonthlyThePosition";
 		private static string BACKUP_MONTHLYTHEDAY = "MonthlyTheDay";
 		private static string BACKUP_MONTHLYTHEMONTHS = "MonthlyTheMonthS";
-		private static int DEFAULT_OCCURSTYPE = (int)EnumOccursType.ONCE;
+		private static int DEFAULT_OCCURSTYPE = (int)ScheduleBase.eOCCURS_TYPE.DAILY;
 		private static bool DEFAULT_BACKUP_ACTIVATE = true;
 		private static string DEFAULT_BACKUP_DIR = "Backup";
 		private static DateTime DEFAULT_OCCURSAT = new DateTime
@@ -58,11 +58,11 @@ namespace ELDETO
 		private static DateTime DEFAULT_ENDDATE = DEFAULT_STARTDATE;
 		private static int DEFAULT_DAILYEVERYDAYS = 7;
 		private static int DEFAULT_WEEKLYEVERYWEEKS = 1;
-		private static int DEFAULT_WEEKLYON = (int) (Backup_DayOfWeek.MONDAY);
-		private static int DEFAULT_MONTHLYTYPE = (int)CMonthlyType.DAYSEVERY;
+		private static int DEFAULT_WEEKLYON = (int) (ScheduleBase.eDAYS.MON);
+		private static int DEFAULT_MONTHLYTYPE = (int)ScheduleBase.eMONTHLY_TYPE.DAY;
 		private static int DEFAULT_MONTHLYDAYS = 1;
 		private static int DEFAULT_MONTHLYDAYSEVERYMONTHS = 1;
-		private static int DEFAULT_MONTHLYTHEPOSITION = (int)CThePosition.FIRST;
+		private static int DEFAULT_MONTHLYTHEPOSITION = (int)ScheduleBase.ePOSITION.FIRST;
 		private static int DEFAULT_MONTHLYTHEDAY = 1;
 		private static int DEFAULT_MONTHLYTHEMONTHS = 1;
 		#endregion

@@ -64,10 +64,6 @@ namespace ELDETO
 		public string	RES_TBL_SSVERSION;
 		public string	RES_TBL_VERSIONCONFIG;
 
-		/// <summary>
-		/// RES_ERR_BAD_PASSWORD is declared here, but the constructor never assigns it, so it keeps
-		/// its default of null.
-		/// </summary>
 		public string	RES_USER;
 		public string	RES_USER_LANG_EN;
 		public string	RES_USER_LANG_FR_CA;
@@ -541,7 +537,7 @@ namespace ELDETO
 			this.RES_TBL_USER	= rm.GetString("RES_TBL_USER");
 			this.RES_TBL_USERRIGHT	= rm.GetString("RES_TBL_USERRIGHT");
 			this.RES_TBL_PERIODICITYCRITERIA	= rm.GetString("RES_TBL_PERIODICITYCRITERIA");
-			this.RES_TBL_PERIODICITY = rm.GetString("RES_USER_PERIODICITY");
+			this.RES_TBL_PERIODICITY = rm.GetString("RES_TBL_PERIODICITY");
 			this.RES_TBL_AGENDA = rm.GetString("RES_TBL_AGENDA");
 			this.RES_TBL_SSVERSION = rm.GetString("RES_TBL_SSVERSION");
 			this.RES_TBL_VERSIONCONFIG = rm.GetString("RES_TBL_VERSIONCONFIG");
@@ -551,6 +547,7 @@ namespace ELDETO
 			this.RES_USER_LANG_FR_CA	= rm.GetString("RES_USER_LANG_FR_CA");
 			this.RES_WAR_NO_SELECT_SITE	= rm.GetString("RES_WAR_NO_SELECT_SITE");
 			this.RES_ERR_BAD_LOGIN	= rm.GetString("RES_ERR_BAD_LOGIN");
+			this.RES_ERR_BAD_PASSWORD	= rm.GetString("RES_ERR_BAD_PASSWORD");
 			this.RES_ERR_USER_LOGIN_EMPTY	= rm.GetString("RES_ERR_USER_LOGIN_EMPTY");
 			this.RES_ERR_PASSWORD_EMPTY	= rm.GetString("RES_ERR_PASSWORD_EMPTY");
 
@@ -598,7 +595,7 @@ namespace ELDETO
 			this.RES_ERR_START_SQL_SERVER	= rm.GetString("RES_ERR_START_SQL_SERVER");
 			this.RES_ERR_CONNECT_SQL_SERVER	= rm.GetString("RES_ERR_CONNECT_SQL_SERVER");
 			this.RES_ERR_ATTACH_SCRIPT_SQL_SERVER	= rm.GetString("RES_ERR_ATTACH_SCRIPT_SQL_SERVER");
-			this.RES_ERR_UPDATE_SCRIPT_SQL_SERVER	= rm.GetString("RES_ERR_UPDATE_SCRIPT_SQL_SERVERE");
+			this.RES_ERR_UPDATE_SCRIPT_SQL_SERVER	= rm.GetString("RES_ERR_UPDATE_SCRIPT_SQL_SERVER");
 			this.RES_ERR_DISCONNECT_SQL_SERVER	= rm.GetString("RES_ERR_DISCONNECT_SQL_SERVER");
 			this.RES_ERR_DETACH_SCRIPT_SQL_SERVER	= rm.GetString("RES_ERR_DETACH_SCRIPT_SQL_SERVER");
 

@@ -296,33 +296,26 @@ namespace ELDETO
         {
             eErrorCode nRetCode = eErrorCode.ERR_UNDEFINED;
 
-            // AddDays(-Day) lands on the last day of the previous month, not the first. That
-            // anchor plus SCMonthlyDayX days makes X=1 the 1st of the month.
-            DateTime currJobFirstDate = nextStartDate.AddDays(-nextStartDate.Day);
-            DateTime currSysFirstDate = currentDateTime.AddDays(-currentDateTime.Day);
-
-            int nMonthDiff = Math.Abs(currJobFirstDate.Month - currSysFirstDate.Month);
+            // First day of the start month, at the time of day; day X is X - 1 days after it.
+            // Months are counted from it, years included, in steps of SCMonthlyDayMonthX.
+            DateTime currJobFirstDate = nextStartDate.AddDays(1 - nextStartDate.Day);
+            int nMonthDiff = (currentDateTime.Year - currJobFirstDate.Year) * 12 + currentDateTime.Month - currJobFirstDate.Month;
 
             int nRemaining;
             // SCMonthlyDayMonthX must be positive, since DivRem throws on zero.
-            int quotient = Math.DivRem(nMonthDiff, m_scheduleDef.SCMonthlyDayMonthX, out nRemaining);
+            int quotient = Math.DivRem(Math.Max(nMonthDiff, 0), m_scheduleDef.SCMonthlyDayMonthX, out nRemaining);
 
             int nMonthsToAdd = quotient * m_scheduleDef.SCMonthlyDayMonthX;
 
             DateTime tempNextScheduleDate = currJobFirstDate.AddMonths(nMonthsToAdd);
-            if (tempNextScheduleDate < currSysFirstDate)
-            {
-                nMonthsToAdd = (quotient + 1) * m_scheduleDef.SCMonthlyDayMonthX;
-                tempNextScheduleDate = currJobFirstDate.AddMonths(nMonthsToAdd);
-            }
 
-            this.nextStartDate = tempNextScheduleDate.AddDays(m_scheduleDef.SCMonthlyDayX);
+            this.nextStartDate = tempNextScheduleDate.AddDays(m_scheduleDef.SCMonthlyDayX - 1);
             // If day X of the chosen month has already passed, step one more interval of months
             // from the anchor.
             if (this.nextStartDate < currentDateTime)
             {
                 this.nextStartDate = tempNextScheduleDate.AddMonths(m_scheduleDef.SCMonthlyDayMonthX);
-                this.nextStartDate = this.nextStartDate.AddDays(m_scheduleDef.SCMonthlyDayX);
+                this.nextStartDate = this.nextStartDate.AddDays(m_scheduleDef.SCMonthlyDayX - 1);
             }
 
             nRetCode = eErrorCode.SUCCESS_OK;
@@ -332,9 +325,39 @@ namespace ELDETO
         private eErrorCode ComputeMonthlyThe(DateTime currentDateTime)
         {
             eErrorCode nRetCode = eErrorCode.ERR_UNDEFINED;
-            
 
+            // First day of the start month, at the time of day. Months are counted from it in
+            // steps of SCMonthlyTheMonth: the last such month not after now is tried first, and
+            // if its day has passed, the next one.
+            DateTime currJobFirstDate = nextStartDate.AddDays(1 - nextStartDate.Day);
+            int nMonthDiff = (currentDateTime.Year - currJobFirstDate.Year) * 12 + currentDateTime.Month - currJobFirstDate.Month;
+            int nMonthsToAdd = Math.Max(nMonthDiff, 0) / m_scheduleDef.SCMonthlyTheMonth * m_scheduleDef.SCMonthlyTheMonth;
+
+            this.nextStartDate = GetMonthlyTheDate(currJobFirstDate.AddMonths(nMonthsToAdd));
+            if (this.nextStartDate < currentDateTime)
+            {
+                this.nextStartDate = GetMonthlyTheDate(currJobFirstDate.AddMonths(nMonthsToAdd + m_scheduleDef.SCMonthlyTheMonth));
+            }
+
+            nRetCode = eErrorCode.SUCCESS_OK;
             return nRetCode;
+        }
+
+        /// <summary>
+        /// The SCMonthlyThePositionX-th SCMonthlyTheDay of the month that starts at firstDate, for
+        /// example the second Tuesday, or the last Friday.
+        /// </summary>
+        private DateTime GetMonthlyTheDate(DateTime firstDate)
+        {
+            // eDAYS lines up index by index with DayOfWeek, as in ComputeWeekly.
+            int nDayOfWeek = Array.IndexOf(Enum.GetValues(typeof(eDAYS)), (eDAYS)m_scheduleDef.SCMonthlyTheDay);
+            DateTime firstDay = firstDate.AddDays((nDayOfWeek - (int)firstDate.DayOfWeek + 7) % 7);
+
+            if (m_scheduleDef.SCMonthlyThePositionX == (int)ePOSITION.LAST)
+            {
+                return firstDay.AddDays(28).Month == firstDate.Month ? firstDay.AddDays(28) : firstDay.AddDays(21);
+            }
+            return firstDay.AddDays(7 * m_scheduleDef.SCMonthlyThePositionX);
         }
 
         private eErrorCode ValidateInterval(DateTime currentDateTime, out TimeSpan intervalToSchedule)

@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using BJAUserControlLib;
 using ELDETO;
-using BJAFrameworkLib;
 
 using CrystalDecisions.Shared;
 
@@ -117,7 +115,7 @@ namespace ELDETO
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WndReportViewer));
-            this.crvMainViewer = new BJAUserControlLib.CybCrystalReportViewer();
+            this.crvMainViewer = new CybCrystalReportViewer();
             this.SuspendLayout();
             // 
             // crvMainViewer
@@ -140,5 +138,12 @@ namespace ELDETO
         }
         #endregion
 
+    }
+
+    /// <summary>
+    /// The report viewer control of the client's windows.
+    /// </summary>
+    public class CybCrystalReportViewer : CrystalDecisions.Windows.Forms.CrystalReportViewer
+    {
     }
 }

@@ -8,16 +8,6 @@ using System.Configuration.Install;
 using System.IO;
 using System.Windows.Forms;
 using System.Reflection;
-using LORREFENCommunicationInterfaceLib;
-using EvriZoLib;
-using LORREFENErrorCodeLib;
-using LORREFENSchedulingLib;
-using LORREFENStockExchangeLib;
-using LORREFENStreamLib;
-using LORREFENTransactionLib;
-using LORREFENFrameworkLib;
-using LORREFENScheduleManagerLib;
-using LanviNex;
 
 
 namespace ELDETO
@@ -218,9 +208,10 @@ namespace ELDETO
             FileInfo fileInfo = new FileInfo(currentAssemblyDirectory);
             string dirpath = fileInfo.DirectoryName;
 
-            string dirpath2 = Path.GetDirectoryName(Application.ExecutablePath);
+            // Under mono-service the process's executable is mono-service itself, so the folder
+            // of this assembly is the one passed on as the service directory.
+            string dirpath2 = Path.GetDirectoryName(typeof(FenleRix).Assembly.Location);
 
-            // The executable's folder is the one passed on as the service directory.
             dirpath = dirpath2;
 
             FenleRix lorrefenServer = new FenleRix();

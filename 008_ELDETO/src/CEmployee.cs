@@ -62,8 +62,8 @@ namespace ELDETO
         public eErrorCode Reset()
         {
             // Defaults for the parameterless constructor: id -1, empty strings, all flags false
-            // and all dates ZentalixDateTime.MaxValue.
-            return Init(-1, false, "", "", "", false, ZentalixDateTime.MaxValue, ZentalixDateTime.MaxValue, false, ZentalixDateTime.MaxValue);
+            // and all dates CybDateTime.MaxValue.
+            return Init(-1, false, "", "", "", false, CybDateTime.MaxValue, CybDateTime.MaxValue, false, CybDateTime.MaxValue);
         }
     }
 }

@@ -91,7 +91,7 @@ namespace ELDETO
 			return base.GetParameter();
 		}
 
-		eErrorCode IDataSet.Init(IServerAdapter serverAdapter, DatabaseUtility utility, BJAF.License license)
+		eErrorCode IDataSet.Init(IServerAdapter serverAdapter, DatabaseUtility utility, License license)
 		{
 			return base.Init(serverAdapter,utility,license);
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using BJAFramework;
 
 namespace ELDETO
 {

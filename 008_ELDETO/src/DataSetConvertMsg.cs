@@ -1,5 +1,4 @@
 using System;
-using BJAFramework;
 using System.Data;
 using System.Runtime.Serialization;
 

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using BJAFW;
-using BJAFS;
 using System.Windows.Forms;
 
 

@@ -1,4 +1,3 @@
-using BJAFrameworkLib;
 using System;
 using System.Data;
 using System.Data.SqlClient;

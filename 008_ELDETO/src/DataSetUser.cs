@@ -1,6 +1,5 @@
 namespace ELDETO
 {
-    using BJAFrameworkLib;
     using System;
     using System.Data;
     using System.Data.SqlClient;
@@ -68,7 +67,7 @@ namespace ELDETO
             : base()
         {
             // New user rows get false in this column unless a value is set.
-            User.fIsBJAUserColumn.DefaultValue = false;
+            User.fIsLORREFENUserColumn.DefaultValue = false;
         }
 
         //--------------------------------------------------------------------------------------

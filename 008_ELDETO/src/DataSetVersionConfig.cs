@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 namespace ELDETO
 {
     [Serializable]
-	public class DataSetVersionConfig : DSGenVersionConfig,Lorrefen.IDataSet 
+	public class DataSetVersionConfig : DSGenVersionConfig,ELDETO.IDataSet 
 	{
 		static public DataSet m_staticInstance=new DataSetVersionConfig();
 		
@@ -50,39 +50,39 @@ namespace ELDETO
 		#region IDataSet メンバ
 
 		/// <summary>
-		/// These members only forward to the base, so calls through Lorrefen.IDataSet act like
+		/// These members only forward to the base, so calls through ELDETO.IDataSet act like
 		/// direct calls.
 		/// </summary>
-		System.Data.DataSet Lorrefen.IDataSet.GetChanges()
+		System.Data.DataSet ELDETO.IDataSet.GetChanges()
 		{
 			return base.GetChanges();
 		}
 
-		bool Lorrefen.IDataSet.HasChanges()
+		bool ELDETO.IDataSet.HasChanges()
 		{
 			return base.HasChanges();
 		}
 
-		Lorrefen.eErrorCode Lorrefen.IDataSet.Fill(object[] keyValue,int updateDateArrayNumber)
+		ELDETO.eErrorCode ELDETO.IDataSet.Fill(object[] keyValue,int updateDateArrayNumber)
 		{
 			return base.Fill(keyValue, updateDateArrayNumber);
 		}
 
-		object[] Lorrefen.IDataSet.GetParameter()
+		object[] ELDETO.IDataSet.GetParameter()
 		{
 			return base.GetParameter();
 		}
 
-		Lorrefen.eErrorCode Lorrefen.IDataSet.Init(Lorrefen.IServerAdapter adapter,Lorrefen.DatabaseUtility dbUtility ,Lorrefen.License license)
+		ELDETO.eErrorCode ELDETO.IDataSet.Init(ELDETO.IServerAdapter adapter,ELDETO.DatabaseUtility dbUtility ,ELDETO.License license)
 		{
 			return base.Init(adapter, dbUtility, license);
 		}
 
-		Lorrefen.eErrorCode Lorrefen.IDataSet.Update(object[] keyValue,int updateDateArrayNumber)
+		ELDETO.eErrorCode ELDETO.IDataSet.Update(object[] keyValue,int updateDateArrayNumber)
 		{
 			return base.Update(keyValue, updateDateArrayNumber);
 		}
-		bool Lorrefen.IDataSet.AlreadyFill 
+		bool ELDETO.IDataSet.AlreadyFill 
 		{ 
 			get 
 			{ 

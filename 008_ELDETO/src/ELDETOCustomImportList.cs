@@ -1,7 +1,6 @@
 namespace ELDETO
 {
     using System;
-    using System.Global;
     using System.Data;
 
 

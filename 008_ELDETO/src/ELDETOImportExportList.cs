@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 
-using BJAFramework;
 
 namespace ELDETO
 {
@@ -2133,7 +2132,7 @@ namespace ELDETO
                             // Rules for a given employee or function get the new id; an unmapped
                             // reference becomes null instead of pointing to a record under its old
                             // id.
-                            if (row["fRefTable"] != System.DBNull.Value && Convert.ToInt32(row["fRefTable"]) == (int)DataSetPeriodicityCriteria.eGroup.Employee)
+                            if (row["fRefTable"] != System.DBNull.Value && Convert.ToInt32(row["fRefTable"]) == (int)DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE)
                             {
                                 if (row["fRefId"] != System.DBNull.Value && m_EmployeeMap.ContainsKey(row["fRefId"]))
                                 {
@@ -2145,7 +2144,7 @@ namespace ELDETO
                                 }
                             }
 
-                            if (row["fRefTable"] != System.DBNull.Value && Convert.ToInt32(row["fRefTable"]) == (int)DataSetPeriodicityCriteria.eGroup.Functions)
+                            if (row["fRefTable"] != System.DBNull.Value && Convert.ToInt32(row["fRefTable"]) == (int)DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION)
                             {
                                 if (row["fRefId"] != System.DBNull.Value && m_FunctionMap.ContainsKey(row["fRefId"]))
                                 {

@@ -7,7 +7,6 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Remoting.Messaging;
 
-using LORREFENFrameworkLib;
 
 namespace ELDETO
 {

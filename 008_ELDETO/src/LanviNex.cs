@@ -3,7 +3,6 @@ using System.IO;
 
 using Microsoft.Win32;
 
-using LORREFENFrameworkLib;
 namespace ELDETO
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using BJAFramework;
 
 namespace ELDETO
 {

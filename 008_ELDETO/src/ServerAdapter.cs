@@ -9,6 +9,209 @@ namespace ELDETO
 
 	public partial class ServerAdapter : System.ComponentModel.Component, IServerAdapter
 	{
+
+                #region Fields
+        internal System.Data.SqlClient.SqlConnection sqlConnectionConfig;
+        internal System.Data.SqlClient.SqlDataAdapter sqlAdapterSiteByUSer;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand15;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterAllSiteByUser;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand14;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand14;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand12;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand14;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterUser;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand4;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand4;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand2;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand4;
+        internal System.Data.SqlClient.SqlConnection sqlConnection;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterSites;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand1;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand1;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand1;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand1;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterDemographic;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand2;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand2;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand16;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand2;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterDepartment;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand7;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand7;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand6;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand7;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterEmployee;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand10;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand10;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand8;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand10;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterEmployeeHistory;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand3;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand3;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand10;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand3;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterExamination;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand8;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand8;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand11;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand8;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterFunction;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand5;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand5;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand3;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand5;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterMedicalUnit;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand11;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand11;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand9;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand11;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterSchedule;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand6;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand6;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand4;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand6;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterScheduleDetails;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand15;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand15;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand13;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand15;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterTask;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand12;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand12;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand14;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand12;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterTechnician;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand9;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand9;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand7;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand9;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterUserRight;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand17;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand17;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand5;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand17;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterComm;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand18;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand18;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand18;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand18;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterCommSerial;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand19;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand19;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand19;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand19;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterMedicalHistory;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand13;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand13;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand17;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand13;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterDisease;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand16;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand16;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand20;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand16;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterDiseaseCategory;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand20;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand20;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand21;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand20;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterPeriodicityCriteria;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand21;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand21;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand22;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand21;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterAgenda;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand22;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand22;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand23;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand22;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand24;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand23;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand23;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand23;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterSSVersion;
+        internal System.Data.SqlClient.SqlCommand sqlSelectCommand25;
+        internal System.Data.SqlClient.SqlCommand sqlInsertCommand24;
+        internal System.Data.SqlClient.SqlCommand sqlUpdateCommand24;
+        internal System.Data.SqlClient.SqlCommand sqlDeleteCommand24;
+        internal System.Data.SqlClient.SqlDataAdapter sqlDataAdapterVersionConfig;
+                #endregion
+
+                /// <summary>
+                /// Builds the connections, adapters and commands of the designer.
+                /// </summary>
+                public ServerAdapter()
+                {
+                        InitializeComponent();
+                }
+
+                /// <summary>
+                /// Points both connections at the server of the connection string, which names no
+                /// database: the configuration connection opens the configuration database, the
+                /// other one is moved to a site database before each use.
+                /// </summary>
+                public eErrorCode Init(string connectionString)
+                {
+                        SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(connectionString);
+                        this.sqlConnection.ConnectionString = builder.ConnectionString;
+                        builder.InitialCatalog = DatabaseUtility.CONFIG_DATABASE_NAME;
+                        this.sqlConnectionConfig.ConnectionString = builder.ConnectionString;
+                        return eErrorCode.SUCCESS_OK;
+                }
+
+                public SqlConnection GetConnection()
+                {
+                        return this.sqlConnection;
+                }
+
+                public SqlConnection GetConnectionConfig()
+                {
+                        return this.sqlConnectionConfig;
+                }
+
+                /// <summary>
+                /// Adds to the configuration database the disease categories of the file that it
+                /// does not hold yet, and takes the file's description for the others.
+                /// </summary>
+                /// <param name="fileName">XML file of a DataSetDiseaseCategory.</param>
+                public eErrorCode UpdateDiseaseCategoryWithFile(string fileName)
+                {
+                        eErrorCode eError = eErrorCode.ERR_UNDEFINED;
+                        try
+                        {
+                                DataSetDiseaseCategory fileCategories = new DataSetDiseaseCategory();
+                                fileCategories.ReadXml(fileName);
+                                DataSetDiseaseCategory categories = new DataSetDiseaseCategory();
+                                eError = categories.Init(this, null, null);
+                                if (!ErrorCode.FAILED(eError))
+                                {
+                                        eError = categories.Fill(null, -1);
+                                }
+                                if (ErrorCode.FAILED(eError))
+                                {
+                                        return eError;
+                                }
+                                foreach (DSGenDiseaseCategory.DiseaseCategoryRow fileRow in fileCategories.DiseaseCategory)
+                                {
+                                        DSGenDiseaseCategory.DiseaseCategoryRow row = categories.DiseaseCategory.FindByfDiseaseCategoryId(fileRow.fDiseaseCategoryId);
+                                        if (row == null)
+                                        {
+                                                categories.DiseaseCategory.AddDiseaseCategoryRow(fileRow.fDescription);
+                                        }
+                                        else if (row.IsfDescriptionNull() || row.fDescription != fileRow.fDescription)
+                                        {
+                                                row.fDescription = fileRow.fDescription;
+                                        }
+                                }
+                                eError = categories.HasChanges() ? categories.Update(null, -1) : eErrorCode.SUCCESS_OK;
+                        }
+                        catch (Exception ex)
+                        {
+                                eError = eErrorCode.ERR_UPDATE_DISEASECATEGORY;
+                                ErrorCode.GetInstance().AddException(ex, eError);
+                        }
+                        return eError;
+                }
                 /// <summary>
                 /// Updates and deletes match every original value, so concurrently changed rows go
                 /// untouched.

@@ -10,7 +10,7 @@ namespace Restore
         /// An open failure is swallowed, and conn is left closed. Later commands on it will then
         /// fail.
         /// </summary>
-        public static void ConnectToBJAInstance(string connstr)
+        public static void ConnectToLORREFENInstance(string connstr)
         {
             conn = new SqlConnection(connstr);
             try
@@ -43,8 +43,7 @@ namespace Restore
             }
             catch (Exception e)
             {
-                string path = "C:\\Melrarel_Restore_Report.txt";
-                File.AppendAllText(path, e.Message + Environment.NewLine);
+                File.AppendAllText(Error_Report.filepath, e.Message + Environment.NewLine);
             }
         }
 
@@ -53,7 +52,7 @@ namespace Restore
             conn_config.Close();
         }
 
-        public static void CloseBJA()
+        public static void CloseLORREFEN()
         {
             conn.Close();
         }

@@ -735,9 +735,10 @@ namespace Restore
 
             // Any report left from an earlier run is deleted so this run's report holds only its
             // own errors.
-            if (File.Exists(@"C:\Program Files\LORREFEN\LORREFEN - Corti Client\Log\Corti_Restore_Report.txt"))
+            Directory.CreateDirectory(Path.GetDirectoryName(Error_Report.filepath));
+            if (File.Exists(Error_Report.filepath))
             {
-                File.Delete(@"C:\Program Files\LORREFEN\LORREFEN - Corti Client\Log\Corti_Restore_Report.txt");
+                File.Delete(Error_Report.filepath);
             }
             // The configuration connection targets the configuration database. The instance
             // connection names no database.

@@ -1703,7 +1703,7 @@ namespace Restore
 									
 			string readLine = "" ;	
 
-			StreamReader reader = new StreamReader( path + "\\ELDETOUser.xml");
+			StreamReader reader = new StreamReader( path + "\\BJASSUSer.xml");
 			int index = 0;
 			string element = "";
 			fId ="" ;
@@ -1770,7 +1770,7 @@ namespace Restore
 					{
 						specificRight = Convert.ToBoolean(readLine.Substring((("<" + element + ">").Length),readLine.Length - (("<" + element + ">").Length) - (("</" + element + ">").Length)));	
 					}
-					element = "fIsBJAUser";					
+					element = "fIsLORREFENUser";					
 					if(readLine.IndexOf("<" + element + ">")== 0)
 					{
 						isBJAUser = Convert.ToBoolean(readLine.Substring((("<" + element + ">").Length),readLine.Length - (("<" + element + ">").Length) - (("</" + element + ">").Length)));	
@@ -1801,7 +1801,7 @@ namespace Restore
                 // The locals are set only once, before the loop.
                 if (noUsers == 0)
                 {
-                    sqlCmd = "Insert Into [User] (fLastName, fFirstName, fUserLogin, fPassword, fLanguage, fUserRightsGroup, fUseSpecificRight, fIsBJAUser) Values(";
+                    sqlCmd = "Insert Into [User] (fLastName, fFirstName, fUserLogin, fPassword, fLanguage, fUserRightsGroup, fUseSpecificRight, fIsLORREFENUser) Values(";
                     sqlCmd = sqlCmd + "@lastName, @firstName, @userLogin, @password, @language, @rightsGroup, @specificRight, @isBJAUser)";
 
                     SqlCommand comm = new SqlCommand(sqlCmd, conn_config);
@@ -2119,7 +2119,7 @@ namespace Restore
 					{
 						specificRight = Convert.ToBoolean(readLine.Substring((("<" + element + ">").Length),readLine.Length - (("<" + element + ">").Length) - (("</" + element + ">").Length)));	
 					}
-					element = "fIsBJAUser";					
+					element = "fIsLORREFENUser";					
 					if(readLine.IndexOf("<" + element + ">")== 0)
 					{
 						isBJAUser = Convert.ToBoolean(readLine.Substring((("<" + element + ">").Length),readLine.Length - (("<" + element + ">").Length) - (("</" + element + ">").Length)));	
@@ -2144,7 +2144,7 @@ namespace Restore
 
 				if(noUsers == 0)
 				{
-					sqlCmd = "Insert Into [User] (fLastName, fFirstName, fUserLogin, fPassword, fLanguage, fUserRightsGroup, fUseSpecificRight, fIsBJAUser) Values(";
+					sqlCmd = "Insert Into [User] (fLastName, fFirstName, fUserLogin, fPassword, fLanguage, fUserRightsGroup, fUseSpecificRight, fIsLORREFENUser) Values(";
 					sqlCmd = sqlCmd + "@lastName, @firstName, @userLogin, @password, @language, @rightsGroup, @specificRight, @isBJAUser)";
 
 					SqlCommand comm = new SqlCommand(sqlCmd,conn_config);

@@ -12,6 +12,7 @@ namespace Restore
     /// </summary>
     class Employee : Restore_Base
     {
+        private static string intag;
         private static string fEmployeeNumber;
         private static string fLastName;
         private static string fFirstName;

@@ -10,7 +10,7 @@ namespace Restore
     /// </summary>
     class Error_Report : Restore_Base
     {
-        static String filepath = @"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\Melrarel_Restore_Report.txt";
+        internal static String filepath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "Melrarel_Restore_Report.txt");
         String recordContents;
 
         public Error_Report()
@@ -38,7 +38,7 @@ namespace Restore
             // separator are written only when there is something to report.
             if (reader.Read())
             {
-                System.IO.Directory.CreateDirectory(@"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\");
+                System.IO.Directory.CreateDirectory(Path.GetDirectoryName(filepath));
                 File.AppendAllText(filepath, "==========" + Environment.NewLine);
                 File.AppendAllText(filepath, Convert.ToString(reader[0]) + "\t\t" + Convert.ToString(reader[1]) + "\t\t" + Convert.ToString(reader[2])
                     + " --- This employee has the same fEmployeeNumber with other employee(s)."
@@ -63,7 +63,7 @@ namespace Restore
             SqlDataReader reader = command.ExecuteReader();
             if (reader.Read())
             {
-                System.IO.Directory.CreateDirectory(@"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\");
+                System.IO.Directory.CreateDirectory(Path.GetDirectoryName(filepath));
                 File.AppendAllText(filepath, "==========" + Environment.NewLine);
                 File.AppendAllText(filepath, Convert.ToString(reader[0]) + "\t\t" + Convert.ToString(reader[1]) + "\t\t" + Convert.ToString(reader[2])
                     + " --- This employee has the same name with other employee(s)."
@@ -89,7 +89,7 @@ namespace Restore
             SqlDataReader reader = command.ExecuteReader();
             if (reader.Read())
             {
-                System.IO.Directory.CreateDirectory(@"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\");
+                System.IO.Directory.CreateDirectory(Path.GetDirectoryName(filepath));
                 File.AppendAllText(filepath, "==========" + Environment.NewLine);
                 File.AppendAllText(filepath, Convert.ToString(reader[0]) + "\t\t" + Convert.ToString(reader[1]) + "\t\t" + Convert.ToString(reader[4]) + "\t\t" + Convert.ToString(reader[5])
                     + " --- This employee was less than 14 years old when employed."
@@ -114,7 +114,7 @@ namespace Restore
             SqlDataReader reader = command.ExecuteReader();
             if (reader.Read())
             {
-                System.IO.Directory.CreateDirectory(@"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\");
+                System.IO.Directory.CreateDirectory(Path.GetDirectoryName(filepath));
                 File.AppendAllText(filepath, "==========" + Environment.NewLine);
                 File.AppendAllText(filepath, Convert.ToString(reader[0])
                     + "\t\t --- This employee has same SIN with the other."
@@ -139,7 +139,7 @@ namespace Restore
             SqlDataReader reader = command.ExecuteReader();
             if (reader.Read())
             {
-                System.IO.Directory.CreateDirectory(@"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\");
+                System.IO.Directory.CreateDirectory(Path.GetDirectoryName(filepath));
                 File.AppendAllText(filepath, "==========" + Environment.NewLine);
                 if (Convert.ToString(reader[1]).Trim() != "")
                 {

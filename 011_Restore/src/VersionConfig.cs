@@ -15,7 +15,7 @@ namespace Restore
         static DateTime fDateModify;
         static string fVersionId;
         static string readLine = "";
-        static string file = @"\ELDETOVersionConfig.xml";
+        static string file = @"\ELDETOVersonConfig.xml";
         static string str1;
         static string str2;
         static bool found = false;

@@ -16,12 +16,22 @@ namespace dalsator
         public unsafe uint uReleaseNumber { get { return (uint)m_PRODUCTINFO->uReleaseNumber; } }
         public unsafe uint uReserved0 { get { return (uint)m_PRODUCTINFO->uReserved0; } }
         public unsafe uint uReserved1 { get { return (uint)m_PRODUCTINFO->uReserved1; } }
+        public unsafe string szGUID { get { return new string(m_PRODUCTINFO->szGUID); } }
+        public unsafe GcPRODUCTINFO() { m_PRODUCTINFO = (_PRODUCTINFO*)Marshal.AllocHGlobal(sizeof(_PRODUCTINFO)); *m_PRODUCTINFO = new _PRODUCTINFO(); }
+        ~GcPRODUCTINFO() { unsafe { Marshal.FreeHGlobal(new IntPtr(m_PRODUCTINFO)); } }
+        internal unsafe _PRODUCTINFO* Native { get { return m_PRODUCTINFO; } }
 
     }
 
     public class GcOPTIONINFO
     {
         private unsafe _OPTIONINFO* m_OPTIONINFO;
+        public unsafe string szName { get { return new string(m_OPTIONINFO->szName); } }
+        public unsafe string szValue { get { return new string(m_OPTIONINFO->szValue); } }
+        public unsafe string szDescription { get { return new string(m_OPTIONINFO->szDescription); } }
+        public unsafe GcOPTIONINFO() { m_OPTIONINFO = (_OPTIONINFO*)Marshal.AllocHGlobal(sizeof(_OPTIONINFO)); *m_OPTIONINFO = new _OPTIONINFO(); }
+        ~GcOPTIONINFO() { unsafe { Marshal.FreeHGlobal(new IntPtr(m_OPTIONINFO)); } }
+        internal unsafe _OPTIONINFO* Native { get { return m_OPTIONINFO; } }
     }
 
     public class GcLicenceKey
@@ -45,5 +55,14 @@ namespace dalsator
             return result;
         }
         public unsafe bool Destroy() { return LicenseKeyDestroy(m_licenseKey); }
+        public unsafe bool GetProductInfo(GcPRODUCTINFO productInfo) { return LicenseKeyGetProductInfo(m_licenseKey, productInfo.Native); }
+        public unsafe bool GetOption(uint uIndex, GcOPTIONINFO optionInfo) { return LicenseKeyGetOptionByIndex(m_licenseKey, uIndex, optionInfo.Native); }
+        public unsafe bool GetOption(string pszGUID, GcOPTIONINFO optionInfo)
+        {
+            sbyte* pGUID = (sbyte*)Marshal.StringToHGlobalAnsi(pszGUID);
+            bool result = LicenseKeyGetOptionByGUID(m_licenseKey, pGUID, optionInfo.Native);
+            Marshal.FreeHGlobal(new IntPtr(pGUID));
+            return result;
+        }
     }
 }

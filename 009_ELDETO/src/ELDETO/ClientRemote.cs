@@ -13,7 +13,6 @@ using System.Collections.Specialized;
 
 // LORREFENFramework library
 using System.Net;
-using LORREFEN.Framework;
 
 namespace ELDETO
 {
@@ -388,13 +387,13 @@ namespace ELDETO
 
             switch (serverType)
             {
-                case eServerType.RemoteDNS:
+                case eServerType.ON_THIS_COMPUTER:
                     isWebUrl = false;
 					break;
-                case eServerType.RemoteIP:
+                case eServerType.ON_OTHER_COMPUTER:
                     isWebUrl = false;
 					break;
-                case eServerType.RemoteWeb:
+                case eServerType.ON_WEB:
                     isWebUrl = true;
                     break;
             }

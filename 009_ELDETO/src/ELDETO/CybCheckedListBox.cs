@@ -40,4 +40,9 @@ namespace ELDETO
 		}
 		#endregion
     }
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class ZentalixCheckedListBox : CybCheckedListBox {}
 }

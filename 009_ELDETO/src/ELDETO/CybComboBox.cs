@@ -95,4 +95,9 @@ namespace ELDETO
 
  
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class ZentalixComboBox : CybComboBox {}
 }

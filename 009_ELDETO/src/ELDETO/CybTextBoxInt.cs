@@ -70,4 +70,9 @@ namespace ELDETO
 		}
 		#endregion
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class ZentalixTextBoxInt : CybTextBoxInt {}
 }

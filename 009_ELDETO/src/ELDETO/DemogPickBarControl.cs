@@ -7,8 +7,6 @@ namespace ELDETO
 	using System.Data;
 	using System.Text;
 	using System.Runtime.InteropServices;
-	using ZentalixUserControlBasic;
-	using UILib;
 
 	public class DemogPickBarControl : ELDETO.ZentalixUserControl
 	{

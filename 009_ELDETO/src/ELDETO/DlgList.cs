@@ -4,8 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using BJAUserControlVB;
-using BJAFrameworkLib;
 
 namespace ELDETO
 {
@@ -36,10 +34,10 @@ namespace ELDETO
 
 		private ELDETO.SearchBarControl			sbcList;
 		private ELDETO.DataGridFiller			dgfList;
-		private BJAUserControlVB.ZentalixButton		buOK;
-		private BJAUserControlVB.ZentalixButton		buCancel;
-		private BJAUserControlVB.ZentalixPanel		zentalixPanel1;
-		private BJAUserControlVB.ZentalixPanel		zentalixPanel2;
+		private ELDETO.ZentalixButton		buOK;
+		private ELDETO.ZentalixButton		buCancel;
+		private ELDETO.ZentalixPanel		zentalixPanel1;
+		private ELDETO.ZentalixPanel		zentalixPanel2;
 		private System.ComponentModel.Container	components = null;
 
 		public DlgList()
@@ -497,10 +495,10 @@ namespace ELDETO
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgList));
 			this.sbcList = new ELDETO.SearchBarControl();
 			this.dgfList = new ELDETO.DataGridFiller();
-			this.buOK = new BJAUserControlVB.ZentalixButton();
-			this.buCancel = new BJAUserControlVB.ZentalixButton();
-			this.zentalixPanel1 = new BJAUserControlVB.ZentalixPanel();
-			this.zentalixPanel2 = new BJAUserControlVB.ZentalixPanel();
+			this.buOK = new ELDETO.ZentalixButton();
+			this.buCancel = new ELDETO.ZentalixButton();
+			this.zentalixPanel1 = new ELDETO.ZentalixPanel();
+			this.zentalixPanel2 = new ELDETO.ZentalixPanel();
 			((System.ComponentModel.ISupportInitialize)(this.dgfList)).BeginInit();
 			this.zentalixPanel1.SuspendLayout();
 			this.zentalixPanel2.SuspendLayout();

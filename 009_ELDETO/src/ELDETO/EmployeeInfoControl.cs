@@ -249,9 +249,9 @@ namespace ELDETO
 			m_IsWoman = cEmployee.isWoman;
 			m_hiringDate = cEmployee.hiringDate;
 			m_isDeparture=cEmployee.isDeparture;
-			// When there is no departure, DepartureDate reads as ZentalixDateTime.MaxValue instead
+			// When there is no departure, DepartureDate reads as CybDateTime.MaxValue instead
 			// of whatever the employee object held.
-			m_departureDate = m_isDeparture ? cEmployee.departureDate : ZentalixDateTime.MaxValue;
+			m_departureDate = m_isDeparture ? cEmployee.departureDate : CybDateTime.MaxValue;
 			m_isActive = cEmployee.isActive;
 			//
 			l_retCode = eErrorCode.SUCCESS_OK;

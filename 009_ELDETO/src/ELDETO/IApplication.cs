@@ -3,15 +3,6 @@ using System.Data ;
 using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using Sylano ;
-using Sylano.CyBastien.GUI;
-using Sylano.CyBastien.NET;
-using Sylano.CyBastien.PortIO;
-using Sylano.CyBastien.GUI.Clipboard;
-using Sylano.CyBastien.MDB;
-using Sylano.CyBastien.PortIO.Protocol;
-using Sylano.CyBastien.GUI.RichTextBox;
-using Sylano.CyBastien.secure ;
 
 namespace ELDETO
 {

@@ -2,15 +2,6 @@ using System;
 using System.Data ;
 using System.Collections;
 using System.Windows.Forms;
-using Sylano;
-using Sylano.CyBastien.GUI;
-using Sylano.CyBastien.NET;
-using Sylano.CyBastien.PortIO;
-using Sylano.CyBastien.GUI.Clipboard;
-using Sylano.CyBastien.MDB;
-using Sylano.CyBastien.PortIO.Protocol;
-using Sylano.CyBastien.GUI.RichTextBox;
-using Sylano.CyBastien.secure ;
 
 namespace ELDETO
 {

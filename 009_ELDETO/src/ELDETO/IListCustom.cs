@@ -1,7 +1,6 @@
 using System.Data ;
 using System.Windows.Forms;
 using System .Collections ;
-using Sylano ;
 
 namespace ELDETO
 {

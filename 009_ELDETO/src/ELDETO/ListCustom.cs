@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using ELDETO.LanviNex;
 
 namespace ELDETO
 {
@@ -56,6 +54,10 @@ namespace ELDETO
 		protected abstract int GetUserRightCategory();
         public abstract void ResetStaticInstance();
 		public virtual ObjSearchBy[] GetObjSearchBarList() { return null; }
+		/// <summary>
+		/// Column a list may be filtered on; none by default.
+		/// </summary>
+		public virtual string GetColumnNameForFilter() { return null; }
 
 		protected virtual bool HaveRowFilter()
 		{

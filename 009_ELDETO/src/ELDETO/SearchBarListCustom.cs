@@ -6,7 +6,6 @@ namespace ELDETO
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using System.Data;
-	using CybComm;
 
 	/// <summary>
 	/// Search bar bound to a ListCustom. It filters the list's table by the column or pair of

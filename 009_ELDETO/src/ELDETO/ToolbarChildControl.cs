@@ -937,9 +937,9 @@ namespace ELDETO
 		{
 			eErrorCode	eErr = eErrorCode.ERR_UNDEFINED;
 
-			// The command type follows the current mode: INSERT only while in ADD, UPDATE in INIT
+			// The command type follows the current mode: ADD only while in ADD, MODIFY in INIT
 			// or MODIFY.
-			eErr = wndImplToolBar.SaveDS( Name, ( currentAction==eAction.ADD ? ObjectToolBar.eTypeCommand.INSERT_COMMAND : ObjectToolBar.eTypeCommand.UPDATE_COMMAND ) );
+			eErr = wndImplToolBar.SaveDS( Name, ( currentAction==eAction.ADD ? ObjectToolBar.eTypeCommand.ADD : ObjectToolBar.eTypeCommand.MODIFY ) );
 			if(  ErrorCode.FAILED( eErr ) )
 			{
 				// return if errors

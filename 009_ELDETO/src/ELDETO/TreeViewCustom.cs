@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
-using LORREFENClientCyberDLL;
-using CybUser;
 using System.Security.Cryptography.X509Certificates;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LanviNex;
 using System.Data;
 
 namespace ELDETO
@@ -567,6 +566,19 @@ namespace ELDETO
 		}
 
 		/// <summary>
+		/// A right with no child: every bit enabled, or only those of enableRight.
+		/// </summary>
+		public UserRightObject(string displayName, int categoryIndex, int defaultValueAdministrator, int defaultValueMedicalStaff, int defaultValueSearchAndDevelopement, int defaultValueTechnician):
+		this(displayName, categoryIndex, defaultValueAdministrator, defaultValueMedicalStaff, defaultValueSearchAndDevelopement, defaultValueTechnician, 0xFFFF, null)
+		{
+		}
+
+		public UserRightObject(string displayName, int categoryIndex, int defaultValueAdministrator, int defaultValueMedicalStaff, int defaultValueSearchAndDevelopement, int defaultValueTechnician, int enableRight):
+		this(displayName, categoryIndex, defaultValueAdministrator, defaultValueMedicalStaff, defaultValueSearchAndDevelopement, defaultValueTechnician, enableRight, null)
+		{
+		}
+
+		/// <summary>
 		/// Throws for any group outside the four handled here. The -1 initial value is never
 		/// returned.
 		/// </summary>
@@ -575,16 +587,16 @@ namespace ELDETO
 			int iReturnValue=-1;
 			switch(userGroup)
 			{
-				case (byte)UserGroup.ADMINISTRATOR:
+				case DataSetUser.eUserGroup.ADMINISTRATOR:
 					iReturnValue = this.defaultValueAdministrator;
 					break;
-				case (byte)UserGroup.MEDICALSTAFF:
+				case DataSetUser.eUserGroup.MEDICAL_STAFF:
 					iReturnValue = this.defaultValueMedicalStaff;
 					break;
-				case (byte)UserGroup.SEARCHANDDEVELOPEMENT:
+				case DataSetUser.eUserGroup.MEDICAL_SEARCH_AND_DEV:
 					iReturnValue = this.defaultValueSearchAndDevelopement;
 					break;
-				case (byte)UserGroup.TECHNICIAN:
+				case DataSetUser.eUserGroup.TECHNICIAN:
 					iReturnValue = this.defaultValueTechnician;
 					break;
 				default:

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using CybComm;
-using ELDETO.GDBAccess;
 
 namespace ELDETO
 {
@@ -375,6 +373,30 @@ namespace ELDETO
 		}
 
         /// <summary>
+        /// Changes the rights to those of the user: the rights stored for him when he uses
+        /// specific rights (read again from the server), else the defaults of his group.
+        /// </summary>
+        public eErrorCode ChangeUserRight(DSGenUser.UserRow user)
+        {
+            eErrorCode error = eErrorCode.SUCCESS_OK;
+            DSGenUserRight.UserRightRow[] rowsUserRights = new DSGenUserRight.UserRightRow[0];
+
+            if (user.fUseSpecificRight)
+            {
+                error = m_remoteLib.LoadDataSet(false, ref DataSetUserRight.m_staticInstance);
+                if (ErrorCode.FAILED(error))
+                {
+                    return error;
+                }
+                DataRow[] rows = DataSetUserRight.m_staticInstance.Tables["UserRight"].Select("fUserId = " + user.fUserId);
+                rowsUserRights = new DSGenUserRight.UserRightRow[rows.Length];
+                rows.CopyTo(rowsUserRights, 0);
+            }
+
+            return ChangeUserRight(rowsUserRights, user.fUseSpecificRight, user.fUserRightsGroup);
+        }
+
+        /// <summary>
         /// Check minimum right
         /// </summary>
         /// <param name="rightCategory"></param>
@@ -473,6 +495,45 @@ namespace ELDETO
             if (!ErrorCode.FAILED(error))
             {
                 error = eErrorCode.SUCCESS_OK;
+            }
+
+            return error;
+        }
+
+        /// <summary>
+        /// Writes one UserRight row (fUserId, fCategory, fRight) per right object of the tree:
+        /// the right set in the tree when the user uses specific rights, else his group default.
+        /// An existing row of the user for the category is updated, else a row is added.
+        /// </summary>
+        private eErrorCode FillDataSetUserRightRecursif(UserRightObject[] userRightList, ref DataSet datasetUserRight, int userId, bool useSpecificRight, byte userGroup)
+        {
+            eErrorCode error = eErrorCode.SUCCESS_OK;
+            DataTable table = datasetUserRight.Tables["UserRight"];
+
+            if (userRightList != null)
+            {
+                foreach (UserRightObject userRight in userRightList)
+                {
+                    if (userRight.IsRightObject)
+                    {
+                        int right = useSpecificRight ? userRight.Right : userRight.GetDefaultValue(userGroup);
+                        DataRow[] rows = table.Select("fUserId = " + userId + " AND fCategory = " + userRight.GetCategoryIndex);
+                        DataRow row = (rows.Length > 0) ? rows[0] : table.NewRow();
+                        row["fUserId"] = userId;
+                        row["fCategory"] = userRight.GetCategoryIndex;
+                        row["fRight"] = right;
+                        if (rows.Length == 0)
+                        {
+                            table.Rows.Add(row);
+                        }
+                    }
+
+                    error = FillDataSetUserRightRecursif(userRight.childObject, ref datasetUserRight, userId, useSpecificRight, userGroup);
+                    if (ErrorCode.FAILED(error))
+                    {
+                        return error;
+                    }
+                }
             }
 
             return error;

@@ -36,4 +36,9 @@ namespace ELDETO
 		}
 	}
 
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybMonthCalendar : ZentalixMonthCalendar {}
 }

@@ -106,7 +106,8 @@ namespace ELDETO
             COMBOBOX = 0x10,
             DATETIMEPICKER = 0x20,
             CHECKEDLISTBOX = 0x40,
-            USER_CONTROL = 0x80
+            USER_CONTROL = 0x80,
+            ALL = 0xFF
         }
 
 
@@ -512,7 +513,7 @@ namespace ELDETO
             return EnableControlRecursive(this.Controls, enabled, controlTypeMask);
         }
 
-        private eErrorCode EnableControlRecursive(Control.ControlCollection controls, bool enabled, Wnd.eControlTypes controlTypeMask)
+        internal static eErrorCode EnableControlRecursive(Control.ControlCollection controls, bool enabled, Wnd.eControlTypes controlTypeMask)
         {
             eErrorCode eRet = eErrorCode.ERR_UNDEFINED;
             foreach (Control ctrCurrent in controls)
@@ -530,13 +531,13 @@ namespace ELDETO
                 // are still visited below.
                 if (
                     ((ctrCurrent is ZentalixButton) && (((controlTypeMask & Wnd.eControlTypes.BUTTON) == Wnd.eControlTypes.BUTTON))) ||
-                    ((ctrCurrent is ZentalixTextBox) && (((controlTypeMask & Wnd.eControlTypes.TEXTBOX) == Wnd.eControlTypes.TEXTBOX))) ||
+                    ((ctrCurrent is CybTextBox) && (((controlTypeMask & Wnd.eControlTypes.TEXTBOX) == Wnd.eControlTypes.TEXTBOX))) ||
                     ((ctrCurrent is ZentalixCheckBox) && (((controlTypeMask & Wnd.eControlTypes.CHECKEDBOX) == Wnd.eControlTypes.CHECKEDBOX))) ||
-                    ((ctrCurrent is ZentalixRadioButton) && (((controlTypeMask & Wnd.eControlTypes.RADIOBUTTON) == Wnd.eControlTypes.RADIOBUTTON))) ||
-                    ((ctrCurrent is ZentalixComboBox) && (((controlTypeMask & Wnd.eControlTypes.COMBOBOX) == Wnd.eControlTypes.COMBOBOX))) ||
+                    ((ctrCurrent is CybRadioButton) && (((controlTypeMask & Wnd.eControlTypes.RADIOBUTTON) == Wnd.eControlTypes.RADIOBUTTON))) ||
+                    ((ctrCurrent is CybComboBox) && (((controlTypeMask & Wnd.eControlTypes.COMBOBOX) == Wnd.eControlTypes.COMBOBOX))) ||
                     ((ctrCurrent is ZentalixDateTimePicker) && (((controlTypeMask & Wnd.eControlTypes.DATETIMEPICKER) == Wnd.eControlTypes.DATETIMEPICKER))) ||
                     ((ctrCurrent is ZentalixUserControl) && (((controlTypeMask & Wnd.eControlTypes.USER_CONTROL) == Wnd.eControlTypes.USER_CONTROL))) ||
-                    ((ctrCurrent is ZentalixCheckedListBox) && (((controlTypeMask & Wnd.eControlTypes.CHECKEDLISTBOX) == Wnd.eControlTypes.CHECKEDLISTBOX)))
+                    ((ctrCurrent is CybCheckedListBox) && (((controlTypeMask & Wnd.eControlTypes.CHECKEDLISTBOX) == Wnd.eControlTypes.CHECKEDLISTBOX)))
                 )
                 {
                     // Traitement spécifique

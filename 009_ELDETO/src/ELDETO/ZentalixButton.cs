@@ -24,4 +24,9 @@ namespace ELDETO
             this.Size = new System.Drawing.Size(80, 24);
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybButton : ZentalixButton {}
 }

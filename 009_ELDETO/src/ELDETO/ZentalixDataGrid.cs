@@ -28,4 +28,9 @@ namespace ELDETO
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybDataGrid : ZentalixDataGrid {}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LORREFENFramework;
 
 namespace ELDETO
 {
@@ -15,7 +14,7 @@ namespace ELDETO
 		{
 			// Fills the client area with BackColor and returns without calling the base handler,
 			// so the default erase never runs.
-			if (m.Msg == (int) LORREFENFramework.Win32.WinMsg.WM_ERASEBKGND)
+			if (m.Msg == (int) ELDETO.Win32.WinMsg.WM_ERASEBKGND)
 			{
 				Graphics g = Graphics.FromHdc(m.WParam);
 			
@@ -72,4 +71,9 @@ namespace ELDETO
 			this.Format = DateTimePickerFormat.Custom;			
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybDateTimePicker : ZentalixDateTimePicker {}
 }

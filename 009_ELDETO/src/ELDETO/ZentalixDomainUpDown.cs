@@ -3,8 +3,6 @@ namespace ELDETO
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
-	using ZentalixUserControlBasic;
-	using UILib;
 
 	/// <summary>
 	/// A plain DomainUpDown with no behavior of its own, so it can be placed like the other

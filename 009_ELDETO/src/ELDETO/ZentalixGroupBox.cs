@@ -21,4 +21,9 @@ namespace ELDETO
 			this.ForeColor = System.Drawing.SystemColors.ControlText;
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybGroupBox : ZentalixGroupBox {}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LORREFENFramework;
 
 namespace ELDETO 
 {
@@ -79,4 +78,9 @@ namespace ELDETO
 			this.TextAlign = ContentAlignment.MiddleRight;
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybLabel : ZentalixLabel {}
 }

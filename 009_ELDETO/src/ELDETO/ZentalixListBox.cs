@@ -17,4 +17,9 @@ namespace ELDETO
 		{
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybListBox : ZentalixListBox {}
 }

@@ -5,8 +5,6 @@ namespace ELDETO
 	using System.Windows.Forms;
 	using System.Drawing;
 
-	using ZentalixUserControlBasic;
-	using UILib;
 
 	/// <summary>
 	/// ZentalixRadioButtonList is a combobox kept in sync with a set of radio buttons.
@@ -22,6 +20,12 @@ namespace ELDETO
 	{
 		private State[] stateRadioButtons;
 		private RadioButton[] radioButtons;
+
+		/// <summary>
+		/// True only while a click on a radio button moves the selection, so a handler of the
+		/// selection change tells the user's choice apart from a data binding update.
+		/// </summary>
+		public bool changegroup = false;
 	
 		/// <summary>
 		/// A radio button being unchecked is ignored; only the newly checked one moves the combobox
@@ -33,14 +37,16 @@ namespace ELDETO
 
 			try
 			{
-				if(((ZentalixRadioButton)sender).Checked)
+				if(((CybRadioButton)sender).Checked)
 				{
 					for(int i = 0; i < radioButtons.Length; i++)
 					{
 						RadioButton rb = radioButtons[i];
 						if((rb == sender)&&(this.stateRadioButtons != null))
 						{
-							this.SelectedIndex = i;
+							changegroup = true;
+							try { this.SelectedIndex = i; }
+							finally { changegroup = false; }
 							break;
 						}
 					}
@@ -147,4 +153,9 @@ namespace ELDETO
 			this.TabStop = false;
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybRadioButtonList : ZentalixRadioButtonList {}
 }

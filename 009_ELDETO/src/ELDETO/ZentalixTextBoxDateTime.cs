@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using LORREFENFramework;
 
 namespace ELDETO
 {
@@ -54,4 +53,9 @@ namespace ELDETO
             this.BackColor = System.Drawing.SystemColors.Window;
         }
     }
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybTextBoxDateTime : ZentalixTextBoxDateTime {}
 }

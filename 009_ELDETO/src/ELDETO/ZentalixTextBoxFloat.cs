@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 namespace ELDETO
 {
 	/// <summary>
@@ -65,4 +64,9 @@ namespace ELDETO
 			base.BackColor = System.Drawing.SystemColors.Window;
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybTextBoxFloat : ZentalixTextBoxFloat {}
 }

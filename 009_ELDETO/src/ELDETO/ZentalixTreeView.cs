@@ -94,4 +94,9 @@ namespace ELDETO
 			this.BackColor = System.Drawing.SystemColors.Window;
 		}
 	}
+
+	/// <summary>
+	/// The same control under the name the callers also use.
+	/// </summary>
+	public class CybTreeView : ZentalixTreeView {}
 }

@@ -1,0 +1,21 @@
+// Stand-in for the Crystal Reports engine (CrystalDecisions.ReportSource): the cached report contract.
+using System;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+
+namespace CrystalDecisions.ReportSource
+{
+	public interface ICachedReport
+	{
+		bool IsCacheable { get; set; }
+		bool ShareDBLogonInfo { get; set; }
+		TimeSpan CacheTimeOut { get; set; }
+		ReportDocument CreateReport();
+		string GetCustomizedCacheKey(RequestContext request);
+	}
+
+	public class CachedReportConstants
+	{
+		public static readonly TimeSpan DEFAULT_TIMEOUT = TimeSpan.FromHours(6);
+	}
+}

@@ -4,7 +4,6 @@ namespace ELDETO
     using System.Windows.Forms;
     using System.Data;
     using System.Reflection;
-    using LORREFENStaticsLib;
 
 	/// <summary>
 	/// Description résumée de AudiometerManager.

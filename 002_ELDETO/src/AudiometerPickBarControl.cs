@@ -5,8 +5,6 @@ namespace ELDETO
 	using System.Windows.Forms;
 	using System.IO;
 	using System.Data;
-    using DorveBex;
-    using LORREFENStaticsLib;
 
 	/// <summary>
 	/// Summary description for AudiometerPickBarControl.

@@ -20,17 +20,17 @@ namespace ELDETO
 
         private System.Data.DataSet m_DSAudReferralRpt;
 
-        private LORREFENUserControl.CybButton buPreview;
-        private LORREFENUserControl.CybButton buCancel;
-        private LORREFENUserControl.CybGroupBox gbSort;
-        private LORREFENUserControl.CybRadioButton rbSortEmplNumber;
-        private LORREFENUserControl.CybRadioButton rbSortName;
-        private LORREFENUserControl.CybGroupBox gbSearchFunction;
-        private LORREFENUserControl.CybCheckedListBox cklbMandatoryReview;
-        private LORREFENUserControl.CybRadioButton rbSortNone;
-        private LORREFENUserControl.CybCheckBox cbManatoryAll;
-        private LORREFENUserControl.CybGroupBox gbOptions;
-        private LORREFENUserControl.CybCheckBox cbNewPage;
+        private CybButton buPreview;
+        private CybButton buCancel;
+        private CybGroupBox gbSort;
+        private CybRadioButton rbSortEmplNumber;
+        private CybRadioButton rbSortName;
+        private CybGroupBox gbSearchFunction;
+        private CybCheckedListBox cklbMandatoryReview;
+        private CybRadioButton rbSortNone;
+        private CybCheckBox cbManatoryAll;
+        private CybGroupBox gbOptions;
+        private CybCheckBox cbNewPage;
         /// <summary>
         /// 필수 디자이너 변수입니다.
         /// </summary>
@@ -332,17 +332,17 @@ namespace ELDETO
         private void InitializeComponent()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgAudReferralRpt));
-            this.buPreview = new LORREFENUserControl.CybButton();
-            this.buCancel = new LORREFENUserControl.CybButton();
-            this.gbSort = new LORREFENUserControl.CybGroupBox();
-            this.rbSortNone = new LORREFENUserControl.CybRadioButton();
-            this.rbSortName = new LORREFENUserControl.CybRadioButton();
-            this.rbSortEmplNumber = new LORREFENUserControl.CybRadioButton();
-            this.gbSearchFunction = new LORREFENUserControl.CybGroupBox();
-            this.cklbMandatoryReview = new LORREFENUserControl.CybCheckedListBox();
-            this.cbManatoryAll = new LORREFENUserControl.CybCheckBox();
-            this.gbOptions = new LORREFENUserControl.CybGroupBox();
-            this.cbNewPage = new LORREFENUserControl.CybCheckBox();
+            this.buPreview = new CybButton();
+            this.buCancel = new CybButton();
+            this.gbSort = new CybGroupBox();
+            this.rbSortNone = new CybRadioButton();
+            this.rbSortName = new CybRadioButton();
+            this.rbSortEmplNumber = new CybRadioButton();
+            this.gbSearchFunction = new CybGroupBox();
+            this.cklbMandatoryReview = new CybCheckedListBox();
+            this.cbManatoryAll = new CybCheckBox();
+            this.gbOptions = new CybGroupBox();
+            this.cbNewPage = new CybCheckBox();
             this.gbSort.SuspendLayout();
             this.gbSearchFunction.SuspendLayout();
             this.gbOptions.SuspendLayout();

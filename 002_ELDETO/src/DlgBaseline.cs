@@ -6,13 +6,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using LORREFENCortiErrorMessages;
-using LORREFENCortiErrorMessagesInterface;
-using LORREFENCortiStringRes;
-using LORREFENCortiStringResInterface;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
-
 namespace ELDETO
 {
     public class DlgBaseline : Dlg

@@ -9,15 +9,6 @@ using System.Resources;
 using System.Text;
 
 // Dortelio Libraries
-using CybComm.ADO;
-using CybComm.CybSql;
-using CybComm.CybSql.Sql2000;
-
-using DorveBex;
-
-using PriraVo;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
 
 
 namespace ELDETO

@@ -6,12 +6,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Collections;
 using System.Threading;
-
-using BPSPND;
 using OVRemote;
-using FenleRix;
 using ZedGraph;
-using ELDETO.Controls;
 
 namespace ELDETO {
     #region

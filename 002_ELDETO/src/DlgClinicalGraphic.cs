@@ -4,11 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ZedGraph;
 using System.Collections;
-using ZentalixUserControlLib;
 using OVRemote;
-using ZentalixCorti;
-using OVRFramework;
-using LORREFENUserControlVB;
 using System.Drawing.Printing;
 
 namespace ELDETO

@@ -6,7 +6,6 @@ using System.Timers;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using ELDETO;
-using LORREFENCortiServer;
 namespace ELDETO{ 
 public partial class DlgExtensive : Dlg, IEnableControl{
 

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Norvodor.PELROTEC.LORREFENClientLibrary;
-using Norvodor.PELROTEC.LORREFENFramework;
-using Norvodor.PELROTEC.LORREFENUserControlLib;
 
 namespace ELDETO
 {
@@ -10,19 +7,6 @@ namespace ELDETO
 	/// </summary>
 	public partial class DlgExtensive : Dlg, IEnableControl
 	{
-		/// <summary>
-		/// Shared answer set for every per-ear question: no, right ear, left ear, both ears, not
-		/// answered. Each radio button array passed with it in Init must list its buttons in this
-		/// same order, so that a button lines up with the state at the same index.
-		/// </summary>
-		public static State[] STATE_EXTENSIVE = new State[]{
-														new State("N",      StringExt.prefixCat("&No", "Ohne")),
-														new State("RE",     StringExt.prefixCat("&Right ear","Rechte Ohr")),
-														new State("LE",     StringExt.prefixCat("&Left ear","Linke Ohr")),
-														new State("Bil",    StringExt.prefixCat("&Both ears","Beide Ohren")),
-														new State("NA",     StringExt.prefixCat("&Not Answered","Keine Angabe"))
-													};
-
 		/// <summary>
 		/// Set the Bit maps (medical, noisy...)
 		/// </summary>

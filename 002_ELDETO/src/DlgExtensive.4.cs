@@ -1,83 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Ov.Controls.CybComm;
-using Ov.Common;
 using ELDETO;
 
 namespace ELDETO
 {
-	public class DlgExtensive : Dlg, IEnableControl
+	public partial class DlgExtensive : Dlg, IEnableControl
 	{
-		private bool m_Enabled;
-
-		public static State[] STATE_EXTENSIVE;
-
-		private CybRadioButtonList rblOtologicInjury;
-		private CybRadioButtonList rblOtologicAches;
-		private CybRadioButtonList rblOtologicInfection;
-		private CybRadioButtonList rblOtologicRunning;
-		private CybRadioButtonList rblOtologicPressure;
-		private CybRadioButtonList rblOtologicRinging;
-		private CybRadioButtonList rblOtologicSurgery;
-
-		private DlgEarInjury EarInjuryDlg;
-		private DlgPressure PressureDlg;
-		private DlgRinging RingingDlg;
-		private DlgOtologicHistory OtologicHistoryDlg;
-		private DlgAddInfo MedicalAddInfoDlg;
-		private DlgMedicalHistory MedicalHistoryDlg;
-		private DlgAddInfo NoisyAddinfoDlg;
-		private DlgMedication MedicationDlg;
-		private DlgFirearms FirearmsDlg;
-		private DlgHearingAid HearingAidDlg;
-		private DlgAddInfo OtherAddInfoDlg;
-		private DlgOtoscopicExam OtoscopicExamDlg;
-		private DlgMilitaryService MilitaryServiceDlg;
-
-		private CybCheckBox ckbMeningitis;
-		private CybCheckBox ckbKidneyDisease;
-		private CybCheckBox ckbHBloodPress;
-		private CybCheckBox ckbTuberculosis;
-		private CybCheckBox ckbAllergies;
-		private CybCheckBox ckbDiabetes;
-		private CybCheckBox ckbMeasles;
-		private CybCheckBox ckbScarletFever;
-		private CybCheckBox ckbHeadInjury;
-		private CybCheckBox ckbMotorcycle;
-		private CybCheckBox ckbLawnMower;
-		private CybCheckBox ckbChainSaw;
-		private CybCheckBox ckbSnowBlower;
-		private CybCheckBox ckbFarmMachinery;
-		private CybCheckBox ckbMotorBoat;
-		private CybCheckBox ckbFlying;
-		private CybCheckBox ckbScubaDiving;
-		private CybCheckBox ckbLoudMusic;
-		private CybCheckBox ckbHomeWorkshop;
-		private CybCheckBox ckbMedicalHistoryOther;
-		private CybCheckBox ckbMedication;
-		private CybCheckBox ckbFirearms;
-		private CybCheckBox ckbHearingAid;
-		private CybCheckBox ckbMilitaryService;
-		private CybCheckBox ckbOtoscopicExam;
-		private CybCheckBox ckbOtherOther;
-		private CybCheckBox ckbNoisyActOther;
-		private CybLabel lbSurgery;
-		private CybLabel lbRinging;
-		private CybLabel lbPressure;
-		private CybLabel lbRunningEar;
-		private CybLabel lbEarInfection;
-		private CybLabel lbEarAches;
-		private CybLabel lbEarInjury;
-		private CybCheckBox ckbSnowmobile;
-		private CybCheckBox ckbCarracing;
-		private CybCheckBox cbHighCholesterol;
-		private CybCheckBox cbDepression;
-		private CybCheckBox cbHeartDisease;
-		private CybCheckBox cbArthritis;
-		private CybCheckBox cbDisequilibrium;
-		private CybCheckBox cbVertigo;
-		private CybCheckBox cbSmoker;
-
 		public override string ToString()
 		{
 			string sDialogString = null;

@@ -1,4 +1,3 @@
-using ELDETO.UserControlHelper;
 using CrystalDecisions.Shared;
 using System;
 using System.ComponentModel;

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using DorveBex;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
-using CybComm;
 using ZedGraph;
 
 

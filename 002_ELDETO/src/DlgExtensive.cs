@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CybHearing;
-using LORREFENFramework;
-using BJASCHEMA;
-using RemoteLib = OVRemote.RemoteLib;
 namespace ELDETO
 {
 	public partial class DlgExtensive : Dlg, IEnableControl
@@ -130,7 +126,7 @@ namespace ELDETO
 		private DlgAddInfo OtherAddInfoDlg;
 		private DlgOtoscopicExam OtoscopicExamDlg;
 		private DlgMilitaryService MilitaryServiceDlg;
-		private RemoteLib.IClientRemote m_coreRemoteLib;
+		private IClientRemote m_coreRemoteLib;
 
 		/// <summary>
 		/// Saves the questionnaire only when OK succeeds. On any failure DialogResult stays None,

@@ -9,13 +9,7 @@ namespace ELDETO
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using System.Resources;
-
-    using LORREFENFrameworkLib;
-    using LORREFENUserControlVB;
-    using LORREFENUserControlLib;
-    using DorveBex;
     using ZedGraph;
-    using RichTextBoxPrintCtrl;
 
     public partial class DlgGraphic : Dlg
     {

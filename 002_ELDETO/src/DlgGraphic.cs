@@ -7,12 +7,7 @@ using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 
-using BJAUControlLib;
-using LORREFENFrameweorkLib;
-
 using ZedGraph;
-
-using PriraVo;
 
 #endregion
 
@@ -497,12 +492,12 @@ namespace ELDETO {
         private ZentalixTabControl tbcGraphic;
         private ZentalixLabel lbLEPreE;
         private ZentalixLabel lbPreExposure;
-        private Label lbHours;
+        private System.Windows.Forms.Label lbHours;
         private ZentalixTextBoxFloat tbExposureTime;
         private ZentalixTextBoxInt tbNITTSInterval;
-        private Label lbExposureTime;
-        private Label lbMins;
-        private Label lbNITTSInterval;
+        private System.Windows.Forms.Label lbExposureTime;
+        private System.Windows.Forms.Label lbMins;
+        private System.Windows.Forms.Label lbNITTSInterval;
         private ZentalixLabel lbNITTS;
         private ZentalixTextBox tbNITTSRecommendation;
         private ZentalixGroupBox gbRecommendation;

@@ -1,14 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LORREFENClientServerConnectionLib;
-using LORREFENUserControlLib;
-using CybComm;
-using CybUserControlVB;
-using OVRemote.Entities;
-using OVRemote.Transfer;
-using LORREFENUserControlVB;
-using LORREFENFrameworkVB;
 
 namespace ELDETO
 {

@@ -1,10 +1,7 @@
-using PriraVo;
-using LORREFENFrameworkLib;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LORREFENUserControlLib;
 
 namespace ELDETO
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CybServerLib;
-using CybSANSControl;
 
 namespace ELDETO
 {
@@ -303,7 +301,7 @@ namespace ELDETO
 			eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
 
 			// Call parent
-			errorCode = base.EnableControl(enabled,CybSANSControl.Wnd.eControlTypes.NA);	
+			errorCode = base.EnableControl(enabled,Wnd.eControlTypes.NA);	
 
 			if ( enabled == true ) 
 			{
@@ -410,15 +408,15 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgMedication));
-			this.buCancel = new CybSANSControl.CybButton();
-			this.buOK = new CybSANSControl.CybButton();
-			this.lvMedications = new CybSANSControl.CybListView();
+			this.buCancel = new CybButton();
+			this.buOK = new CybButton();
+			this.lvMedications = new CybListView();
 			this.chPrefix = new System.Windows.Forms.ColumnHeader();
 			this.chCode = new System.Windows.Forms.ColumnHeader();
 			this.chDescription = new System.Windows.Forms.ColumnHeader();
-			this.buDelete = new CybSANSControl.CybButton();
+			this.buDelete = new CybButton();
 			this.pbcDisease = new ELDETO.PickBarControl();
-			this.buAddCustom = new CybSANSControl.CybButton();
+			this.buAddCustom = new CybButton();
 			this.SuspendLayout();
 			// 
 			// buCancel

@@ -3,19 +3,13 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using ZentalixPdMgr;
-using ZentalixDbMgr;
-using ZentalixDocMgr;
-using ZentalixSignImage;
-using ZentalixUserControl;
-using ZentalixComm;
 
 namespace ELDETO
 {
 	/// <summary>
 	/// Dialog for entering a patient's military service.
 	/// </summary>
-	public class DlgMilitaryService : LORREFENUserControl.Dlg, IEnableControl
+	public class DlgMilitaryService : Dlg, IEnableControl
 	{
 		private object m_StartDate;
 		private object m_EndDate;
@@ -23,24 +17,24 @@ namespace ELDETO
 		private object m_Exposure;
 		private ZentalixRadioButtonList rblBranch;
 		private ZentalixRadioButtonList rblExposure;
-		private ZentalixUserControl.ZentalixGroupBox gbMilitaryService;
-		private ZentalixUserControl.ZentalixGroupBox gbBranch;
-		private ZentalixUserControl.ZentalixGroupBox gbExposure;
-		private ZentalixUserControl.ZentalixLabel lbStarting;
-		private ZentalixUserControl.ZentalixLabel lbEnding;
-		private ZentalixUserControl.ZentalixDateTimePicker DTPStarting;
-		private ZentalixUserControl.ZentalixDateTimePicker DTPEnding;
-		private ZentalixUserControl.ZentalixRadioButton rbMarines;
-		private ZentalixUserControl.ZentalixRadioButton rbNavy;
-		private ZentalixUserControl.ZentalixRadioButton rbArmy;
-		private ZentalixUserControl.ZentalixRadioButton rbAirForce;
-		private ZentalixUserControl.ZentalixRadioButton rbOther;
-		private ZentalixUserControl.ZentalixRadioButton rbHeavy;
-		private ZentalixUserControl.ZentalixRadioButton rbNo;
-		private ZentalixUserControl.ZentalixRadioButton rbLittle;
-		private ZentalixUserControl.ZentalixRadioButton rbModerate;
-		private ZentalixUserControl.ZentalixButton buOK;
-		private ZentalixUserControl.ZentalixButton buCancel;
+		private ZentalixGroupBox gbMilitaryService;
+		private ZentalixGroupBox gbBranch;
+		private ZentalixGroupBox gbExposure;
+		private ZentalixLabel lbStarting;
+		private ZentalixLabel lbEnding;
+		private ZentalixDateTimePicker DTPStarting;
+		private ZentalixDateTimePicker DTPEnding;
+		private ZentalixRadioButton rbMarines;
+		private ZentalixRadioButton rbNavy;
+		private ZentalixRadioButton rbArmy;
+		private ZentalixRadioButton rbAirForce;
+		private ZentalixRadioButton rbOther;
+		private ZentalixRadioButton rbHeavy;
+		private ZentalixRadioButton rbNo;
+		private ZentalixRadioButton rbLittle;
+		private ZentalixRadioButton rbModerate;
+		private ZentalixButton buOK;
+		private ZentalixButton buCancel;
 
 		public object StartDate
 		{
@@ -391,24 +385,24 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgMilitaryService));
-			this.gbMilitaryService = new ZentalixUserControl.ZentalixGroupBox();
-			this.DTPEnding = new ZentalixUserControl.ZentalixDateTimePicker();
-			this.DTPStarting = new ZentalixUserControl.ZentalixDateTimePicker();
-			this.lbEnding = new ZentalixUserControl.ZentalixLabel();
-			this.lbStarting = new ZentalixUserControl.ZentalixLabel();
-			this.gbBranch = new ZentalixUserControl.ZentalixGroupBox();
-			this.rbOther = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbAirForce = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbArmy = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbNavy = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbMarines = new ZentalixUserControl.ZentalixRadioButton();
-			this.gbExposure = new ZentalixUserControl.ZentalixGroupBox();
-			this.rbHeavy = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbNo = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbLittle = new ZentalixUserControl.ZentalixRadioButton();
-			this.rbModerate = new ZentalixUserControl.ZentalixRadioButton();
-			this.buOK = new ZentalixUserControl.ZentalixButton();
-			this.buCancel = new ZentalixUserControl.ZentalixButton();
+			this.gbMilitaryService = new ZentalixGroupBox();
+			this.DTPEnding = new ZentalixDateTimePicker();
+			this.DTPStarting = new ZentalixDateTimePicker();
+			this.lbEnding = new ZentalixLabel();
+			this.lbStarting = new ZentalixLabel();
+			this.gbBranch = new ZentalixGroupBox();
+			this.rbOther = new ZentalixRadioButton();
+			this.rbAirForce = new ZentalixRadioButton();
+			this.rbArmy = new ZentalixRadioButton();
+			this.rbNavy = new ZentalixRadioButton();
+			this.rbMarines = new ZentalixRadioButton();
+			this.gbExposure = new ZentalixGroupBox();
+			this.rbHeavy = new ZentalixRadioButton();
+			this.rbNo = new ZentalixRadioButton();
+			this.rbLittle = new ZentalixRadioButton();
+			this.rbModerate = new ZentalixRadioButton();
+			this.buOK = new ZentalixButton();
+			this.buCancel = new ZentalixButton();
 			this.gbMilitaryService.SuspendLayout();
 			this.gbBranch.SuspendLayout();
 			this.gbExposure.SuspendLayout();

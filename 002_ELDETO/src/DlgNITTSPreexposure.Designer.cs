@@ -31,15 +31,15 @@ namespace ELDETO
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DlgNITTSPreexposure));
-            this.buOk = new LORREFENUserControlLib.ZentalixButton();
-            this.buCancel = new LORREFENUserControlLib.ZentalixButton();
+            this.buOk = new ZentalixButton();
+            this.buCancel = new ZentalixButton();
             this.gbAudiogram = new System.Windows.Forms.GroupBox();
             this.cklbAudAudiogram = new System.Windows.Forms.CheckedListBox();
             this.lbNITTSInterval = new System.Windows.Forms.Label();
-            this.tbNITTSInterval = new LORREFENUserControlLib.ZentalixTextBoxInt();
+            this.tbNITTSInterval = new ZentalixTextBoxInt();
             this.lbMins = new System.Windows.Forms.Label();
             this.lbExposureTime = new System.Windows.Forms.Label();
-            this.tbExposureTime = new LORREFENUserControlLib.ZentalixTextBoxFloat();
+            this.tbExposureTime = new ZentalixTextBoxFloat();
             this.lbHours = new System.Windows.Forms.Label();
             this.gbAudiogram.SuspendLayout();
             this.SuspendLayout();

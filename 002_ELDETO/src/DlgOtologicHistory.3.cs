@@ -10,11 +10,6 @@ namespace ELDETO
     {
         #region Define Inner Class State
 
-        /// <summary>
-        /// Must be filled before ToString runs, because the pathology loop walks this array
-        /// directly. Its order sets the order of the pathology lines in the summary.
-        /// </summary>
-        public static State[] STATE_EAR_SELECT;
         #endregion
 
 

@@ -80,15 +80,15 @@ namespace ELDETO
 		{
 			// Stays ERR_UNDEFINED only if the try block ends without reaching SUCCESS_OK or the
 			// catch.
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			try 
 			{
 				rblRE.SelectedValue = m_REOtoscopicExam;
-				result = ErrorCode.eErrorCode.SUCCESS_OK;
+				result = eErrorCode.SUCCESS_OK;
 			} 	// try 
 			catch( Exception Ex ) 
 			{
-				result = ErrorCode.eErrorCode.ERR_EXCEPTION;
+				result = eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException( Ex , result );
 			} 	// catch( Exception Ex ) 
 
@@ -97,15 +97,15 @@ namespace ELDETO
 		//================================================	événement	OnLEOtoscopicExamChanged
 		private void OnLEOtoscopicExamChanged( EventArgs e ) 
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			try 
 			{
 				rblLE.SelectedValue = m_LEOtoscopicExam;
-				result = ErrorCode.eErrorCode.SUCCESS_OK;
+				result = eErrorCode.SUCCESS_OK;
 			} 	// try 
 			catch( Exception Ex ) 
 			{
-				result = ErrorCode.eErrorCode.ERR_EXCEPTION;
+				result = eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException( Ex , result );
 			} 	// catch( Exception Ex ) 
 
@@ -114,18 +114,18 @@ namespace ELDETO
 		//================================================	événement	buOK_Click
 		private void buOK_Click(object sender, System.EventArgs e)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			try 
 			{
 				// The chosen values are copied into the fields only here. Cancel leaves the fields
 				// as they were before the dialog was shown.
 				m_REOtoscopicExam = rblRE.SelectedValue;
 				m_LEOtoscopicExam = rblLE.SelectedValue;
-				result = ErrorCode.eErrorCode.SUCCESS_OK;
+				result = eErrorCode.SUCCESS_OK;
 			} 	// try 
 			catch( Exception Ex ) 
 			{
-				result = ErrorCode.eErrorCode.ERR_EXCEPTION;
+				result = eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException( Ex , result );
 			} 	// catch( Exception Ex ) 
 
@@ -137,14 +137,14 @@ namespace ELDETO
 		//================================================	événement	buCancel_Click
 		private void buCancel_Click(object sender, System.EventArgs e)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			try 
 			{
-				result = ErrorCode.eErrorCode.SUCCESS_OK;
+				result = eErrorCode.SUCCESS_OK;
 			} 	// try 
 			catch( Exception Ex ) 
 			{
-				result = ErrorCode.eErrorCode.ERR_EXCEPTION;
+				result = eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException( Ex , result );
 			} 	// catch( Exception Ex ) 
 
@@ -160,9 +160,9 @@ namespace ELDETO
 			base.Dispose( disposing );
 		}
 		//================================================	méthode	Init
-		public ErrorCode.eErrorCode Init()
+		public eErrorCode Init()
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 
 			// -1 is outside the state values 1 to 8 and marks an ear with no finding yet.
 			m_REOtoscopicExam	= -1;
@@ -220,7 +220,7 @@ namespace ELDETO
 				this.rbLENormal.Checked = false;
 			}
 			
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		} // Init
 		#endregion
@@ -888,13 +888,13 @@ namespace ELDETO
 		/// </summary>
 		/// <param name="enabled">true pour activer, <c>false</c> sinon.</param>
 		/// <returns> Le code d'erreur. </returns>
-		public override ErrorCode.eErrorCode EnableControl( bool enabled ) 
+		public override eErrorCode EnableControl( bool enabled ) 
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			
 			result = base.EnableControl( enabled , Wnd.eControlTypes.EScreen );
 
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 
 		} 	// EnableControl

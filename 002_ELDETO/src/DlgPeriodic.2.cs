@@ -1,6 +1,3 @@
-using DorveBex;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -7,7 +7,6 @@ using OVRemote;
 
 namespace ELDETO
 {
-	using Wnd;
 	public class DlgPressure : ELDETO.Dlg, IEnableControl
 	{
 

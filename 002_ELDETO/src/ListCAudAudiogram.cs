@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ELDETO.Control;
 using ELDETO.Report;
 
 namespace ELDETO

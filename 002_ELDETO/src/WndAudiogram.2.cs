@@ -2,12 +2,7 @@ using System;
 using System.Resources;
 using System.Data;
 using System.Windows.Forms;
-using LORREFENFramework;
-using ELDETO.LORREFENControl;
-using OV.QD3100;
-using OV.Audiometer;
 using Microsoft.VisualBasic;
-using TalvimexCommunicationProtocol;
 
 namespace ELDETO
 {

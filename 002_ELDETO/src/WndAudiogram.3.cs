@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using LORREFENUserControlLib;
 using OVRemote;
-using OVRemoteServer;
-using LORREFENFrameworkLib;
-using LORREFENClientStorageCommonLib;
 
 namespace ELDETO
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using LORREFENCortiServer;
-using FenleRix;
 
 namespace ELDETO
 {

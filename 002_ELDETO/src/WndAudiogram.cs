@@ -5,18 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 
-using ZedGraph;
-using Lanvaro.Core;
-using Lanvaro.Core.Client;
-using Lanvaro.Remoting.Client;
-using Lanvaro.UserControl.Client;
-using Lanvaro.UserControl.Client.Controls;
-using Lanvaro.Core.Server;
-
-using SYSAZA.DorveBex;
-using SYSAZA.OVRemote;
 using CrystalDecisions.CrystalReports;
-using SYSAZA.CybComm;
 
 namespace ELDETO
 {

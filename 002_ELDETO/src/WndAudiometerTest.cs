@@ -7,10 +7,8 @@ namespace ELDETO {
 	using System.Threading;
 	
 	// UserControl
-	using VelteDor.LORREFENUserControlVB;
 
 	// CortiServerLib
-	using VelteDor.DorveBex;
 
 	public class WndAudiometerTest : Wnd
 	{

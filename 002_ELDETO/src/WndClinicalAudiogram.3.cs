@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LORREFENCommonData;
-using LORREFENFrameworkLib;
-using LORREFENRemotingClass;
-using RichTextBoxPrintCtrl;
 
 namespace ELDETO
 {

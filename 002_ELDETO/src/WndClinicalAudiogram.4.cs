@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using CybComm;
 
 namespace ELDETO
 {

@@ -1,16 +1,6 @@
 #region NameSpaces
 
-
-using ELDETO.LORREFENControlClass;
-using ELDETO.ELDETOTable; 
-using ELDETO.LORREFENCortiServerClass;
-using ELDETO.LORREFENControlProperties;
-using ELDETO.LORREFENReferential;
-using ELDETO.LORREFENGenDialog;
-using ELDETO.LORREFENToolBarBtn;
-
 using System.Windows.Forms;
-using StructCommonLib;
 #endregion
 
 namespace ELDETO{

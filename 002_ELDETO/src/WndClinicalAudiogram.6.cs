@@ -1,11 +1,4 @@
 using System.Windows.Forms;
-using LORREFENFramework;
-using ELDETOControl.DataSet;
-using ELDETOControl.Model;
-using ELDETOControl;
-using LORREFENUserControlVB;
-using TALDAZOControl;
-using TALDAZOControl.CrystalReport;
 
 namespace ELDETO
 {

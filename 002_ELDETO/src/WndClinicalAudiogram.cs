@@ -1,11 +1,7 @@
 using System;
 using System.Data;
-using CybCoti;
 using System.Windows.Forms;
 using System.Data.Odbc;
-using CybDataBaseHandling;
-using CybProtocolScreening;
-using SoftwareToLease;
 
 namespace ELDETO
 {

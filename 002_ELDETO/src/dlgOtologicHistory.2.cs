@@ -6,8 +6,6 @@ namespace ELDETO
 {
     public partial class DlgOtologicHistory : Dlg, IEnableControl
     {
-        DlgAddInfo DlgPathoAddInfo;
-        DlgAddInfo DlgSurgeryAddInfo;
 
 
         public eErrorCode Init()

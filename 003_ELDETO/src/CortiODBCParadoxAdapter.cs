@@ -119,6 +119,80 @@ namespace ELDETO
 			return eRetCode;
 		} // Init()
 
+        /// <summary>
+        /// Entry point, as in ODBCParadoxAdapter. systemDir must be upper case and end with a
+        /// backslash. SECUR gives the site of each company; then the MBASE folder of each company
+        /// folder whose name is a Sitemap key is converted. Exceptions are recorded and returned as
+        /// ERR_EXCEPTION.
+        /// </summary>
+        public eErrorCode ConvertOldData(string systemDir, ServerRemote p_ServerRemote, ref DataSet MessageList, string Language)
+        {
+            eErrorCode eRetCode = eErrorCode.ERR_UNDEFINED;
+            string CurrentLangage = null;
+            SystemDirectory = systemDir;
+            SystemSubdirectories = System.IO.Directory.GetDirectories(SystemDirectory);
+            m_ServerRemote = p_ServerRemote;
+            DSCortiMessageList = MessageList;
+            // The core tables (sites, employees, references) are read through the core server of
+            // the same process.
+            eldetoRemote = new FenleRixRemote();
+
+            try
+            {
+                if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name != Language)
+                {
+                    CurrentLangage = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(Language);
+                    LORREFENCortiStringRes.Dispose();
+                }
+
+                for (int i = 0; i < SystemSubdirectories.Length; i++)
+                {
+                    if (SystemSubdirectories[i].ToUpper() == SystemDirectory + "SECUR")
+                    {
+                        eRetCode = FindSiteId(SystemSubdirectories[i]);
+                        if (ErrorCode.FAILED(eRetCode))
+                            return eRetCode;
+                    }
+                }
+                for (int i = 0; i < SystemSubdirectories.Length; i++)
+                {
+                    string[] strSplitTemp = SystemSubdirectories[i].Split('\\');
+                    string cie = strSplitTemp[strSplitTemp.Length - 1].ToUpper();
+                    if (Sitemap.ContainsKey(cie))
+                    {
+                        SiteID = (int)Sitemap[cie];
+                        SiteName = SiteNameMap[SiteID].ToString();
+                        CieDirectory = SystemDirectory + cie + "\\";
+                        CieSubdirectories = System.IO.Directory.GetDirectories(CieDirectory);
+                        for (int j = 0; j < CieSubdirectories.Length; j++)
+                        {
+                            if (CieSubdirectories[j].ToUpper() == CieDirectory + "MBASE")
+                            {
+                                eRetCode = ConvertMedical(CieSubdirectories[j]);
+                                if (ErrorCode.FAILED(eRetCode))
+                                    return eRetCode;
+                            }
+                        }
+                    }
+                }
+                if (CurrentLangage != null)
+                {
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(CurrentLangage);
+                    LORREFENCortiStringRes.Dispose();
+                }
+            }
+            catch (Exception except)
+            {
+                eRetCode = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(except, eRetCode);
+                return eRetCode;
+            }
+
+            eRetCode = eErrorCode.SUCCESS_OK;
+            return eRetCode;
+        } // ConvertOldData()
+
 
         /// <summary>
         /// Fills the caller's DataSet from the Paradox table for dataSetPType, using whatever
@@ -467,6 +541,299 @@ namespace ELDETO
         }
 
         /// <summary>
+        /// Copies every Audmtr row into a new AudAudiometer set and saves it for SiteID. The
+        /// product name is the legacy audiometer code, which FindAudiometerId matches. The old
+        /// communication settings are not carried over, and a message says so for each one.
+        /// </summary>
+        private eErrorCode ConvertAudiometers()
+        {
+            eErrorCode eRetCode = eErrorCode.ERR_UNDEFINED;
+            DataSet localData = new DataSetPAudmtr();
+
+            eRetCode = FillDataSet(ref localData, CortiDataSetParadoxType.AUDMTR);
+            if (!ErrorCode.FAILED(eRetCode))
+            {
+                DSAudAudiometer = new DataSetAudAudiometer();
+                DataTable table = ((DataSetAudAudiometer)DSAudAudiometer).AudAudiometer;
+                table.BeginLoadData();
+                foreach (DataRow src in localData.Tables[0].Rows)
+                {
+                    DataRow dr = table.NewRow();
+                    dr["fProductName"] = src["CodeAudmtr"];
+                    dr["fCompany"] = src["Manuf"].ToString() == "" ? "Default" : src["Manuf"];
+                    dr["fModel"] = src["Modele"];
+                    dr["fSerialNumber"] = src["NoSerie"];
+                    dr["fCalibrationDate"] = src["DtCalib"];
+                    table.LoadDataRow(dr.ItemArray, false);
+                    AddMessage(LORREFENCortiStringRes.GetInstance().RES_CONV_AUDMTR_TITLE, LORREFENCortiStringRes.GetInstance().RES_CONV_AUDMTR_COMM, src["CodeAudmtr"]);
+                }
+                table.EndLoadData();
+                eRetCode = m_ServerRemote.UpdateDataSet(ref DSAudAudiometer, SiteID);
+            }
+            return eRetCode;
+        }
+
+        /// <summary>
+        /// Loads the site's functions, departments, demographics and technicians from the core
+        /// server and builds DemogMap from Tdemo3 to Tdemo9. Then copies every Audmsr row into
+        /// AudNoiseMeasurement and saves it. An unknown code falls back to "Default" (for the
+        /// demographic, to the default one) and is logged; a row still unresolved is skipped.
+        /// </summary>
+        private eErrorCode ConvertNoiseMeasure()
+        {
+            eErrorCode eRetCode = eErrorCode.ERR_UNDEFINED;
+            DataSet localData = new DataSetPAudmsr();
+            DataSet[] demo = new DataSet[7];
+            LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+
+            DSFunctionRef = new DataSetFunction();
+            DSDepartmentRef = new DataSetDepartment();
+            DSDemographic = new DataSetDemographic();
+            DSTechnicianRef = new DataSetTechnician();
+            eRetCode = eldetoRemote.FillDataSet(ref DSFunctionRef, SiteID);
+            if (!ErrorCode.FAILED(eRetCode))
+                eRetCode = eldetoRemote.FillDataSet(ref DSDepartmentRef, SiteID);
+            if (!ErrorCode.FAILED(eRetCode))
+                eRetCode = eldetoRemote.FillDataSet(ref DSDemographic, SiteID);
+            if (!ErrorCode.FAILED(eRetCode))
+                eRetCode = eldetoRemote.FillDataSet(ref DSTechnicianRef, SiteID);
+            for (int d = 0; d < demo.Length && !ErrorCode.FAILED(eRetCode); d++)
+            {
+                demo[d] = new DataSetPTdemoX();
+                this.odbcSelectCommandTdemoX.CommandText = "select \"Tdemo" + (d + 3) + "\".* from \"Tdemo" + (d + 3) + "\"";
+                eRetCode = FillDataSet(ref demo[d], CortiDataSetParadoxType.TDEMOX);
+            }
+            if (!ErrorCode.FAILED(eRetCode))
+            {
+                DemogMap = new System.Collections.Hashtable();
+                eRetCode = ODBCParadoxAdapter.FillDemogMap(ref DemogMap, DSDemographic, demo[0], demo[1], demo[2], demo[3], demo[4], demo[5], demo[6]);
+            }
+            if (!ErrorCode.FAILED(eRetCode))
+                eRetCode = FillDataSet(ref localData, CortiDataSetParadoxType.AUDMSR);
+            if (!ErrorCode.FAILED(eRetCode))
+            {
+                DSAudNoiseMeasurement = new DataSetAudNoiseMeasurement();
+                DataTable table = ((DataSetAudNoiseMeasurement)DSAudNoiseMeasurement).AudNoiseMeasurement;
+                table.BeginLoadData();
+                foreach (DataRow src in localData.Tables[0].Rows)
+                {
+                    int aTechnicianId = -1, aFunctionId = -1, aDepartmentId = -1, aDemographicId = -1;
+                    FindTechnicianId(ref aTechnicianId, src["CodeIntervenant"].ToString());
+                    if (aTechnicianId == -1)
+                    {
+                        FindTechnicianId(ref aTechnicianId, "Default");
+                        AddMessage(res.RES_CONV_NOISE_TITLE, res.RES_CONV_NOISE_TECHID, src["CodeIntervenant"]);
+                    }
+                    FindFunctionId(ref aFunctionId, src["CodeDemog1"].ToString());
+                    if (aFunctionId == -1)
+                    {
+                        FindFunctionId(ref aFunctionId, "Default");
+                        AddMessage(res.RES_CONV_NOISE_TITLE, res.RES_CONV_NOISE_FUNCID, src["CodeDemog1"]);
+                    }
+                    FindDepartmentId(ref aDepartmentId, src["CodeDemog2"].ToString());
+                    if (aDepartmentId == -1)
+                    {
+                        FindDepartmentId(ref aDepartmentId, "Default");
+                        AddMessage(res.RES_CONV_NOISE_TITLE, res.RES_CONV_NOISE_DEPTID, src["CodeDemog2"]);
+                    }
+                    FindDefaultDemographicId(ref aDemographicId);
+                    FindDemographicId(ref aDemographicId, src["CodeDemog3"].ToString(), src["CodeDemog4"].ToString(), src["CodeDemog5"].ToString(), src["CodeDemog6"].ToString(), src["CodeDemog7"].ToString(), src["CodeDemog8"].ToString(), src["CodeDemog9"].ToString());
+                    if (aDemographicId == -1)
+                        AddMessage(res.RES_CONV_NOISE_TITLE, res.RES_CONV_NOISE_DEMOGID, src["CodeDemog3"]);
+                    if (aTechnicianId == -1 || aFunctionId == -1 || aDepartmentId == -1 || aDemographicId == -1)
+                        continue;
+
+                    DataRow dr = table.NewRow();
+                    dr["fDate"] = src["DtMesure"];
+                    dr["fTechnicianId"] = aTechnicianId;
+                    dr["fFunctionId"] = aFunctionId;
+                    dr["fDepartmentId"] = aDepartmentId;
+                    dr["fDemographicId"] = aDemographicId;
+                    dr["fLocation"] = src["Lieu"];
+                    dr["fCategory"] = src["Categorie"];
+                    dr["fScientificDoc"] = false;
+                    dr["fExchangeRate"] = src["TauxEchange"];
+                    dr["fType"] = src["TypeMesure"];
+                    dr["fTWA"] = src["Twa"];
+                    foreach (string band in new string[] { "63", "125", "250", "500", "1000", "2000", "4000", "8000" })
+                    {
+                        dr["fobnl" + band] = src["Bo" + band];
+                    }
+                    table.LoadDataRow(dr.ItemArray, false);
+                }
+                table.EndLoadData();
+                eRetCode = m_ServerRemote.UpdateDataSet(ref DSAudNoiseMeasurement, SiteID);
+            }
+            return eRetCode;
+        }
+
+        /// <summary>
+        /// Loads the site's employees, medical units and examination types from the core server,
+        /// for the audiogram lookups.
+        /// </summary>
+        private eErrorCode ConvertRefTablesMedical()
+        {
+            eErrorCode eRetCode = eErrorCode.ERR_UNDEFINED;
+
+            DSEmployeeRef = new DataSetEmployee();
+            DSMedicalUnitRef = new DataSetMedicalUnit();
+            DSExaminationRef = new DataSetExamination();
+            eRetCode = eldetoRemote.FillDataSet(ref DSEmployeeRef, SiteID);
+            if (!ErrorCode.FAILED(eRetCode))
+                eRetCode = eldetoRemote.FillDataSet(ref DSMedicalUnitRef, SiteID);
+            if (!ErrorCode.FAILED(eRetCode))
+                eRetCode = eldetoRemote.FillDataSet(ref DSExaminationRef, SiteID);
+            return eRetCode;
+        }
+
+        /// <summary>
+        /// Copies every Audtst row into AudAudiogram and saves them, keeping each new id in
+        /// AudiogramIdMap under the employee number and exam date key. Audqst rows then become
+        /// the periodic questionnaires of those audiograms, and BaseTst rows mark their baseline
+        /// ears. A test whose employee or date is unknown is logged and skipped; an unknown
+        /// reference is logged and left empty.
+        /// </summary>
+        private eErrorCode ConvertAudiograms()
+        {
+            eErrorCode eRetCode = eErrorCode.ERR_UNDEFINED;
+            DataSet localData = new DataSetPAudtst();
+            System.Collections.ArrayList keys = new System.Collections.ArrayList();
+            LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+            string title = res.RES_CONV_AUDTST_TITLE;
+
+            eRetCode = FillDataSet(ref localData, CortiDataSetParadoxType.AUDTST);
+            if (ErrorCode.FAILED(eRetCode))
+                return eRetCode;
+
+            DSAudAudiogram = new DataSetAudAudiogram();
+            DataTable table = ((DataSetAudAudiogram)DSAudAudiogram).AudAudiogram;
+            foreach (DataRow src in localData.Tables[0].Rows)
+            {
+                int aEmployeeId = -1, aFunctionId = -1, aDepartmentId = -1, aDemographicId = -1, aTechnicianId = -1,
+                    aMedicalUnitId = -1, aExaminationId = -1, aAudiometerId = -1, aProtectorId = -1;
+                DateTime examTime = DateTime.MinValue;
+
+                FindEmployeeId(ref aEmployeeId, src["NoEmpl"].ToString());
+                ConcatDateTime(ref examTime, src["DtExam"], src["HrExam"]);
+                if (aEmployeeId == -1 || examTime == DateTime.MinValue)
+                {
+                    AddMessage(title, aEmployeeId == -1 ? res.RES_CONV_AUDTST_EMPLID : res.RES_CONV_AUDTST_DATE, src["NoEmpl"]);
+                    continue;
+                }
+                FindFunctionId(ref aFunctionId, src["CodeDemog1"].ToString());
+                FindDepartmentId(ref aDepartmentId, src["CodeDemog2"].ToString());
+                FindDefaultDemographicId(ref aDemographicId);
+                FindDemographicId(ref aDemographicId, src["CodeDemog3"].ToString(), src["CodeDemog4"].ToString(), src["CodeDemog5"].ToString(), src["CodeDemog6"].ToString(), src["CodeDemog7"].ToString(), src["CodeDemog8"].ToString(), src["CodeDemog9"].ToString());
+                FindTechnicianId(ref aTechnicianId, src["CodeIntervenant"].ToString());
+                FindMedicalUnitId(ref aMedicalUnitId, src["CentreMedical"].ToString());
+                FindExaminationId(ref aExaminationId, src["TypeRapport"].ToString());
+                FindAudiometerId(ref aAudiometerId, src["Audiometre"].ToString());
+                FindProtectorId(ref aProtectorId, src["ProtectAuditif"].ToString());
+
+                DataRow dr = table.NewRow();
+                dr["fEmployeeId"] = aEmployeeId;
+                dr["fExaminationTime"] = examTime;
+                dr["fIsValid"] = true;
+                dr["fFunctionId"] = CheckId(aFunctionId, title, res.RES_CONV_AUDTST_FUNCID, src["CodeDemog1"]);
+                dr["fDepartmentId"] = CheckId(aDepartmentId, title, res.RES_CONV_AUDTST_DEPTID, src["CodeDemog2"]);
+                dr["fDemographicId"] = CheckId(aDemographicId, title, res.RES_CONV_AUDTST_DEMOGID, src["CodeDemog3"]);
+                dr["fTechnicianId"] = CheckId(aTechnicianId, title, res.RES_CONV_AUDTST_TECHID, src["CodeIntervenant"]);
+                dr["fMedicalUnitId"] = CheckId(aMedicalUnitId, title, res.RES_CONV_AUDTST_MEDUNITID, src["CentreMedical"]);
+                dr["fExaminationId"] = CheckId(aExaminationId, title, res.RES_CONV_AUDTST_EXAMID, src["TypeRapport"]);
+                dr["fAudAudiometerId"] = CheckId(aAudiometerId, title, res.RES_CONV_AUDTST_AUDIOMETER, src["Audiometre"]);
+                if (src["ProtectAuditif"].ToString() != "")
+                    dr["fAudProtectorId"] = CheckId(aProtectorId, title, res.RES_CONV_AUDTST_HPD, src["ProtectAuditif"]);
+                foreach (string freq in new string[] { "500", "1000", "2000", "3000", "4000", "6000", "8000" })
+                {
+                    dr["fNR" + freq] = src["Od" + freq];
+                    dr["fNL" + freq] = src["Og" + freq];
+                }
+                table.Rows.Add(dr);
+                keys.Add(src["NoEmpl"].ToString() + src["CleDateExam"].ToString());
+            }
+            eRetCode = m_ServerRemote.UpdateDataSet(ref DSAudAudiogram, SiteID);
+            if (ErrorCode.FAILED(eRetCode))
+                return eRetCode;
+
+            // The saved set comes back with its rows in the same order, now holding their ids.
+            table = ((DataSetAudAudiogram)DSAudAudiogram).AudAudiogram;
+            AudiogramIdMap = new System.Collections.Hashtable();
+            for (int i = 0; i < keys.Count; i++)
+            {
+                AudiogramIdMap[keys[i]] = table.Rows[i]["fAudAudiogramId"];
+            }
+
+            // Periodic questionnaires
+            localData = new DataSetPAudqst();
+            eRetCode = FillDataSet(ref localData, CortiDataSetParadoxType.AUDQST);
+            if (ErrorCode.FAILED(eRetCode))
+                return eRetCode;
+            DSAudQuestPeriodic = new DataSetAudQuestPeriodic();
+            DataTable quest = ((DataSetAudQuestPeriodic)DSAudQuestPeriodic).AudQuestPeriodic;
+            foreach (DataRow src in localData.Tables[0].Rows)
+            {
+                int aAudiogramId = -1, aEmployeeId = -1;
+                FindAudiogramId(ref aAudiogramId, src["NoEmpl"], src["CleDateExam"]);
+                FindEmployeeId(ref aEmployeeId, src["NoEmpl"].ToString());
+                if (aAudiogramId == -1 || aEmployeeId == -1)
+                {
+                    AddMessage(title, res.RES_CONV_AUDTST_AUDIOID, src["NoEmpl"]);
+                    continue;
+                }
+                DataRow dr = quest.NewRow();
+                dr["fEmployeeId"] = aEmployeeId;
+                dr["fAudAudiogramId"] = aAudiogramId;
+                dr["fIsExposed14h"] = src["Expose14h"];
+                dr["fIsExposedWork"] = src["ExposeTravail"];
+                dr["fExposedHours"] = src["HresExpo"];
+                dr["fUseHPD"] = src["PortProtect"];
+                quest.Rows.Add(dr);
+            }
+            eRetCode = m_ServerRemote.UpdateDataSet(ref DSAudQuestPeriodic, SiteID);
+            if (ErrorCode.FAILED(eRetCode))
+                return eRetCode;
+
+            // Baselines
+            localData = new DataSetPBaseTst();
+            eRetCode = FillDataSet(ref localData, CortiDataSetParadoxType.BASETST);
+            if (ErrorCode.FAILED(eRetCode))
+                return eRetCode;
+            foreach (DataRow src in localData.Tables[0].Rows)
+            {
+                int aAudiogramId = -1;
+                FindAudiogramId(ref aAudiogramId, src["NoEmpl"], src["CleDateExam"]);
+                foreach (DataRow dr in table.Select("fAudAudiogramId = " + aAudiogramId))
+                {
+                    dr["fIsRBaseline"] = src["BaseOD"];
+                    dr["fIsLBaseline"] = src["BaseOG"];
+                }
+            }
+            eRetCode = m_ServerRemote.UpdateDataSet(ref DSAudAudiogram, SiteID);
+            return eRetCode;
+        }
+
+        /// <summary>
+        /// Adds a conversion message, titled with the site name, made from format and value.
+        /// </summary>
+        private void AddMessage(string title, string format, object value)
+        {
+            ((DataSetConvertMsg)DSCortiMessageList).ConvertMsg.AddConvertMsgRow(SiteName + " " + title, String.Format(format, value));
+        }
+
+        /// <summary>
+        /// An id still at -1 is logged with the legacy code and gives DBNull.
+        /// </summary>
+        private object CheckId(int id, string title, string format, object code)
+        {
+            if (id == -1)
+            {
+                AddMessage(title, format, code);
+                return DBNull.Value;
+            }
+            return id;
+        }
+
+        /// <summary>
         /// Looks up the id stored under the employee number followed by the exam date key, both as
         /// text. Example: 123 and "A7" give the key "123A7". When the key is absent, AudiogramId
         /// keeps its incoming value, and SUCCESS_OK is returned either way.
@@ -523,7 +890,7 @@ namespace ELDETO
 
             System.Data.DataRow[] drResult;
             string Fields = "fCode = 'Default'";
-            drResult = ((System.Data.DataTable)((DSGenDemographic)((DataSetDemographic)DSDemographic).Demographic)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetDemographic)DSDemographic).Demographic).Select(Fields);
             if (drResult.Length != 0)
             {
                 RefDemographicId = (int)drResult[0]["fDemographicId"];
@@ -643,7 +1010,7 @@ namespace ELDETO
 
             System.Data.DataRow[] drResult;
             string Fields = "fCode = '" + CybExpression.FixString(CodeDemog2) + "'";
-            drResult = ((System.Data.DataTable)((DSGenDepartment)((DataSetDepartment)DSDepartmentRef).Department)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetDepartment)DSDepartmentRef).Department).Select(Fields);
             if (drResult.Length != 0)
             {
                 DepartmentId = (int)drResult[0]["fDepartmentId"];
@@ -663,7 +1030,7 @@ namespace ELDETO
             System.Data.DataRow[] drResult;
             // Import that in medical, we have employee number. I got number now find the id
             string Fields = "fEmployeeNumber = '" + CybExpression.FixString(EmplNumber) + "'";
-            drResult = ((System.Data.DataTable)((DSGenEmployee)((DataSetEmployee)DSEmployeeRef).Employee)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetEmployee)DSEmployeeRef).Employee).Select(Fields);
             if (drResult.Length != 0)
             {
                 EmplId = (int)drResult[0]["fEmployeeId"];
@@ -682,7 +1049,7 @@ namespace ELDETO
 
             System.Data.DataRow[] drResult;
             string Fields = "fCode = '" + CybExpression.FixString(TypeRapport) + "'";
-            drResult = ((System.Data.DataTable)((DSGenExamination)((DataSetExamination)DSExaminationRef).Examination)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetExamination)DSExaminationRef).Examination).Select(Fields);
             if (drResult.Length != 0)
             {
                 ExaminationId = (int)drResult[0]["fExaminationId"];
@@ -700,7 +1067,7 @@ namespace ELDETO
 
             System.Data.DataRow[] drResult;
             string Fields = "fCode = '" + CybExpression.FixString(CodeDemog1) + "'";
-            drResult = ((System.Data.DataTable)((DSGenFunction)((DataSetFunction)DSFunctionRef).Function)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetFunction)DSFunctionRef).Function).Select(Fields);
             if (drResult.Length != 0)
             {
                 FunctionId = (int)drResult[0]["fFunctionId"];
@@ -719,7 +1086,7 @@ namespace ELDETO
 
             System.Data.DataRow[] drResult;
             string Fields = "fCode = '" + CybExpression.FixString(CentreMedical) + "'";
-            drResult = ((System.Data.DataTable)((DSGenMedicalUnit)((DataSetMedicalUnit)DSMedicalUnitRef).MedicalUnit)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetMedicalUnit)DSMedicalUnitRef).MedicalUnit).Select(Fields);
             if (drResult.Length != 0)
             {
                 MedicalUnitId = (int)drResult[0]["fMedicalUnitId"];
@@ -762,7 +1129,7 @@ namespace ELDETO
             System.Data.DataRow[] drResult;
 
             string Fields = "fCode = '" + CybExpression.FixString(CodeIntervenant) + "'";
-            drResult = ((System.Data.DataTable)((DSGenTechnician)((DataSetTechnician)DSTechnicianRef).Technician)).Select(Fields);
+            drResult = ((System.Data.DataTable)((DataSetTechnician)DSTechnicianRef).Technician).Select(Fields);
             if (drResult.Length != 0)
             {
                 TechnicianId = (int)drResult[0]["fTechnicianId"];
@@ -817,7 +1184,7 @@ namespace ELDETO
                     {
                         string siteId;
                         siteId = "fName = '" + CybExpression.FixString(DSData.Tables[0].Rows[i]["NomCie"].ToString()) + "'";
-                        drDefault = ((System.Data.DataTable)((DSGenSites)((DataSetSite)dataSetSite).Sites)).Select(siteId);
+                        drDefault = ((System.Data.DataTable)((DataSetSite)dataSetSite).Sites).Select(siteId);
 
 
                         if (drDefault.Length != 0)

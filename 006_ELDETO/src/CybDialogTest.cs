@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 
-using LanviNex;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.Shared;
 

@@ -11,8 +11,6 @@ namespace ELDETO
 	using System.Runtime.Remoting;
 	using System.Data;
 
-	using ELDETOForm;
-	using BJASSLIB;
 	
 	using ICSharpCode.SharpZipLib.Zip;
 	using ICSharpCode.SharpZipLib.Checksums;

@@ -2,21 +2,20 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BJAUserControlVB;
 
 namespace ELDETO
 {
-	public class DlgChangePassword : BJAUserControlLib.Dlg
+	public class DlgChangePassword : Dlg
 	{
-		private BJAUserControlVB.CybTextBox tbValidatePassword;
-		private BJAUserControlVB.CybLabel lbValidatePassword;
-		private BJAUserControlVB.CybTextBox tbPassword;
-		private BJAUserControlVB.CybLabel lbPassword;
-		private BJAUserControlVB.CybButton buOK;
-		private BJAUserControlVB.CybButton buCancel;
-		private BJAUserControlVB.CybLabel cybLabel1;
-		private BJAUserControlVB.CybTextBox tbUserLogin;
-		private BJAUserControlVB.CybGroupBox gbPassword;
+		private CybTextBox tbValidatePassword;
+		private CybLabel lbValidatePassword;
+		private CybTextBox tbPassword;
+		private CybLabel lbPassword;
+		private CybButton buOK;
+		private CybButton buCancel;
+		private CybLabel cybLabel1;
+		private CybTextBox tbUserLogin;
+		private CybGroupBox gbPassword;
 		#region Properties
 		public string Password
 		{
@@ -119,15 +118,15 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgChangePassword));
-			this.tbValidatePassword = new BJAUserControlVB.CybTextBox();
-			this.lbValidatePassword = new BJAUserControlVB.CybLabel();
-			this.tbPassword = new BJAUserControlVB.CybTextBox();
-			this.lbPassword = new BJAUserControlVB.CybLabel();
-			this.gbPassword = new BJAUserControlVB.CybGroupBox();
-			this.tbUserLogin = new BJAUserControlVB.CybTextBox();
-			this.cybLabel1 = new BJAUserControlVB.CybLabel();
-			this.buOK = new BJAUserControlVB.CybButton();
-			this.buCancel = new BJAUserControlVB.CybButton();
+			this.tbValidatePassword = new CybTextBox();
+			this.lbValidatePassword = new CybLabel();
+			this.tbPassword = new CybTextBox();
+			this.lbPassword = new CybLabel();
+			this.gbPassword = new CybGroupBox();
+			this.tbUserLogin = new CybTextBox();
+			this.cybLabel1 = new CybLabel();
+			this.buOK = new CybButton();
+			this.buCancel = new CybButton();
 			this.gbPassword.SuspendLayout();
 			this.SuspendLayout();
 			// 

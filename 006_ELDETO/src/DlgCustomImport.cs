@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace ELDETO
 {
-	public class DlgCustomImport : LORREFENCommonLib.Dlg
+	public class DlgCustomImport : Dlg
 	{
 		private eErrorCode m_errorCode = eErrorCode.SUCCESS_OK;
 		private ArrayList ImportListArray = new ArrayList();
@@ -16,17 +16,17 @@ namespace ELDETO
 
 		private IClientRemote remoteLib = null;
 		private IApplication m_Application = null;
-		private LORREFENUserControlVB.CybButton buImport;
-		private LORREFENUserControlVB.CybButton buCancel;
-		private LORREFENUserControlVB.CybLabel lbCompanyTemplate;
-		private LORREFENUserControlVB.CybComboBox cbbCompanyTemplate;
+		private CybButton buImport;
+		private CybButton buCancel;
+		private CybLabel lbCompanyTemplate;
+		private CybComboBox cbbCompanyTemplate;
         private OpenFileDialog openFileDialog;
-		private LORREFENUserControlVB.CybTextBox tbSourceAudiogram;
-		private LORREFENUserControlVB.CybLabel lbSourceAudiogram;
-		private LORREFENUserControlVB.CybButton buBrowseAudiogram;
-		private LORREFENUserControlVB.CybButton buBrowseEmployee;
-		private LORREFENUserControlVB.CybLabel lbSourceEmployee;
-		private LORREFENUserControlVB.CybTextBox tbSourceEmployee;
+		private CybTextBox tbSourceAudiogram;
+		private CybLabel lbSourceAudiogram;
+		private CybButton buBrowseAudiogram;
+		private CybButton buBrowseEmployee;
+		private CybLabel lbSourceEmployee;
+		private CybTextBox tbSourceEmployee;
 		private System.ComponentModel.Container components = null;
 
 		public DlgCustomImport()
@@ -319,17 +319,17 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgCustomImport));
-            this.tbSourceAudiogram = new LORREFENUserControlVB.CybTextBox();
-            this.lbSourceAudiogram = new LORREFENUserControlVB.CybLabel();
-            this.buBrowseAudiogram = new LORREFENUserControlVB.CybButton();
-            this.buImport = new LORREFENUserControlVB.CybButton();
-            this.buCancel = new LORREFENUserControlVB.CybButton();
-            this.lbCompanyTemplate = new LORREFENUserControlVB.CybLabel();
-            this.cbbCompanyTemplate = new LORREFENUserControlVB.CybComboBox();
+            this.tbSourceAudiogram = new CybTextBox();
+            this.lbSourceAudiogram = new CybLabel();
+            this.buBrowseAudiogram = new CybButton();
+            this.buImport = new CybButton();
+            this.buCancel = new CybButton();
+            this.lbCompanyTemplate = new CybLabel();
+            this.cbbCompanyTemplate = new CybComboBox();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.buBrowseEmployee = new LORREFENUserControlVB.CybButton();
-            this.lbSourceEmployee = new LORREFENUserControlVB.CybLabel();
-            this.tbSourceEmployee = new LORREFENUserControlVB.CybTextBox();
+            this.buBrowseEmployee = new CybButton();
+            this.lbSourceEmployee = new CybLabel();
+            this.tbSourceEmployee = new CybTextBox();
             this.SuspendLayout();
             // 
             // tbSourceAudiogram

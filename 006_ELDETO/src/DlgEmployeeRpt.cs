@@ -8,8 +8,6 @@ using System.Resources;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
-using LORREFENUserControlLib;
-using LORREFENFrameworkLib;
 using ELDETO;
 
 namespace ELDETO
@@ -21,9 +19,9 @@ namespace ELDETO
 		private System.Data.DataSet m_DSEmployeeRpt;
 
 		private CybButton buPreview, buCancel;
-		private LORREFENUserControlLib.CybRadioButton rbGrpFunction;
-		private LORREFENUserControlLib.CybRadioButton rbGrpDepartment;
-		private LORREFENUserControlLib.CybRadioButton rbGrpActive;
+		private CybRadioButton rbGrpFunction;
+		private CybRadioButton rbGrpDepartment;
+		private CybRadioButton rbGrpActive;
 		private CybGroupBox gbSort;
 		private CybRadioButton rbSortEmplNumber;
 		private CybRadioButton rbSortName;
@@ -69,9 +67,9 @@ namespace ELDETO
 		/// share one group box, so at most one branch runs. With no grouping, Sections 17 and 18
 		/// are suppressed and the group formulas are emptied.
 		/// </summary>
-		private LORREFENFrameworkLib.eErrorCode BuildGroupStr()
+		private eErrorCode BuildGroupStr()
 		{
-			LORREFENFrameworkLib.eErrorCode eErr=LORREFENFrameworkLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode eErr=eErrorCode.ERR_UNDEFINED;
 
 			if(rbGrpNone.Checked)
 			{
@@ -107,7 +105,7 @@ namespace ELDETO
 			}
 
 
-			eErr=LORREFENFrameworkLib.eErrorCode.SUCCESS_OK;
+			eErr=eErrorCode.SUCCESS_OK;
 			return eErr;
 		}
 
@@ -115,16 +113,16 @@ namespace ELDETO
 		/// Sets the sort formula Section2 from the checked sort button. Init checks rbSortName, so
 		/// one of the two is set.
 		/// </summary>
-		private LORREFENFrameworkLib.eErrorCode BuildSortStr()
+		private eErrorCode BuildSortStr()
 		{
-			LORREFENFrameworkLib.eErrorCode eErr=LORREFENFrameworkLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode eErr=eErrorCode.ERR_UNDEFINED;
 
 			if(rbSortEmplNumber.Checked)
 				m_reportClass.DataDefinition.FormulaFields["Section2"].Text="{Employee.fEmployeeNumber}";
 			if(rbSortName.Checked)
 				m_reportClass.DataDefinition.FormulaFields["Section2"].Text="{@EmplName}";
 
-			eErr=LORREFENFrameworkLib.eErrorCode.SUCCESS_OK;
+			eErr=eErrorCode.SUCCESS_OK;
 			return eErr;
 		}
 
@@ -133,9 +131,9 @@ namespace ELDETO
 		/// Builds the record selection formula from the search controls. Clauses are joined with "
 		/// and ", and user text is escaped before it is quoted.
 		/// </summary>
-		private LORREFENFrameworkLib.eErrorCode BuildSelectStr() {
+		private eErrorCode BuildSelectStr() {
 
-			LORREFENFrameworkLib.eErrorCode eErr=LORREFENFrameworkLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode eErr=eErrorCode.ERR_UNDEFINED;
 			// Starts as null, not empty. Each clause tests for null to decide whether it needs a
 			// leading " and ", and += on a null string acts as concatenation onto an empty one.
 			string sSelectStr = null;
@@ -238,7 +236,7 @@ namespace ELDETO
 			// When no criterion produced a clause, this assigns null as the selection formula.
 			m_reportClass.RecordSelectionFormula=sSelectStr;
 
-			eErr = LORREFENFrameworkLib.eErrorCode.SUCCESS_OK;
+			eErr = eErrorCode.SUCCESS_OK;
 
 			return eErr;
 		}
@@ -249,7 +247,7 @@ namespace ELDETO
 		/// </summary>
 		private void buPreview_Click(object sender, System.EventArgs e)
 		{
-			LORREFENFrameworkLib.eErrorCode eErr=LORREFENFrameworkLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode eErr=eErrorCode.ERR_UNDEFINED;
 
 			try
 			{
@@ -259,29 +257,29 @@ namespace ELDETO
 
 				eErr=BuildSelectStr();
 
-				if(!LORREFENFrameworkLib.ErrorCode.FAILED(eErr))
+				if(!ErrorCode.FAILED(eErr))
 					eErr=BuildSortStr();
 
-				if(!LORREFENFrameworkLib.ErrorCode.FAILED(eErr))
+				if(!ErrorCode.FAILED(eErr))
 					eErr=BuildGroupStr();
 
-				if(!LORREFENFrameworkLib.ErrorCode.FAILED(eErr))
+				if(!ErrorCode.FAILED(eErr))
 					eErr=SetOptions();
 
-				if(!LORREFENFrameworkLib.ErrorCode.FAILED(eErr))
-					eErr=LORREFENFrameworkLib.eErrorCode.SUCCESS_OK;
+				if(!ErrorCode.FAILED(eErr))
+					eErr=eErrorCode.SUCCESS_OK;
 			}
 			catch(System.Exception excep)
 			{
-				eErr=LORREFENFrameworkLib.eErrorCode.ERR_EXCEPTION;
-				LORREFENFrameworkLib.ErrorCode.GetInstance().AddException(excep,eErr);
+				eErr=eErrorCode.ERR_EXCEPTION;
+				ErrorCode.GetInstance().AddException(excep,eErr);
 			}
 
 			// Called on every path, success included, so the framework decides what to show.
-			LORREFENFrameworkLib.ErrorCode.GetInstance().ShowErrorMessage(this,eErr);
+			ErrorCode.GetInstance().ShowErrorMessage(this,eErr);
 			// DialogResult None keeps the dialog open after a failure so the user can change the
 			// options. OK closes it.
-			this.DialogResult=((LORREFENFrameworkLib.ErrorCode.FAILED(eErr))?DialogResult.None:DialogResult.OK);
+			this.DialogResult=((ErrorCode.FAILED(eErr))?DialogResult.None:DialogResult.OK);
 		}
 
 
@@ -324,9 +322,9 @@ namespace ELDETO
 		/// a double quote, so the text appended between them is escaped user input or resource
 		/// text.
 		/// </summary>
-		private LORREFENFrameworkLib.eErrorCode SetOptions()
+		private eErrorCode SetOptions()
 		{
-			LORREFENFrameworkLib.eErrorCode eErr=LORREFENFrameworkLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode eErr=eErrorCode.ERR_UNDEFINED;
 
 			m_reportClass.DataDefinition.FormulaFields["SubTitle1"].Text="\""+ StringRes.GetInstance().RES_RPT_CRITERIA +" : ";
 
@@ -430,7 +428,7 @@ namespace ELDETO
 
 			m_reportClass.DataDefinition.FormulaFields["SubTitle3"].Text +="\"";
 
-			eErr=LORREFENFrameworkLib.eErrorCode.SUCCESS_OK;
+			eErr=eErrorCode.SUCCESS_OK;
 			return eErr;
 		}
 
@@ -449,9 +447,9 @@ namespace ELDETO
 		/// Must be called before the dialog is shown. It stores the report to be changed and fills
 		/// both lists from the cached datasets. Sorted is set after the items are added.
 		/// </summary>
-		public LORREFENFrameworkLib.eErrorCode Init(ref IClientRemote RemoteLib, ref CrystalDecisions.CrystalReports.Engine.ReportClass reportcls)
+		public eErrorCode Init(ref IClientRemote RemoteLib, ref CrystalDecisions.CrystalReports.Engine.ReportClass reportcls)
 		{
-			LORREFENFrameworkLib.eErrorCode eErr = LORREFENFrameworkLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode eErr = eErrorCode.ERR_UNDEFINED;
 
 			remoteLib = RemoteLib;
 			m_reportClass = reportcls;
@@ -479,7 +477,7 @@ namespace ELDETO
 			cbSearchFunctionAll.Checked=true;
 			cbSearchDepartmentAll.Checked=true;
 
-			eErr = LORREFENFrameworkLib.eErrorCode.SUCCESS_OK;
+			eErr = eErrorCode.SUCCESS_OK;
 			return eErr;
 		}
 		#endregion
@@ -492,39 +490,39 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgEmployeeRpt));
-			this.buPreview = new LORREFENUserControlLib.CybButton();
-			this.buCancel = new LORREFENUserControlLib.CybButton();
-			this.gbGroupBy = new LORREFENUserControlLib.CybGroupBox();
-			this.rbGrpNone = new LORREFENUserControlLib.CybRadioButton();
-			this.rbGrpActive = new LORREFENUserControlLib.CybRadioButton();
-			this.rbGrpDepartment = new LORREFENUserControlLib.CybRadioButton();
-			this.rbGrpFunction = new LORREFENUserControlLib.CybRadioButton();
-			this.gbSort = new LORREFENUserControlLib.CybGroupBox();
-			this.rbSortName = new LORREFENUserControlLib.CybRadioButton();
-			this.rbSortEmplNumber = new LORREFENUserControlLib.CybRadioButton();
-			this.gbSearchBy = new LORREFENUserControlLib.CybGroupBox();
-			this.gbSearchNumber = new LORREFENUserControlLib.CybGroupBox();
-			this.tbSearchNumberTo = new LORREFENUserControlLib.CybTextBox();
-			this.lbSearchNumberTo = new LORREFENUserControlLib.CybLabel();
-			this.tbSearchNumberFrom = new LORREFENUserControlLib.CybTextBox();
-			this.lbSearchNumberFrom = new LORREFENUserControlLib.CybLabel();
-			this.gbSearchName = new LORREFENUserControlLib.CybGroupBox();
-			this.tbSearchNameTo = new LORREFENUserControlLib.CybTextBox();
-			this.lbSearchNameTo = new LORREFENUserControlLib.CybLabel();
-			this.tbSearchNameFrom = new LORREFENUserControlLib.CybTextBox();
-			this.lbSearchNameFrom = new LORREFENUserControlLib.CybLabel();
-			this.gbSearchFunction = new LORREFENUserControlLib.CybGroupBox();
-			this.cklbSearchFunctions = new LORREFENUserControlLib.CybCheckedListBox();
-			this.cbSearchFunctionAll = new LORREFENUserControlLib.CybCheckBox();
-			this.gbSearchActive = new LORREFENUserControlLib.CybGroupBox();
-			this.cbSearchStatusInactive = new LORREFENUserControlLib.CybCheckBox();
-			this.cbSearchStatusActive = new LORREFENUserControlLib.CybCheckBox();
-			this.gbSearchSex = new LORREFENUserControlLib.CybGroupBox();
-			this.cbSearchSexFemale = new LORREFENUserControlLib.CybCheckBox();
-			this.cbSearchSexMale = new LORREFENUserControlLib.CybCheckBox();
-			this.gbSearchDepartment = new LORREFENUserControlLib.CybGroupBox();
-			this.cklbSearchDepartments = new LORREFENUserControlLib.CybCheckedListBox();
-			this.cbSearchDepartmentAll = new LORREFENUserControlLib.CybCheckBox();
+			this.buPreview = new CybButton();
+			this.buCancel = new CybButton();
+			this.gbGroupBy = new CybGroupBox();
+			this.rbGrpNone = new CybRadioButton();
+			this.rbGrpActive = new CybRadioButton();
+			this.rbGrpDepartment = new CybRadioButton();
+			this.rbGrpFunction = new CybRadioButton();
+			this.gbSort = new CybGroupBox();
+			this.rbSortName = new CybRadioButton();
+			this.rbSortEmplNumber = new CybRadioButton();
+			this.gbSearchBy = new CybGroupBox();
+			this.gbSearchNumber = new CybGroupBox();
+			this.tbSearchNumberTo = new CybTextBox();
+			this.lbSearchNumberTo = new CybLabel();
+			this.tbSearchNumberFrom = new CybTextBox();
+			this.lbSearchNumberFrom = new CybLabel();
+			this.gbSearchName = new CybGroupBox();
+			this.tbSearchNameTo = new CybTextBox();
+			this.lbSearchNameTo = new CybLabel();
+			this.tbSearchNameFrom = new CybTextBox();
+			this.lbSearchNameFrom = new CybLabel();
+			this.gbSearchFunction = new CybGroupBox();
+			this.cklbSearchFunctions = new CybCheckedListBox();
+			this.cbSearchFunctionAll = new CybCheckBox();
+			this.gbSearchActive = new CybGroupBox();
+			this.cbSearchStatusInactive = new CybCheckBox();
+			this.cbSearchStatusActive = new CybCheckBox();
+			this.gbSearchSex = new CybGroupBox();
+			this.cbSearchSexFemale = new CybCheckBox();
+			this.cbSearchSexMale = new CybCheckBox();
+			this.gbSearchDepartment = new CybGroupBox();
+			this.cklbSearchDepartments = new CybCheckedListBox();
+			this.cbSearchDepartmentAll = new CybCheckBox();
 			this.gbGroupBy.SuspendLayout();
 			this.gbSort.SuspendLayout();
 			this.gbSearchBy.SuspendLayout();

@@ -1,4 +1,3 @@
-using Elvovo.InfraStructure.Client;
 
 namespace ELDETO
 {

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using LORREFENCommonLib;
-using IXNORENCommonLibrary;
-using Elvovo.InfraStructure.Client;
 
 namespace ELDETO
 {
@@ -294,17 +291,17 @@ namespace ELDETO
             bool isSame = false;
             switch (serverType)
             {
-                case eServerType.Localhost:
+                case eServerType.ON_THIS_COMPUTER:
                     isSame = (Address.TrimStart('\\') == computerName)
                         ? true
                         : false;
                     break;
-                case eServerType.Remote:
+                case eServerType.ON_OTHER_COMPUTER:
                     isSame = (Address.TrimStart('\\') == computerName)
                         ? true
                         : false;
                     break;
-                case eServerType.Web:
+                case eServerType.ON_WEB:
                     isSame = (WebAddress.TrimStart('\\') == computerName)
                         ? true
                         : false;
@@ -354,13 +351,13 @@ namespace ELDETO
                 webaddress = tbWeb.Text;
                 switch (serverType)
                 {
-                    case eServerType.Localhost:
+                    case eServerType.ON_THIS_COMPUTER:
                         address = tbOnThisComputer.Text;
                         break;
-                    case eServerType.Remote:
+                    case eServerType.ON_OTHER_COMPUTER:
                         address = tbOnOtherComputer.Text;
                         break;
-                    case eServerType.Web:
+                    case eServerType.ON_WEB:
                         break;
                 }
 
@@ -370,13 +367,13 @@ namespace ELDETO
 
                 switch (serverType)
                 {
-                    case eServerType.Localhost:
+                    case eServerType.ON_THIS_COMPUTER:
                         error = m_remoteLib.RegisterRemote(serverType, address);
                         break;
-                    case eServerType.Remote:
+                    case eServerType.ON_OTHER_COMPUTER:
                         error = m_remoteLib.RegisterRemote(serverType, address);
                         break;
-                    case eServerType.Web:
+                    case eServerType.ON_WEB:
                         error = m_remoteLib.RegisterRemote(serverType, webaddress);
                         break;
                 }
@@ -391,13 +388,13 @@ namespace ELDETO
 
                     switch (serverType)
                     {
-                        case eServerType.Localhost:
+                        case eServerType.ON_THIS_COMPUTER:
                             error = remote.RegisterRemote(serverType, address);
                             break;
-                        case eServerType.Remote:
+                        case eServerType.ON_OTHER_COMPUTER:
                             error = remote.RegisterRemote(serverType, address);
                             break;
-                        case eServerType.Web:
+                        case eServerType.ON_WEB:
                             error = remote.RegisterRemote(serverType, webaddress);
                             break;
                     }
@@ -446,21 +443,21 @@ namespace ELDETO
             {
                 switch (serverType)
                 {
-                    case eServerType.Localhost:
+                    case eServerType.ON_THIS_COMPUTER:
                         if (this.address == null || this.address.Length == 0)
                         {
                             error = eErrorCode.ERR_WEBADDRESS;
                             goto END;
                         }
                         break;
-                    case eServerType.Remote:
+                    case eServerType.ON_OTHER_COMPUTER:
                         if (this.address == null || this.address.Length == 0)
                         {
                             error = eErrorCode.ERR_WEBADDRESS;
                             goto END;
                         }
                         break;
-                    case eServerType.Web:
+                    case eServerType.ON_WEB:
                         if (this.webaddress == null || this.webaddress.Length == 0)
                         {
                             error = eErrorCode.ERR_WEBADDRESS;
@@ -575,7 +572,7 @@ namespace ELDETO
             {
                 tbOnThisComputer.Visible = true;
                 tbOnThisComputer.Text = Environment.MachineName;
-                this.serverType = eServerType.Localhost;
+                this.serverType = eServerType.ON_THIS_COMPUTER;
             }
             else
             {
@@ -592,7 +589,7 @@ namespace ELDETO
                 {
                     this.tbOnOtherComputer.Text = Environment.MachineName;
                 }
-                this.serverType = eServerType.Remote;
+                this.serverType = eServerType.ON_OTHER_COMPUTER;
                 this.tbOnOtherComputer.Visible = true;
                 this.buBrowse.Visible = true;
             }
@@ -609,7 +606,7 @@ namespace ELDETO
             if( rb.Checked )
             {
                 tbWeb.Visible = true;
-                this.serverType = eServerType.Web;
+                this.serverType = eServerType.ON_WEB;
                 this.lbHTTP.Visible = true;
             }
             else

@@ -5,7 +5,6 @@ namespace ELDETO
   using System.ComponentModel;
   using System.Windows.Forms;
   using System.Data;
-  using LORREFENUserControlLib;
   //
   public class DlgSetLanguage : Dlg
   {
@@ -65,11 +64,11 @@ namespace ELDETO
 
     private void InitializeComponent() {
       System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgSetLanguage));
-      this.gbLanguage = new LORREFENUserControlLib.CybGroupBox();
-      this.cbbLanguage = new LORREFENUserControlLib.CybComboBox();
-      this.buOK = new LORREFENUserControlLib.CybButton();
-      this.buCancel = new LORREFENUserControlLib.CybButton();
-      this.lbRestart = new LORREFENUserControlLib.CybLabel();
+      this.gbLanguage = new CybGroupBox();
+      this.cbbLanguage = new CybComboBox();
+      this.buOK = new CybButton();
+      this.buCancel = new CybButton();
+      this.lbRestart = new CybLabel();
       this.gbLanguage.SuspendLayout();
       this.SuspendLayout();
       // 

@@ -271,6 +271,7 @@ namespace ELDETO
 			}
 
 			InitializeComponent();
+			this.menuFile.MenuItems.Add(this.miImportExportDB.Index + 1, new MenuItem(m_stringRes.RES_USER_CONVERT_OLD, new EventHandler(miConvertDB_Click)));
 
 			err = InitOutlookBar();
 			if (ErrorCode.FAILED(err)) goto L0;
@@ -1446,6 +1447,26 @@ namespace ELDETO
 					mainMenu1.MenuItems[i].Enabled = isLogin;
 				}
 			}
+		}
+
+		public eErrorCode UpdateMenu()
+		{
+			eErrorCode err = eErrorCode.ERR_UNDEFINED;
+			// the login runs before InitializeComponent: there are no menus yet
+			if (this.mainMenu1 != null)
+			{
+				UpdateAllMenu(m_bLogin, m_bLogOnSite);
+				SetNewCustomMenu(GetCurrentListCustom());
+				bool canAddMedicalFile = (m_displayPanelMedicalFile != null) && MedicalFileHaveRight();
+				foreach (IBJASSClient iELDETOClient in this.m_iELDETOClientAllList)
+				{
+					err = iELDETOClient.UpdateMenu(m_bLogin, m_bLogOnSite, canAddMedicalFile);
+					if (ErrorCode.FAILED(err)) goto L0;
+				}
+			}
+			err = eErrorCode.SUCCESS_OK;
+		L0:
+			return err;
 		}
 
 		private void miChangeSite_Click(object sender, System.EventArgs e)
@@ -4358,7 +4379,8 @@ namespace ELDETO
 		}
 		#endregion
 
-		static void MainOrigin()
+		[STAThread]
+		static void Main()
 		{
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
 			try

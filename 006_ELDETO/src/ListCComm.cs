@@ -1,5 +1,4 @@
 using System.Data;
-using LORREFENFrameworkLib;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Windows.Forms;
 

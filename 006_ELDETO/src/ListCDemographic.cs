@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using LORREFENFrameworkLib;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace ELDETO

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
-using LanviNex;
 
 namespace ELDETO
 {

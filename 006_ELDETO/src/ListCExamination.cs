@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
-using LanviNex;
 
 namespace ELDETO
 {

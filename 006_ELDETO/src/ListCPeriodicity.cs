@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 
-using LORREFENFramework;
 using ELDETO.Report;
 
 namespace ELDETO

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 
-using LORREFENFramework;
 using ELDETO.Report;
 
 namespace ELDETO

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Runtime.CompilerServices;
 
-using Cyber.Library;
-using Cyber.UserControl;
 
 namespace ELDETO
 {
@@ -529,22 +527,22 @@ namespace ELDETO
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndComm));
 			this.toolbarChildControl = new ELDETO.ToolbarChildControl();
-			this.cybPanel1 = new Cyber.UserControl.CybPanel();
-			this.cybGroupBox1 = new Cyber.UserControl.CybGroupBox();
-			this.cbbDataBits = new Cyber.UserControl.CybComboBox();
-			this.lbDataBits = new Cyber.UserControl.CybLabel();
-			this.cbbFlowControl = new Cyber.UserControl.CybComboBox();
-			this.lbHandShaking = new Cyber.UserControl.CybLabel();
-			this.lbPortNumber = new Cyber.UserControl.CybLabel();
-			this.tbDescription = new Cyber.UserControl.CybTextBox();
-			this.lbDescription = new Cyber.UserControl.CybLabel();
-			this.cbbPortNumber = new Cyber.UserControl.CybComboBox();
-			this.lbStopBits = new Cyber.UserControl.CybLabel();
-			this.cbbStopBits = new Cyber.UserControl.CybComboBox();
-			this.cbbParity = new Cyber.UserControl.CybComboBox();
-			this.lbParity = new Cyber.UserControl.CybLabel();
-			this.lbBaudRate = new Cyber.UserControl.CybLabel();
-			this.cbbBaudRate = new Cyber.UserControl.CybComboBox();
+			this.cybPanel1 = new CybPanel();
+			this.cybGroupBox1 = new CybGroupBox();
+			this.cbbDataBits = new CybComboBox();
+			this.lbDataBits = new CybLabel();
+			this.cbbFlowControl = new CybComboBox();
+			this.lbHandShaking = new CybLabel();
+			this.lbPortNumber = new CybLabel();
+			this.tbDescription = new CybTextBox();
+			this.lbDescription = new CybLabel();
+			this.cbbPortNumber = new CybComboBox();
+			this.lbStopBits = new CybLabel();
+			this.cbbStopBits = new CybComboBox();
+			this.cbbParity = new CybComboBox();
+			this.lbParity = new CybLabel();
+			this.lbBaudRate = new CybLabel();
+			this.cbbBaudRate = new CybComboBox();
 			this.cybPanel1.SuspendLayout();
 			this.cybGroupBox1.SuspendLayout();
 			this.SuspendLayout();

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
-using BJAUserControlVB;
-using BJAFrameworkLib;
 using ELDETO.Report;
 
 namespace ELDETO
@@ -628,14 +626,14 @@ namespace ELDETO
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndDemography));
 			this.toolBarChildControl1 = new ELDETO.ToolbarChildControl();
-			this.cybPanel1 = new BJAUserControlVB.CybPanel();
-			this.gbDescription = new BJAUserControlVB.CybGroupBox();
-			this.lbDescription = new BJAUserControlVB.CybLabel();
-			this.tbDescription = new BJAUserControlVB.CybTextBox();
-			this.lbCode = new BJAUserControlVB.CybLabel();
-			this.tbCode = new BJAUserControlVB.CybTextBox();
-			this.gbNote = new BJAUserControlVB.CybGroupBox();
-			this.tbNote = new BJAUserControlVB.CybTextBox();
+			this.cybPanel1 = new CybPanel();
+			this.gbDescription = new CybGroupBox();
+			this.lbDescription = new CybLabel();
+			this.tbDescription = new CybTextBox();
+			this.lbCode = new CybLabel();
+			this.tbCode = new CybTextBox();
+			this.gbNote = new CybGroupBox();
+			this.tbNote = new CybTextBox();
 			this.cybPanel1.SuspendLayout();
 			this.gbDescription.SuspendLayout();
 			this.gbNote.SuspendLayout();

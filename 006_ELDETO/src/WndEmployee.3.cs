@@ -2,8 +2,6 @@
 
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
 
 #endregion
 

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using BJAFrameworkLib;
 
-using BJAUserControlLib;
-using BJAUserControlVB;
-using LanviNex;
 using ELDETO.Report;
 
 namespace ELDETO
@@ -111,8 +107,6 @@ namespace ELDETO
         /// </summary>
         private System.ComponentModel.Container components = null;
 
-        // Name use by the wndToolBar to initialize all controls
-        private static string tableName = "Employees";
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

@@ -31,13 +31,13 @@ namespace ELDETO
 
 		private ToolbarChildControl toolBarChildControl1;
 		private CybPanel cybPanel1;
-		private LORREFENUserControlVB.CybGroupBox gbNote;
-		private LORREFENUserControlVB.CybTextBox tbNote;
-		private LORREFENUserControlVB.CybGroupBox gbDescription;
-		private LORREFENUserControlVB.CybLabel lbDescription;
-		private LORREFENUserControlVB.CybTextBox tbDescription;
-		private LORREFENUserControlVB.CybLabel lbCode;
-		private LORREFENUserControlVB.CybTextBox tbCode;
+		private CybGroupBox gbNote;
+		private CybTextBox tbNote;
+		private CybGroupBox gbDescription;
+		private CybLabel lbDescription;
+		private CybTextBox tbDescription;
+		private CybLabel lbCode;
+		private CybTextBox tbCode;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -128,7 +128,7 @@ namespace ELDETO
 		/// toolbar, toolbar control. A failed code stops the chain and is returned to the caller.
 		/// </summary>
 		public eErrorCode Init(ref IClientRemote remoteLib, IApplication iApplication,
-			ref LORREFENFrameworkLib.UserRight userRight)
+			ref UserRight userRight)
 
 		{
 			eErrorCode eRetVal = eErrorCode.ERR_UNDEFINED;
@@ -385,7 +385,7 @@ namespace ELDETO
 		/// <param name="ListDialog"></param>
 		/// <returns></returns>
 
-		public eErrorCode ListDS(string ThisControlName, LORREFENUserControlVB.Dlg ListDialog)
+		public eErrorCode ListDS(string ThisControlName, Dlg ListDialog)
 		{
 			return eErrorCode.SUCCESS_OK;
 		}
@@ -493,14 +493,14 @@ namespace ELDETO
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndFunction));
 			this.toolBarChildControl1 = new global::ELDETO.ToolbarChildControl();
-			this.cybPanel1 = new LORREFENUserControlVB.CybPanel();
-			this.gbDescription = new LORREFENUserControlVB.CybGroupBox();
-			this.lbDescription = new LORREFENUserControlVB.CybLabel();
-			this.tbDescription = new LORREFENUserControlVB.CybTextBox();
-			this.lbCode = new LORREFENUserControlVB.CybLabel();
-			this.tbCode = new LORREFENUserControlVB.CybTextBox();
-			this.gbNote = new LORREFENUserControlVB.CybGroupBox();
-			this.tbNote = new LORREFENUserControlVB.CybTextBox();
+			this.cybPanel1 = new CybPanel();
+			this.gbDescription = new CybGroupBox();
+			this.lbDescription = new CybLabel();
+			this.tbDescription = new CybTextBox();
+			this.lbCode = new CybLabel();
+			this.tbCode = new CybTextBox();
+			this.gbNote = new CybGroupBox();
+			this.tbNote = new CybTextBox();
 			this.cybPanel1.SuspendLayout();
 			this.gbDescription.SuspendLayout();
 			this.gbNote.SuspendLayout();

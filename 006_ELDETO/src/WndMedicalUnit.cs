@@ -26,28 +26,28 @@ namespace ELDETO
 		private CrystalDecisions.CrystalReports.Engine.ReportClass report;
 		private IApplication iApplication;
 		private ToolbarChildControl toolBarChildControl1;
-		private LORREFENUserControlLib.CybPanel cybPanel1;
-		private LORREFENUserControlLib.CybGroupBox gbNote;
-		private LORREFENUserControlLib.CybTextBox tbNote;
-		private LORREFENUserControlLib.CybGroupBox gbDescription;
-		private LORREFENUserControlLib.CybLabel lbDescription;
-		private LORREFENUserControlLib.CybTextBox tbDescription;
-		private LORREFENUserControlLib.CybLabel lbCode;
-		private LORREFENUserControlLib.CybTextBox tbCode;
+		private CybPanel cybPanel1;
+		private CybGroupBox gbNote;
+		private CybTextBox tbNote;
+		private CybGroupBox gbDescription;
+		private CybLabel lbDescription;
+		private CybTextBox tbDescription;
+		private CybLabel lbCode;
+		private CybTextBox tbCode;
 		private System.ComponentModel.Container components;
 		#region System Generated Code inside InitializeComponent - DON'T REMOVE OR MODIFY THIS COMMENT!!"
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndMedicalUnit));
-			this.toolBarChildControl1 = new LORREFENUserControlLib.ToolbarChildControl();
-			this.cybPanel1 = new LORREFENUserControlLib.CybPanel();
-			this.gbDescription = new LORREFENUserControlLib.CybGroupBox();
-			this.lbDescription = new LORREFENUserControlLib.CybLabel();
-			this.tbDescription = new LORREFENUserControlLib.CybTextBox();
-			this.lbCode = new LORREFENUserControlLib.CybLabel();
-			this.tbCode = new LORREFENUserControlLib.CybTextBox();
-			this.gbNote = new LORREFENUserControlLib.CybGroupBox();
-			this.tbNote = new LORREFENUserControlLib.CybTextBox();
+			this.toolBarChildControl1 = new ToolbarChildControl();
+			this.cybPanel1 = new CybPanel();
+			this.gbDescription = new CybGroupBox();
+			this.lbDescription = new CybLabel();
+			this.tbDescription = new CybTextBox();
+			this.lbCode = new CybLabel();
+			this.tbCode = new CybTextBox();
+			this.gbNote = new CybGroupBox();
+			this.tbNote = new CybTextBox();
 			this.cybPanel1.SuspendLayout();
 			this.gbDescription.SuspendLayout();
 			this.gbNote.SuspendLayout();

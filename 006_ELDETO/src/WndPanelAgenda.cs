@@ -3,10 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LORREFENUserControl;
 
-using FenleRix;
-using ELDETO.Framework;
 
 namespace ELDETO
 {
@@ -207,15 +204,15 @@ END:
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndPanelAgenda));
-            this.mainPanel = new LORREFENUserControl.CybPanel();
-            this.panelList = new LORREFENUserControl.CybPanel();
-            this.lPanelAgenda = new LORREFENUserControl.CybPanel();
-            this.plMonthCalendar = new LORREFENUserControl.CybPanel();
-            this.mcAgenda = new LORREFENUserControl.CybMonthCalendar();
-            this.clbComponent = new LORREFENUserControl.CybCheckedListBox();
-            this.clbStatus = new LORREFENUserControl.CybCheckedListBox();
-            this.cbAllCompanies = new LORREFENUserControl.CybCheckBox();
-            this.cbAllUsers = new LORREFENUserControl.CybCheckBox();
+            this.mainPanel = new CybPanel();
+            this.panelList = new CybPanel();
+            this.lPanelAgenda = new CybPanel();
+            this.plMonthCalendar = new CybPanel();
+            this.mcAgenda = new CybMonthCalendar();
+            this.clbComponent = new CybCheckedListBox();
+            this.clbStatus = new CybCheckedListBox();
+            this.cbAllCompanies = new CybCheckBox();
+            this.cbAllUsers = new CybCheckBox();
             this.mainPanel.SuspendLayout();
             this.lPanelAgenda.SuspendLayout();
             this.plMonthCalendar.SuspendLayout();

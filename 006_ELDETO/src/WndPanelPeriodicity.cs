@@ -1,6 +1,4 @@
-using ELDETOClientLib;
 using System.Windows.Forms;
-using LanviNex;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -259,15 +257,15 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WndPanelPeriodicity));
-			this.mainPanel = new ELDETOClientLib.CybPanel();
-			this.panelList = new ELDETOClientLib.CybPanel();
-			this.lPanelPeriodicity = new ELDETOClientLib.CybPanel();
-			this.buExecute = new ELDETOClientLib.CybButton();
-			this.dtpPeriodTo = new ELDETOClientLib.CybDateTimePicker();
-			this.dtpPeriodFrom = new ELDETOClientLib.CybDateTimePicker();
-			this.lbDueFrom = new ELDETOClientLib.CybLabel();
-			this.cbLate = new ELDETOClientLib.CybCheckBox();
-			this.lbTo = new ELDETOClientLib.CybLabel();
+			this.mainPanel = new CybPanel();
+			this.panelList = new CybPanel();
+			this.lPanelPeriodicity = new CybPanel();
+			this.buExecute = new CybButton();
+			this.dtpPeriodTo = new CybDateTimePicker();
+			this.dtpPeriodFrom = new CybDateTimePicker();
+			this.lbDueFrom = new CybLabel();
+			this.cbLate = new CybCheckBox();
+			this.lbTo = new CybLabel();
 			this.mainPanel.SuspendLayout();
 			this.lPanelPeriodicity.SuspendLayout();
 			this.SuspendLayout();

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System;
-using Framework.Controls;
-using Framework.Procedures;
-using LORREFENUserControlVB;
 
 
 
@@ -35,15 +32,15 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
   private IApplication m_iApplication;
   private ICurrentUser m_ICurrentUser;
   private ToolbarChildControl toolbarChildControl;
-  private Framework.Controls.CybLabel lbCriterion;
-  private Framework.Controls.CybLabel lbLastTest;
-  private Framework.Controls.CybLabel lbCurrentLastTest;
-  private Framework.Controls.CybLabel lbCurrentDueDate;
-  private Framework.Controls.CybLabel lbDueDate;
-  private Framework.Controls.CybCheckBox cbIsLate;
-  private Framework.Controls.CybButton buAppointment;
-  private Framework.Controls.CybLabel lbCurrentAppointment;
-  private Framework.Controls.CybLabel lbAppointment;
+  private CybLabel lbCriterion;
+  private CybLabel lbLastTest;
+  private CybLabel lbCurrentLastTest;
+  private CybLabel lbCurrentDueDate;
+  private CybLabel lbDueDate;
+  private CybCheckBox cbIsLate;
+  private CybButton buAppointment;
+  private CybLabel lbCurrentAppointment;
+  private CybLabel lbAppointment;
   private EmployeeInfoControl CurrentEmployeeInfo;
   private CybComboBox cbbCriteria;
   private System.ComponentModel.Container components = null;
@@ -362,16 +359,16 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
         new System.Resources.ResourceManager(typeof(WndPeriodicity));
     this.toolbarChildControl = new ToolbarChildControl();
     this.CurrentEmployeeInfo = new EmployeeInfoControl();
-    this.lbCriterion = new Framework.Controls.CybLabel();
-    this.lbLastTest = new Framework.Controls.CybLabel();
-    this.lbCurrentLastTest = new Framework.Controls.CybLabel();
-    this.lbCurrentDueDate = new Framework.Controls.CybLabel();
-    this.lbDueDate = new Framework.Controls.CybLabel();
-    this.cbIsLate = new Framework.Controls.CybCheckBox();
-    this.lbCurrentAppointment = new Framework.Controls.CybLabel();
-    this.lbAppointment = new Framework.Controls.CybLabel();
-    this.buAppointment = new Framework.Controls.CybButton();
-    this.cbbCriteria = new Framework.Controls.CybComboBox();
+    this.lbCriterion = new CybLabel();
+    this.lbLastTest = new CybLabel();
+    this.lbCurrentLastTest = new CybLabel();
+    this.lbCurrentDueDate = new CybLabel();
+    this.lbDueDate = new CybLabel();
+    this.cbIsLate = new CybCheckBox();
+    this.lbCurrentAppointment = new CybLabel();
+    this.lbAppointment = new CybLabel();
+    this.buAppointment = new CybButton();
+    this.cbbCriteria = new CybComboBox();
     this.SuspendLayout();
     // 
     // toolbarChildControl

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 
-using LORREFENUserControlLib;
-using LORREFENFrameworkLib;
 
 namespace ELDETO
 {
@@ -427,30 +425,30 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndSite));
-			this.toolBarChildControl1 = new LORREFENUserControlLib.ToolbarChildControl();
-			this.cybPanel1 = new LORREFENUserControlLib.CybPanel();
-			this.gbCompany = new LORREFENUserControlLib.CybGroupBox();
-			this.tbMaximumEmployee = new LORREFENUserControlLib.CybTextBox();
-			this.lbMaximumEmployee = new LORREFENUserControlLib.CybLabel();
-			this.tbPhone = new LORREFENUserControlLib.CybTextBox();
-			this.lbPhone = new LORREFENUserControlLib.CybLabel();
-			this.tbCountry = new LORREFENUserControlLib.CybTextBox();
-			this.lbCountry = new LORREFENUserControlLib.CybLabel();
-			this.lbAddress = new LORREFENUserControlLib.CybLabel();
-			this.tbZipCode = new LORREFENUserControlLib.CybTextBox();
-			this.lbZipCode = new LORREFENUserControlLib.CybLabel();
-			this.lbName = new LORREFENUserControlLib.CybLabel();
-			this.tbPhoneExt = new LORREFENUserControlLib.CybTextBox();
-			this.tbName = new LORREFENUserControlLib.CybTextBox();
-			this.tbAddress = new LORREFENUserControlLib.CybTextBox();
-			this.lbState = new LORREFENUserControlLib.CybLabel();
-			this.tbState = new LORREFENUserControlLib.CybTextBox();
-			this.tbCity = new LORREFENUserControlLib.CybTextBox();
-			this.lbCity = new LORREFENUserControlLib.CybLabel();
-			this.lbEmail = new LORREFENUserControlLib.CybLabel();
-			this.tbEmail = new LORREFENUserControlLib.CybTextBox();
-			this.gbNote = new LORREFENUserControlLib.CybGroupBox();
-			this.tbNote = new LORREFENUserControlLib.CybTextBox();
+			this.toolBarChildControl1 = new ToolbarChildControl();
+			this.cybPanel1 = new CybPanel();
+			this.gbCompany = new CybGroupBox();
+			this.tbMaximumEmployee = new CybTextBox();
+			this.lbMaximumEmployee = new CybLabel();
+			this.tbPhone = new CybTextBox();
+			this.lbPhone = new CybLabel();
+			this.tbCountry = new CybTextBox();
+			this.lbCountry = new CybLabel();
+			this.lbAddress = new CybLabel();
+			this.tbZipCode = new CybTextBox();
+			this.lbZipCode = new CybLabel();
+			this.lbName = new CybLabel();
+			this.tbPhoneExt = new CybTextBox();
+			this.tbName = new CybTextBox();
+			this.tbAddress = new CybTextBox();
+			this.lbState = new CybLabel();
+			this.tbState = new CybTextBox();
+			this.tbCity = new CybTextBox();
+			this.lbCity = new CybLabel();
+			this.lbEmail = new CybLabel();
+			this.tbEmail = new CybTextBox();
+			this.gbNote = new CybGroupBox();
+			this.tbNote = new CybTextBox();
 			this.cybPanel1.SuspendLayout();
 			this.gbCompany.SuspendLayout();
 			this.gbNote.SuspendLayout();

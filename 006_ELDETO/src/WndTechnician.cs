@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 using System.Data;
-using BJAFramework;
-using BJAUserControlLib;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -449,16 +447,16 @@ namespace ELDETO
 
 		#region Windows Form Designer generated code
 		private ToolbarChildControl toolBarChildControl1;
-		private BJAUserControlLib.CybPanel cybPanel1;
-		private BJAUserControlLib.CybGroupBox gbDescription;
-		private BJAUserControlLib.CybGroupBox gbNote;
-		private BJAUserControlLib.CybTextBox tbNote;
-		private BJAUserControlLib.CybLabel lbCode;
-		private BJAUserControlLib.CybTextBox tbCode;
-		private BJAUserControlLib.CybLabel lbLastName;
-		private BJAUserControlLib.CybTextBox tbLastName;
-		private BJAUserControlLib.CybLabel lbFirstName;
-		private BJAUserControlLib.CybTextBox tbFirstName;
+		private CybPanel cybPanel1;
+		private CybGroupBox gbDescription;
+		private CybGroupBox gbNote;
+		private CybTextBox tbNote;
+		private CybLabel lbCode;
+		private CybTextBox tbCode;
+		private CybLabel lbLastName;
+		private CybTextBox tbLastName;
+		private CybLabel lbFirstName;
+		private CybTextBox tbFirstName;
 
 		private System.ComponentModel.Container components = null;
 
@@ -466,16 +464,16 @@ namespace ELDETO
 		{
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndTechnician));
             this.toolBarChildControl1 = new ELDETO.ToolbarChildControl();
-            this.cybPanel1 = new BJAUserControlLib.CybPanel();
-            this.gbDescription = new BJAUserControlLib.CybGroupBox();
-            this.lbFirstName = new BJAUserControlLib.CybLabel();
-            this.tbFirstName = new BJAUserControlLib.CybTextBox();
-            this.lbLastName = new BJAUserControlLib.CybLabel();
-            this.tbLastName = new BJAUserControlLib.CybTextBox();
-            this.lbCode = new BJAUserControlLib.CybLabel();
-            this.tbCode = new BJAUserControlLib.CybTextBox();
-            this.gbNote = new BJAUserControlLib.CybGroupBox();
-            this.tbNote = new BJAUserControlLib.CybTextBox();
+            this.cybPanel1 = new CybPanel();
+            this.gbDescription = new CybGroupBox();
+            this.lbFirstName = new CybLabel();
+            this.tbFirstName = new CybTextBox();
+            this.lbLastName = new CybLabel();
+            this.tbLastName = new CybTextBox();
+            this.lbCode = new CybLabel();
+            this.tbCode = new CybTextBox();
+            this.gbNote = new CybGroupBox();
+            this.tbNote = new CybTextBox();
             this.cybPanel1.SuspendLayout();
             this.gbDescription.SuspendLayout();
             this.gbNote.SuspendLayout();

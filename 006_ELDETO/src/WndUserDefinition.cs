@@ -4,9 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using LORREFENFwk;
-using BJASND;
-using CrystalDecisions.CrystalReports.ViewerObjectModel;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -222,7 +222,7 @@ namespace SqlServer
 			}
 			var r = RunSql("SELECT" + Emit(t, 1, t.Count) + limit);
 			for (int k = 0; k < r.Names.Count; k++)
-				if (r.Types[k] == "" && Regex.IsMatch(r.Names[k], @"^[\d'(]|[( ]")) r.Names[k] = "";
+				if (r.Types[k] == "" && Regex.IsMatch(r.Names[k], @"^[\d'(@]|[( ]")) r.Names[k] = "";
 			SendResult(r.Names, r.Types, r.Rows);
 			Done(0xC1, r.Rows.Count, true);
 		}
@@ -416,7 +416,7 @@ namespace SqlServer
 			{
 				using (var cmd = new SqliteCommand(sql, db))
 				{
-					foreach (Match m in Regex.Matches(sql, @"(?<![\w@'])@\w+"))
+					foreach (Match m in Regex.Matches(Regex.Replace(sql, "'[^']*'", "''"), @"(?<![\w@])@\w+"))
 					{
 						object v;
 						if (cmd.Parameters.Contains(m.Value)) continue;

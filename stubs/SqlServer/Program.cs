@@ -38,18 +38,21 @@ namespace SqlServer
 					if (a.AddressFamily == AddressFamily.InterNetwork && !addresses.Contains(a)) addresses.Add(a);
 			}
 			catch (SocketException) { }
+			int listening = 0;
 			foreach (var a in addresses)
 			{
 				try
 				{
 					var listener = new TcpListener(a, port);
 					listener.Start();
+					listening++;
 					new Thread(() => Accept(listener)) { IsBackground = true }.Start();
 					var udp = new UdpClient(new IPEndPoint(a, 1434));
 					new Thread(() => Browser(udp, port)) { IsBackground = true }.Start();
 				}
 				catch (SocketException e) { Console.Error.WriteLine(a + ": " + e.Message); }
 			}
+			if (listening == 0) return 1;
 			Console.WriteLine("SQL Server stand-in on port " + port + ", databases in " + Session.DataDir);
 			Thread.Sleep(Timeout.Infinite);
 			return 0;

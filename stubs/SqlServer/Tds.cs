@@ -302,13 +302,23 @@ namespace SqlServer
 			r.U16();
 			var args = new List<object>();
 			var vars = new Dictionary<string, object>();
-			while (!r.End)
+			try
 			{
-				string name = r.Unicode(r.U8());
-				r.U8();
-				object v = r.Value();
-				if (name.Length == 0 || args.Count < 2) args.Add(v);
-				else vars[name.ToLowerInvariant()] = v;
+				while (!r.End)
+				{
+					string name = r.Unicode(r.U8());
+					r.U8();
+					object v = r.Value();
+					if (name.Length == 0 || args.Count < 2) args.Add(v);
+					else vars[name.ToLowerInvariant()] = v;
+				}
+			}
+			catch (SqlFail f)
+			{
+				w.Error(f.Number, f.Message, f.Class);
+				w.Done(0xFE, TdsWriter.ERROR, 0xE0, 0);
+				w.Flush();
+				return;
 			}
 			if (proc.Equals("sp_reset_connection", StringComparison.OrdinalIgnoreCase))
 			{

@@ -9,7 +9,8 @@ namespace Sylano
 {
 	/// <summary>
 	/// Serial settings as Windows' DCB holds them: parity 0-4 (none, odd, even, mark, space), stop
-	/// bits 0-2 (one, one and a half, two), handshaking 0-3 (none, XOn/XOff, RTS, both).
+	/// bits 0-2 (one, one and a half, two), handshaking 0-3 (none, CTS/RTS, DSR/DTR, XOn/XOff;
+	/// SerialPort has no DSR/DTR flow control, so 2 only raises DTR).
 	/// </summary>
 	public class CommConfigSerialAsynch : ICommConfig
 	{
@@ -22,7 +23,12 @@ namespace Sylano
 
 		public override string ToString()
 		{
-			return PortName + " " + Baudrate + " " + (Parity)Parity + " " + ByteSize + " " + ToStopBits(StopBits) + " " + (Handshake)Handshaking;
+			return PortName + " " + Baudrate + " " + (Parity)Parity + " " + ByteSize + " " + ToStopBits(StopBits) + " " + (Handshaking == 2 ? "DsrDtr" : ToHandshake(Handshaking).ToString());
+		}
+
+		public static Handshake ToHandshake(byte handshaking)
+		{
+			return handshaking == 1 ? Handshake.RequestToSend : handshaking == 3 ? Handshake.XOnXOff : Handshake.None;
 		}
 
 		public static StopBits ToStopBits(byte stopBits)
@@ -52,7 +58,8 @@ namespace Sylano
 			m_config = config as CommConfigSerialAsynch;
 			if (m_config == null) return false;
 			m_port = new SerialPort(m_config.PortName, m_config.Baudrate, (Parity)m_config.Parity, m_config.ByteSize, CommConfigSerialAsynch.ToStopBits(m_config.StopBits));
-			m_port.Handshake = (Handshake)m_config.Handshaking;
+			m_port.Handshake = CommConfigSerialAsynch.ToHandshake(m_config.Handshaking);
+			m_port.DtrEnable = m_config.Handshaking == 2;
 			return true;
 		}
 

@@ -270,11 +270,11 @@ namespace ELDETO
 	        {
 				if(rbMDay.Checked==true)
                 {
-					return((int)(ScheduleBase.eMONTHLY_TYPE.MONTHLY_DAY));
+					return((int)(ScheduleBase.eMONTHLY_TYPE.DAY));
                 }
 				else if (rbMThe.Checked==true)
                 {
-					return((int)(ScheduleBase.eMONTHLY_TYPE.MONTHLY_THE));
+					return((int)(ScheduleBase.eMONTHLY_TYPE.THE));
 				}
 
 				// Reached only when neither monthly button is checked.
@@ -282,12 +282,12 @@ namespace ELDETO
             }
             set 
             {
-                if (value == ((int)(ScheduleBase.eMONTHLY_TYPE.MONTHLY_DAY)))
+                if (value == ((int)(ScheduleBase.eMONTHLY_TYPE.DAY)))
                 {
 					rbMDay.Checked = true;
                 }
                     
-                if (value == ((int)(ScheduleBase.eMONTHLY_TYPE.MONTHLY_THE)))
+                if (value == ((int)(ScheduleBase.eMONTHLY_TYPE.THE)))
                 {
 					rbMThe.Checked = true;
                 }

@@ -47,7 +47,7 @@ namespace ELDETO
 		private System.Windows.Forms.OpenFileDialog openFileDialog;
 		private CybListView lvLicense;
 		private System.Windows.Forms.ColumnHeader columnHeaderDescription;
-		private System.ServiceProcess.ServiceController serviceController;
+		private ServiceControlManager.ServiceController serviceController;
 		private CybButton buApply;
 		private System.Windows.Forms.HelpProvider helpProvider1;
         private System.Windows.Forms.ColumnHeader columnHeader1;
@@ -61,7 +61,7 @@ namespace ELDETO
         private CybButton buStopIIS;
         private CybLabel lbWebServiceStatus;
         private CybButton buStartIIS;
-        private System.ServiceProcess.ServiceController serviceWebController;
+        private ServiceControlManager.ServiceController serviceWebController;
         private CybGroupBox gbBackupDestination;
         private CybTextBox tbBackupDirectory;
         private CybButton buBackupDirectory;
@@ -1041,12 +1041,12 @@ namespace ELDETO
             this.buCancel = new ELDETO.CybButton();
             this.buApply = new ELDETO.CybButton();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.serviceController = new System.ServiceProcess.ServiceController();
+            this.serviceController = new ServiceControlManager.ServiceController();
             this.helpProvider1 = new System.Windows.Forms.HelpProvider();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
-            this.serviceWebController = new System.ServiceProcess.ServiceController();
+            this.serviceWebController = new ServiceControlManager.ServiceController();
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.cybTabControl1.SuspendLayout();
             this.tabPageGeneral.SuspendLayout();

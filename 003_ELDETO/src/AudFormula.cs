@@ -977,7 +977,7 @@ namespace ELDETO
                         // averages below.
                         foreach (double freq in audiogramActual.GetFirst6Value())
                         {
-                            if (audiogramActual[freq] == NULL_VALUE)
+                            if (freq == NULL_VALUE)
                             {
                                 include[i] = false;
                                 break;

@@ -13,7 +13,7 @@ namespace ELDETO
 
 	
 	using ICSharpCode.SharpZipLib.Zip;
-	using ICSharpCode.SharpZipLib.Checksums;
+	using ICSharpCode.SharpZipLib.Checksum;
 
 	/// <summary>
 	/// Summary description for DlgBackupRestore.

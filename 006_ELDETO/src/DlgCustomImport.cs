@@ -301,8 +301,8 @@ namespace ELDETO
 			// true, and the template value is read back as an int from the bound data source.
 			this.cbbCompanyTemplate.Sorted = false;
 			this.cbbCompanyTemplate.DataSource = CustomImportList.STATE_CUSTOMIMPORTCIE;
-			this.cbbCompanyTemplate.DisplayMember = Restore.State.DISPLAY_MEMBER;
-			this.cbbCompanyTemplate.ValueMember = Restore.State.VALUE_MEMBER;
+			this.cbbCompanyTemplate.DisplayMember = State.DISPLAY_MEMBER;
+			this.cbbCompanyTemplate.ValueMember = State.VALUE_MEMBER;
 			errorCode = this.InitCustomImport();
 
 			if (!ErrorCode.FAILED(errorCode))

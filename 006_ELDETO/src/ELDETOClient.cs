@@ -470,7 +470,7 @@ namespace ELDETO
 				if (!isAddModeEmployee && !isAddModeEmployeeHistory && !isAddModeMedicalFile)
 				{
 					m_displayPanelManager.Update();
-					err = searchBarControl1.ReInit(panelCEmployee, m_displayPanelEmployee.PanelTitle);
+					err = searchBarControl1.ReInit(panelCEmployee);
 					if (ErrorCode.FAILED(err)) goto L0;
 
 					if (panelCEmployee is Control)
@@ -1503,7 +1503,7 @@ namespace ELDETO
 			DlgChangePassword newOne = new DlgChangePassword();
 			try
 			{
-				DataRow[] selectRow = DataSetUser.m_staticInstance.User.Select("fUserLogin = '" +
+				DataRow[] selectRow = ((DSGenUser)DataSetUser.m_staticInstance).User.Select("fUserLogin = '" +
 					CybExpression.FixString(m_userLogin) + "' AND fPassword = '" +
 					CybExpression.FixString(m_userPassword) + "'");
 
@@ -3030,7 +3030,7 @@ namespace ELDETO
                         if (ErrorCode.FAILED(err)) goto L0;
                     }
 
-                    err = searchBarControl1.ReInit(panelListCustom, null);
+                    err = searchBarControl1.ReInit(panelListCustom);
                     if (ErrorCode.FAILED(err)) goto L0;
 
                     if (ctlControl != null)
@@ -3159,7 +3159,7 @@ namespace ELDETO
 			{
 				this.Invoke(new MethodInvoker(delegate
 				{
-					err = this.m_remoteLib.AttachClient(this.m_AttachSiteId, this.m_AttachName, this.m_userIsLORREFEN);
+					err = m_remoteLib.AttachClient(this.m_AttachSiteId, this.m_AttachName, this.m_userIsLORREFEN);
 				}));
 
 				if (ErrorCode.FAILED(err)) goto L0;
@@ -3368,7 +3368,7 @@ namespace ELDETO
 		{
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
 
-			err = this.m_remoteLib.SetSiteId(fSiteId);
+			err = m_remoteLib.SetSiteId(fSiteId);
 			if (ErrorCode.FAILED(err)) goto L0;
 
 			this.m_AttachName = fName;

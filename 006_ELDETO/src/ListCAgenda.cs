@@ -99,14 +99,14 @@ namespace ELDETO
     protected override eErrorCode GetObjDataGridDef(out ObjDataGridDef[] objDGDList)
     {
       eErrorCode errCode = eErrorCode.ERR_UNDEFINED;
-      objDGDList = new ObjDataGridDef[] {  new ObjDataGridDef("fSubject", StringRes.GetInstance().RES_AGENDA_SUBJECT, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 30),
-                                           new ObjDataGridDef("fStartDate", StringRes.GetInstance().RES_AGENDA_START, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 10),
-                                           new ObjDataGridDef("fEndDate", StringRes.GetInstance().RES_AGENDA_END, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 10),
-                                           new ObjDataGridDef(EMPLOYEE_EMPLNAME_COLUMN, StringRes.GetInstance().RES_AGENDA_EMPLOYEENAME, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 30),
-                                           new ObjDataGridDef(USER_USERNAME_COLUMN, StringRes.GetInstance().RES_AGENDA_USERNAME, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 20), 
-                                           new ObjDataGridDef(SITE_COMPANYNAME, StringRes.GetInstance().RES_AGENDA_COMPANYNAME, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 30), 
-                                           new ObjDataGridDef(COMPONENT_COLUMN, StringRes.GetInstance().RES_AGENDA_COMPONENT, COMPONENT_TABLE, (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, StringRes.GetInstance().RES_AGENDA_COMPONENT, 20, "Parent("+ RELATION_COMPONENT + ")."+COMPONENT_COLUMN, true ), 
-                                           new ObjDataGridDef(STATUS_COLUMN, StringRes.GetInstance().RES_AGENDA_STATUS, STATUS_TABLE, (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, StringRes.GetInstance().RES_AGENDA_STATUS, 20, "Parent("+ RELATION_STATUS + ")."+STATUS_COLUMN, true )
+      objDGDList = new ObjDataGridDef[] {  new ObjDataGridDef("fSubject", StringRes.GetInstance().RES_AGENDA_SUBJECT, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 30),
+                                           new ObjDataGridDef("fStartDate", StringRes.GetInstance().RES_AGENDA_START, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 10),
+                                           new ObjDataGridDef("fEndDate", StringRes.GetInstance().RES_AGENDA_END, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 10),
+                                           new ObjDataGridDef(EMPLOYEE_EMPLNAME_COLUMN, StringRes.GetInstance().RES_AGENDA_EMPLOYEENAME, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 30),
+                                           new ObjDataGridDef(USER_USERNAME_COLUMN, StringRes.GetInstance().RES_AGENDA_USERNAME, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 20), 
+                                           new ObjDataGridDef(SITE_COMPANYNAME, StringRes.GetInstance().RES_AGENDA_COMPANYNAME, "Agenda", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 30), 
+                                           new ObjDataGridDef(COMPONENT_COLUMN, StringRes.GetInstance().RES_AGENDA_COMPONENT, COMPONENT_TABLE, (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, StringRes.GetInstance().RES_AGENDA_COMPONENT, 20, "Parent("+ RELATION_COMPONENT + ")."+COMPONENT_COLUMN, true ), 
+                                           new ObjDataGridDef(STATUS_COLUMN, StringRes.GetInstance().RES_AGENDA_STATUS, STATUS_TABLE, (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, StringRes.GetInstance().RES_AGENDA_STATUS, 20, "Parent("+ RELATION_STATUS + ")."+STATUS_COLUMN, true )
                                      };
       errCode = eErrorCode.SUCCESS_OK;
 
@@ -172,7 +172,7 @@ namespace ELDETO
         // The filter is built from the raw value. A DBNull fSitesId gives "fSiteId = ", which
         // makes Select throw.
         filter = "fSiteId = " + dr["fSitesId"];
-        DataRowArray = DataSetSite.m_staticInstance.Sites.Select(filter);
+        DataRowArray = ((DSGenSites)DataSetSite.m_staticInstance).Sites.Select(filter);
         if (DataRowArray.Length > 0)
         {
           dr[SITE_COMPANYNAME] = DataRowArray[0]["fName"].ToString();
@@ -181,7 +181,7 @@ namespace ELDETO
           if (System.Convert.ToInt32(dr["fSitesId"]) == siteID)
           {
             filter = "fEmployeeId = " + dr["fEmployeeId"];
-            EmplDataRowArray = DataSetEmployee.m_staticInstance.Employee.Select(filter);
+            EmplDataRowArray = ((DSGenEmployee)DataSetEmployee.m_staticInstance).Employee.Select(filter);
             if (EmplDataRowArray.Length > 0)
             {
               // Shown as "Last, First", for example "Smith, Anna".
@@ -192,7 +192,7 @@ namespace ELDETO
         }
 
         filter = "fUserId = " + dr["fUserId"];
-        DataRowArray = DataSetUser.m_staticInstance.User.Select(filter);
+        DataRowArray = ((DSGenUser)DataSetUser.m_staticInstance).User.Select(filter);
         if (DataRowArray.Length > 0)
         {
             dr[USER_USERNAME_COLUMN] = DataRowArray[0]["fUserLogin"].ToString();
@@ -221,7 +221,7 @@ namespace ELDETO
 
     protected override int GetUserRightCategory()
     {
-      return (int)UserRight.eUserRight.LIST_AGENDA;
+      return ELDETOUserRight.AGENDA;
     }
 
     /// <summary>

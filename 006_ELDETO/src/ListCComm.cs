@@ -40,9 +40,9 @@ namespace ELDETO
     protected override eErrorCode GetObjDataGridDef(out ObjDataGridDef[] objDGDList)
     {
       eErrorCode errCode = eErrorCode.ERR_UNDEFINED;
-      objDGDList = new ObjDataGridDef[] {  new ObjDataGridDef("fDescription", StringRes.GetInstance().RES_DS_FDESCRIPTION, "CommSerial", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 25), 
-                                           new ObjDataGridDef("fSerialPort", StringRes.GetInstance().RES_COMM_SERIAL_PORT, "CommSerial", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 10), 
-                                           new ObjDataGridDef("fBaudrate", StringRes.GetInstance().RES_COMM_BAUDRATE, "CommSerial", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 8)
+      objDGDList = new ObjDataGridDef[] {  new ObjDataGridDef("fDescription", StringRes.GetInstance().RES_DS_FDESCRIPTION, "CommSerial", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 25), 
+                                           new ObjDataGridDef("fSerialPort", StringRes.GetInstance().RES_COMM_SERIAL_PORT, "CommSerial", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 10), 
+                                           new ObjDataGridDef("fBaudrate", StringRes.GetInstance().RES_COMM_BAUDRATE, "CommSerial", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 8)
                                         };
       errCode = eErrorCode.SUCCESS_OK;
 
@@ -89,7 +89,7 @@ namespace ELDETO
 
     protected override int GetUserRightCategory()
     {
-      return (int)UserRight.eUserRight.LIST_PARAM;
+      return ELDETOUserRight.ENVIRONNEMENT;
     }
 
     protected ListCComm()

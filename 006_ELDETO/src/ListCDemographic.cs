@@ -77,7 +77,7 @@ namespace ELDETO
 
     protected override int GetUserRightCategory()
     {
-      return (int)UserRight.eUserRight.LIST_PARAM;
+      return ELDETOUserRight.ENVIRONNEMENT;
     }
 
     /// <summary>

@@ -33,9 +33,9 @@ namespace ELDETO
     protected override eErrorCode GetObjDataGridDef(out ObjDataGridDef[] objDGDList)
     {
       eErrorCode errCode = eErrorCode.ERR_UNDEFINED;
-      objDGDList = new ObjDataGridDef[] {  new ObjDataGridDef("fCode", StringRes.GetInstance().RES_DS_FCODE, "Department", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 20), 
-                                           new ObjDataGridDef("fDescription", StringRes.GetInstance().RES_DS_FDESCRIPTION, "Department", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 20),
-                                           new ObjDataGridDef("fNote", StringRes.GetInstance().RES_DS_FNOTE, "Department", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.YES, null, 30), 
+      objDGDList = new ObjDataGridDef[] {  new ObjDataGridDef("fCode", StringRes.GetInstance().RES_DS_FCODE, "Department", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 20), 
+                                           new ObjDataGridDef("fDescription", StringRes.GetInstance().RES_DS_FDESCRIPTION, "Department", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 20),
+                                           new ObjDataGridDef("fNote", StringRes.GetInstance().RES_DS_FNOTE, "Department", (int)ObjDataGridDef.eDataType.STRING, ObjDataGridDef.readOnly.READ_ONLY, null, 30), 
                                         };
       errCode = eErrorCode.SUCCESS_OK;
 
@@ -80,7 +80,7 @@ namespace ELDETO
 
     protected override int GetUserRightCategory()
     {
-      return (int)UserRight.eUserRight.LIST_PARAM;
+      return ELDETOUserRight.ENVIRONNEMENT;
     }
 
     public static IPanelListCustom GetStaticInstance()

@@ -79,11 +79,11 @@ namespace ELDETO
 			// You have to create differents columns (Different I/O)
 			objDGDList = new ObjDataGridDef[]
 				{
-					new ObjDataGridDef("fEmployeeNumber", StringRes.GetInstance().RES_EMP_EMPLOYEE_NUMBER, "Employee", 10, ObjDataGridDef.readOnly.True, "", 10),
-					new ObjDataGridDef("fLastName", StringRes.GetInstance().RES_EMP_LAST_NAME, "Employee", 50, ObjDataGridDef.readOnly.True, "", 25),
-					new ObjDataGridDef("fFirstName", StringRes.GetInstance().RES_EMP_FIRST_NAME, "Employee", 50, ObjDataGridDef.readOnly.True, "", 25),
-					new ObjDataGridDef("fPhone1", StringRes.GetInstance().RES_EMP_PHONE, "Employee", 10, ObjDataGridDef.readOnly.True, "", 15),
-					new ObjDataGridDef("fNote", StringRes.GetInstance().RES_DS_FNOTE, "Employee", 50, ObjDataGridDef.readOnly.True, "", 40),
+					new ObjDataGridDef("fEmployeeNumber", StringRes.GetInstance().RES_EMP_EMPLOYEE_NUMBER, "Employee", 10, ObjDataGridDef.readOnly.READ_ONLY, "", 10),
+					new ObjDataGridDef("fLastName", StringRes.GetInstance().RES_EMP_LAST_NAME, "Employee", 50, ObjDataGridDef.readOnly.READ_ONLY, "", 25),
+					new ObjDataGridDef("fFirstName", StringRes.GetInstance().RES_EMP_FIRST_NAME, "Employee", 50, ObjDataGridDef.readOnly.READ_ONLY, "", 25),
+					new ObjDataGridDef("fPhone1", StringRes.GetInstance().RES_EMP_PHONE, "Employee", 10, ObjDataGridDef.readOnly.READ_ONLY, "", 15),
+					new ObjDataGridDef("fNote", StringRes.GetInstance().RES_DS_FNOTE, "Employee", 50, ObjDataGridDef.readOnly.READ_ONLY, "", 40),
 				};
 			error = eErrorCode.SUCCESS_OK;
 

@@ -46,9 +46,9 @@ namespace ELDETO
 			// You have to create differents columns (Different I/O)
 			objDGDList = new ObjDataGridDef[]
 				{
-					new ObjDataGridDef("fCode", StringRes.GetInstance().RES_DS_FCODE, "Examination", 1, ObjDataGridDef.readOnly.True, null, 20),
-					new ObjDataGridDef("fDescription", StringRes.GetInstance().RES_DS_FDESCRIPTION, "Examination", 1, ObjDataGridDef.readOnly.True, null, 20),
-					new ObjDataGridDef("fNote", StringRes.GetInstance().RES_DS_FNOTE, "Examination", 1, ObjDataGridDef.readOnly.True, null, 30)
+					new ObjDataGridDef("fCode", StringRes.GetInstance().RES_DS_FCODE, "Examination", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 20),
+					new ObjDataGridDef("fDescription", StringRes.GetInstance().RES_DS_FDESCRIPTION, "Examination", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 20),
+					new ObjDataGridDef("fNote", StringRes.GetInstance().RES_DS_FNOTE, "Examination", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 30)
 				};
 			error = eErrorCode.SUCCESS_OK;
 

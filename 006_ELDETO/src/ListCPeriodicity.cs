@@ -142,7 +142,7 @@ namespace ELDETO
 					new ObjDataGridDef("fEmployeeNumber", 
 						StringRes.GetInstance().RES_EMP_EMPLOYEE_NUMBER, 
 						"Employee", 
-						1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, 
+						1, ObjDataGridDef.readOnly.READ_ONLY, 
 						null, StringRes.GetInstance().RES_EMP_EMPLOYEE_NUMBER, 10,
 						"Parent(" +  RELATION_EMPLOYEE + ")" +
 						".fEmployeeNumber", true),
@@ -150,7 +150,7 @@ namespace ELDETO
 					new ObjDataGridDef("fLastName", 
 						StringRes.GetInstance().RES_EMP_LAST_NAME, 
 						"Employee", 
-						1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, 
+						1, ObjDataGridDef.readOnly.READ_ONLY, 
 						null, StringRes.GetInstance().RES_EMP_LAST_NAME, 20,
 						"Parent(" +  RELATION_EMPLOYEE + ")" +
 						".fLastName", true),
@@ -158,17 +158,17 @@ namespace ELDETO
 					new ObjDataGridDef("fFirstName", 
 						StringRes.GetInstance().RES_EMP_FIRST_NAME, 
 						"Employee", 
-						1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, 
+						1, ObjDataGridDef.readOnly.READ_ONLY, 
 						null, StringRes.GetInstance().RES_EMP_FIRST_NAME, 20,
 						"Parent(" +  RELATION_EMPLOYEE + ")" +
 						".fFirstName", true),
 
-					new ObjDataGridDef("fEmployeeAge", StringRes.GetInstance().RES_EMP_AGE, "Periodicity", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 10),
-					new ObjDataGridDef(PERIODGROUP_COLUMN, StringRes.GetInstance().RES_PERIOD_GROUP, PERIODGROUP_TABLE, 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, StringRes.GetInstance().RES_PERIOD_GROUP , 25, "Parent(" +  RELATION_PERIODGROUP + ")" +  "." + PERIODGROUP_COLUMN, true),
-					new ObjDataGridDef("fLastTestDate", StringRes.GetInstance().RES_PERIOD_LASTTEST, "Periodicity", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 10),
-					new ObjDataGridDef("fDueDate", StringRes.GetInstance().RES_PERIOD_DUEDATE, "Periodicity", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 10),
-					new ObjDataGridDef("fIsLate", StringRes.GetInstance().RES_PERIOD_ISLATE, "Periodicity", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, false, 5),
-					new ObjDataGridDef("fSchedDate", StringRes.GetInstance().RES_PERIOD_SCHEDDATE, "Periodicity", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 10)
+					new ObjDataGridDef("fEmployeeAge", StringRes.GetInstance().RES_EMP_AGE, "Periodicity", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 10),
+					new ObjDataGridDef(PERIODGROUP_COLUMN, StringRes.GetInstance().RES_PERIOD_GROUP, PERIODGROUP_TABLE, 1, ObjDataGridDef.readOnly.READ_ONLY, null, StringRes.GetInstance().RES_PERIOD_GROUP , 25, "Parent(" +  RELATION_PERIODGROUP + ")" +  "." + PERIODGROUP_COLUMN, true),
+					new ObjDataGridDef("fLastTestDate", StringRes.GetInstance().RES_PERIOD_LASTTEST, "Periodicity", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 10),
+					new ObjDataGridDef("fDueDate", StringRes.GetInstance().RES_PERIOD_DUEDATE, "Periodicity", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 10),
+					new ObjDataGridDef("fIsLate", StringRes.GetInstance().RES_PERIOD_ISLATE, "Periodicity", 1, ObjDataGridDef.readOnly.READ_ONLY, false, 5),
+					new ObjDataGridDef("fSchedDate", StringRes.GetInstance().RES_PERIOD_SCHEDDATE, "Periodicity", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 10)
 				};
 
 			eErr = eErrorCode.SUCCESS_OK;
@@ -267,7 +267,7 @@ namespace ELDETO
 
 		protected override int GetUserRightCategory()
 		{
-			return (int)UserRight.RIGHT_CATEGORY_EMPLOYEE;
+			return ELDETOUserRight.PERIODICITY;
 		}
 
 		#endregion

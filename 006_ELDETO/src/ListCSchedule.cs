@@ -59,8 +59,8 @@ namespace ELDETO
 			eErrorCode eErr = eErrorCode.ERR_UNDEFINED;
 
 			objDGDList = new ObjDataGridDef[]
-				{	new ObjDataGridDef(DSGenSchedule.ScheduleDataTable.STR_FNAME_COLUMN, StringRes.GetInstance().RES_SCHED_NAME, DSGenSchedule.ScheduleDataTable.STR_SCHEDULE_TABLE , 50, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 25),
-					new ObjDataGridDef(DSGenSchedule.ScheduleDataTable.STR_FDESCRIPTION_COLUMN, StringRes.GetInstance().RES_SCHED_DESCRIPTION, DSGenSchedule.ScheduleDataTable.STR_SCHEDULE_TABLE , 50, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 25)};
+				{	new ObjDataGridDef(DSGenSchedule.ScheduleDataTable.STR_FNAME_COLUMN, StringRes.GetInstance().RES_SCHED_NAME, DSGenSchedule.ScheduleDataTable.STR_SCHEDULE_TABLE , 50, ObjDataGridDef.readOnly.READ_ONLY, null, 25),
+					new ObjDataGridDef(DSGenSchedule.ScheduleDataTable.STR_FDESCRIPTION_COLUMN, StringRes.GetInstance().RES_SCHED_DESCRIPTION, DSGenSchedule.ScheduleDataTable.STR_SCHEDULE_TABLE , 50, ObjDataGridDef.readOnly.READ_ONLY, null, 25)};
 			eErr = eErrorCode.SUCCESS_OK;
 			return eErr;
 		}
@@ -101,7 +101,7 @@ namespace ELDETO
 
 		protected override int GetUserRightCategory()
 		{
-			return (int)UserRight.RIGHT_CATEGORY_SCHEDULE;
+			return ELDETOUserRight.ENVIRONNEMENT;
 		}
 
 		#endregion

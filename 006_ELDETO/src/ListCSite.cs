@@ -52,67 +52,67 @@ namespace ELDETO
 					new ObjDataGridDef("fName", 
 						StringRes.GetInstance().RES_SITE_NAME_COLUMN, 
 						"Sites", 
-						50, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						50, ObjDataGridDef.readOnly.READ_ONLY, 
 						"", 25),
 
 					new ObjDataGridDef("fMaxEmployees", 
 						StringRes.GetInstance().RES_SITE_MAXEMPLOYEE_COLUMN, 
 						"Sites", 
-						10, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						10, ObjDataGridDef.readOnly.READ_ONLY, 
 						100, 10),
 
 					new ObjDataGridDef("fAddress", 
 						StringRes.GetInstance().RES_SITE_ADRESS_COLUMN, 
 						"Sites", 
-						50, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						50, ObjDataGridDef.readOnly.READ_ONLY, 
 						"", 25),
 
 					new ObjDataGridDef("fCity", 
 						StringRes.GetInstance().RES_SITE_CITY_COLUMN, 
 						"Sites", 
-						30, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN,
+						30, ObjDataGridDef.readOnly.READ_ONLY,
 						"", 15),
 				  
 					new ObjDataGridDef("fState", 
 						StringRes.GetInstance().RES_SITE_STATE_COLUMN, 
 						"Sites", 
-						50, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						50, ObjDataGridDef.readOnly.READ_ONLY, 
 						"", 25),
 
 					new ObjDataGridDef("fCountry", 
 						StringRes.GetInstance().RES_SITE_COUNTRY_COLUMN, 
 						"Sites", 
-						50, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						50, ObjDataGridDef.readOnly.READ_ONLY, 
 						"", 25),
 
 					new ObjDataGridDef("fZipCode", 
 						StringRes.GetInstance().RES_SITE_ZIPCODE_COLUMN, 
 						"Sites", 
-						9, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						9, ObjDataGridDef.readOnly.READ_ONLY, 
 						"", 9),
 
 					new ObjDataGridDef("fPhone1",
 						StringRes.GetInstance().RES_SITE_PHONE1_COLUMN, 
 						"Sites", 
-						20, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN, 
+						20, ObjDataGridDef.readOnly.READ_ONLY, 
 						"", 20),
 
 					new ObjDataGridDef("fPhone1Ext",
 						StringRes.GetInstance().RES_SITE_PHONE1EXT_COLUMN, 
 						"Sites", 
-						20, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN,
+						20, ObjDataGridDef.readOnly.READ_ONLY,
 						"", 20),
 
 					new ObjDataGridDef("fEmail1",
 						StringRes.GetInstance().RES_SITE_EMAIL1_COLUMN,
 						"Sites", 
-						50, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN,
+						50, ObjDataGridDef.readOnly.READ_ONLY,
 						"", 25),
 
 					new ObjDataGridDef("fNote",
 						StringRes.GetInstance().RES_SITE_NOTE_COLUMN, 
 						"Sites", 
-						100, ObjDataGridDef.readOnly.SECOND_READONLY_COLUMN,
+						100, ObjDataGridDef.readOnly.READ_ONLY,
 						"", 50)};
 			eErr = eErrorCode.SUCCESS_OK;
 			return eErr;
@@ -185,7 +185,7 @@ namespace ELDETO
 
 		protected override int GetUserRightCategory()
 		{
-			return (int)UserRight.RIGHT_CATEGORY_SITE;
+			return ELDETOUserRight.SITE;
 		}
 		#endregion
 		#region Constructor and Initialisation

@@ -46,10 +46,10 @@ namespace ELDETO
 
 			objDGDList = new ObjDataGridDef[]
 				{
-					new ObjDataGridDef("fCode", StringRes.GetInstance().RES_DS_FCODE, "Technician", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 20),
-					new ObjDataGridDef("fLastName", StringRes.GetInstance().RES_TECH_DS_FLASTNAME, "Technician", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 20),
-					new ObjDataGridDef("fFirstName", StringRes.GetInstance().RES_TECH_DS_FFIRSTNAME, "Technician", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 20),
-					new ObjDataGridDef("fQualifications", StringRes.GetInstance().RES_TECH_DS_FQUALIFICATIONS, "Technician", 1, ObjDataGridDef.readOnly.FIRST_READONLY_COLUMN, null, 30)};
+					new ObjDataGridDef("fCode", StringRes.GetInstance().RES_DS_FCODE, "Technician", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 20),
+					new ObjDataGridDef("fLastName", StringRes.GetInstance().RES_TECH_DS_FLASTNAME, "Technician", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 20),
+					new ObjDataGridDef("fFirstName", StringRes.GetInstance().RES_TECH_DS_FFIRSTNAME, "Technician", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 20),
+					new ObjDataGridDef("fQualifications", StringRes.GetInstance().RES_TECH_DS_FQUALIFICATIONS, "Technician", 1, ObjDataGridDef.readOnly.READ_ONLY, null, 30)};
 			eErr = eErrorCode.SUCCESS_OK;
 			return eErr;
 		}
@@ -90,7 +90,7 @@ namespace ELDETO
 
 		protected override int GetUserRightCategory()
 		{
-			return (int) UserRight.RIGHT_CATEGORY_TECHNICIAN;
+			return ELDETOUserRight.ENVIRONNEMENT;
 		}
 
 		#endregion

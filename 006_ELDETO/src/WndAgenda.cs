@@ -102,22 +102,22 @@ namespace ELDETO
 
 		#region Form Methods
 
-		protected override ErrorCode.eErrorCode GetSpecificTitle( ref string title )
+		protected override eErrorCode GetSpecificTitle( ref string title )
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			// The title becomes the subject only when a row exists. Otherwise it stays as passed
 			// in, and the method still returns success.
 			if(BindingContext[m_defaultView].Count > 0)
 			{
 				title = tbSubject.Text;
 			}
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 
-		private ErrorCode.eErrorCode LoadDataSet(bool fillOnlyWhenFirstTime)
+		private eErrorCode LoadDataSet(bool fillOnlyWhenFirstTime)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = m_remoteLib.LoadDataSet(fillOnlyWhenFirstTime,
 												ref DataSetAgenda.m_staticInstance, 
 												ref DataSetEmployee.m_staticInstance,
@@ -130,14 +130,14 @@ namespace ELDETO
 				// on it in Init attached.
 				m_dataSet.Clear();
 				m_dataSet.Merge(DataSetAgenda.m_staticInstance);
-				result = ErrorCode.eErrorCode.SUCCESS_OK;
+				result = eErrorCode.SUCCESS_OK;
 			}
 			return result;
 		}
 
-		private ErrorCode.eErrorCode ValidateSiteId()
+		private eErrorCode ValidateSiteId()
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			
 			int thisRecordSiteId = -1;
 			if(BindingContext[m_defaultView].Count > 0)
@@ -155,7 +155,7 @@ namespace ELDETO
 					pbcEmployee.EnablePicker = ControlEnable;
 				}
 			}
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 		#endregion
@@ -168,14 +168,14 @@ namespace ELDETO
 		/// </summary>
 		private void WndAgenda_Load(object sender, System.EventArgs e)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			try
 			{
 				result = ValidateSiteId();
 			}
 			catch(Exception ex)
 			{
-				result = ErrorCode.eErrorCode.ERR_EXCEPTION;
+				result = eErrorCode.ERR_EXCEPTION;
                 ErrorCode.GetInstance().AddException(ex, result);
 			}
 
@@ -197,12 +197,12 @@ namespace ELDETO
 
 		#region Form Interface Methods
 
-		public ErrorCode.eErrorCode Init(ref IClientRemote remoteLib,
+		public eErrorCode Init(ref IClientRemote remoteLib,
 												IApplication iApplication, 
 												ICurrentUser currentUser,
 												ref UserRight userRight)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			wndtoolbar = new WndToolBar();
 			validation = new Validation();
 			report = new ELDETO.Report.RPAgenda();
@@ -235,7 +235,7 @@ namespace ELDETO
 			dataView= new DataView(m_dataSet.Tables[tableName], "", "", DataViewRowState.CurrentRows);
 
 			//////// Initializing managers and controls ////////////////
-			result = base.Init(ref remoteLib, dataView, ref userRight, (int)ObjectToolBar.eTypeImage.AGENDA_GROUP, toolbarChildControl);
+			result = base.Init(ref remoteLib, dataView, ref userRight, ELDETOUserRight.AGENDA, toolbarChildControl);
 			if(ErrorCode.FAILED(result))
 				return result;
 
@@ -246,8 +246,8 @@ namespace ELDETO
 
 			objValidation =	new ObjValidation[] 
 				{
-					new ObjValidation("fSubject", ObjValidation.validParam.STRING_NO_EMPTY, lbSubject.Text, tbSubject),
-					new ObjValidation("fStartDate", ObjValidation.validParam.STRING_NO_EMPTY, lbStart.Text, dtpStart),
+					new ObjValidation("fSubject", ObjValidation.validParam.NOT_EMPTY, lbSubject.Text, tbSubject),
+					new ObjValidation("fStartDate", ObjValidation.validParam.NOT_EMPTY, lbStart.Text, dtpStart),
 				};
 			
 			objWndDef = new ObjWndDef[]
@@ -295,26 +295,25 @@ namespace ELDETO
 			dtpStart.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " HH:mm:ss";
 			dtpEnd.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " HH:mm:ss";
 
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 
-		public override ErrorCode.eErrorCode EnableControl(bool enabled)
+		public override eErrorCode EnableControl(bool enabled)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = base.EnableControl(enabled, eControlTypes.LABEL	|
-									eControlTypes.TEXT	|
-									eControlTypes.DATE_PICKER |
-									eControlTypes.COMBO_BOX|
-									eControlTypes.PICK_BAR);
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = base.EnableControl(enabled, eControlTypes.TEXTBOX	|
+									eControlTypes.DATETIMEPICKER |
+									eControlTypes.COMBOBOX|
+									eControlTypes.USER_CONTROL);
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 
-		public ErrorCode.eErrorCode ValidateControl()
+		public eErrorCode ValidateControl()
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			string whereSentence = null;
 			DataRow[] rows = null;
 			int agendaId = -1;
@@ -337,7 +336,7 @@ namespace ELDETO
 			{
 				validation.SetErrorControl(tbSubject);
 				validation.SetErrorControl(dtpStart);
-				result = ErrorCode.eErrorCode.ERR_AGENDA_NOTUNIQUE;
+				result = eErrorCode.ERR_AGENDA_NOTUNIQUE;
 			}
 			else
 			{
@@ -354,13 +353,13 @@ namespace ELDETO
 				{
 					validation.SetErrorControl(dtpStart);
 					validation.SetErrorControl(dtpEnd);
-					result = ErrorCode.eErrorCode.ERR_AGENDA_ENDBEFORESTART;
+					result = eErrorCode.ERR_AGENDA_ENDBEFORESTART;
 				}
 				else
 				{
 					validation.ResetErrorControl(dtpStart);
 					validation.ResetErrorControl(dtpEnd);
-					result = ErrorCode.eErrorCode.SUCCESS_OK;
+					result = eErrorCode.SUCCESS_OK;
 				}
 			}
 			return result;
@@ -374,140 +373,140 @@ namespace ELDETO
 		/// This method and the Pre* hooks below only return success. Of the toolbar methods that
 		/// follow, only delete, refresh and the row moves add a site check.
 		/// </summary>
-		public ErrorCode.eErrorCode Compare_NewTest_LastTest()
+		public eErrorCode Compare_NewTest_LastTest()
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 
 		//IPreToolbar methods
-		public ErrorCode.eErrorCode PreCancelDS(string ThisControlName)
+		public eErrorCode PreCancelDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode PreDeleteCurrentDS(string ThisControlName)
+		public eErrorCode PreDeleteCurrentDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode PreSaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
+		public eErrorCode PreSaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode PreAddDS(string ThisControlName)
+		public eErrorCode PreAddDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode PreListDS(string ThisControlName)
+		public eErrorCode PreListDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 		// Public data set Methods to be called from frmMdi 
-		public ErrorCode.eErrorCode AddDS(string ThisControlName)
+		public eErrorCode AddDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
-		public ErrorCode.eErrorCode CancelDS(string ThisControlName)
+		public eErrorCode CancelDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 		/// <summary>
 		/// After a delete, the row that becomes current may belong to another site, so the picker
 		/// is re-checked.
 		/// </summary>
-		public ErrorCode.eErrorCode DeleteCurrentDS(string ThisControlName)
+		public eErrorCode DeleteCurrentDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode ModifyDS(string ThisControlName)
+		public eErrorCode ModifyDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
-		public ErrorCode.eErrorCode PrintDS(DataSet DSRpt, string ThisControlName)
+		public eErrorCode PrintDS(DataSet DSRpt, string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
-		public ErrorCode.eErrorCode RefreshDS(string ThisControlName)
+		public eErrorCode RefreshDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			// The data is reloaded first, then the picker is re-checked against the row that is
 			// current afterwards.
 			result = LoadDataSet(false);
 			if(ErrorCode.FAILED(result)) return result;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
+		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 		/// <summary>
 		/// Every row move re-checks the site, so the employee picker follows the record shown.
 		/// </summary>
-		public ErrorCode.eErrorCode FirstRow(string ThisControlName)
+		public eErrorCode FirstRow(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode PriorRow(string ThisControlName)
+		public eErrorCode PriorRow(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode NextRow(string ThisControlName)
+		public eErrorCode NextRow(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode LastRow(string ThisControlName)
+		public eErrorCode LastRow(string ThisControlName)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
 		/// <summary>
 		/// Moving to a position also re-checks the site, like the other row moves.
 		/// </summary>
-		public override ErrorCode.eErrorCode ChangeRow(string ThisControlName, int position)
+		public override eErrorCode ChangeRow(string ThisControlName, int position)
 		{
-			ErrorCode.eErrorCode result = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			result = ValidateSiteId();
 			if(ErrorCode.FAILED(result)) return result;
-			result = ErrorCode.eErrorCode.SUCCESS_OK;
+			result = eErrorCode.SUCCESS_OK;
 			return result;
 		}
-		public ErrorCode.eErrorCode ListDS(String ThisControlName, Dlg ListDialog)
+		public eErrorCode ListDS(String ThisControlName, Dlg ListDialog)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 		#endregion
 		#region Public methods
@@ -535,7 +534,7 @@ namespace ELDETO
 		/// This identifies the current row by subject and start date, the same pair the uniqueness
 		/// check treats as the key. With no rows, selectCurrentRow is left unchanged.
 		/// </summary>
-		public ErrorCode.eErrorCode GetCurrentRowString( string ThisControlName, ref string selectCurrentRow )
+		public eErrorCode GetCurrentRowString( string ThisControlName, ref string selectCurrentRow )
 		{
 			if(BindingContext[m_defaultView].Count > 0)
 			{
@@ -543,7 +542,7 @@ namespace ELDETO
 				selectCurrentRow = "fSubject = '" + CybExpression.FixString(dataRowCurrent["fSubject"]) + "' AND " ;
 				selectCurrentRow += "fStartDate = '" + System.Convert.ToDateTime(dataRowCurrent["fStartDate"]) + "'" ;
 			}
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
 		#endregion

@@ -171,13 +171,13 @@ namespace ELDETO
 			// Description must not be empty, and each combo is validated as a combo-box field. The
 			// label texts are passed along with each entry.
 			objValidation = new ObjValidation[]{
-												   new ObjValidation("fDescription", ObjValidation.validParam.VALIDATE_NOT_EMPTY, lbDescription.Text, this.tbDescription),
-												   new ObjValidation("fSerialPort" , ObjValidation.validParam.VALIDATE_COMBOBOX, lbPortNumber.Text, this.cbbPortNumber),
-												   new ObjValidation("fBaudrate", ObjValidation.validParam.VALIDATE_COMBOBOX, lbBaudRate.Text, this.cbbBaudRate),
-												   new ObjValidation("fParity", ObjValidation.validParam.VALIDATE_COMBOBOX, lbParity.Text, this.cbbParity),
-												   new ObjValidation("fByteSize", ObjValidation.validParam.VALIDATE_COMBOBOX, lbDataBits.Text, this.cbbDataBits),
-												   new ObjValidation("fStopBits", ObjValidation.validParam.VALIDATE_COMBOBOX, lbStopBits.Text, this.cbbStopBits),
-												   new ObjValidation("fHandshaking", ObjValidation.validParam.VALIDATE_COMBOBOX, lbHandShaking.Text, this.cbbFlowControl)
+												   new ObjValidation("fDescription", ObjValidation.validParam.NOT_EMPTY, lbDescription.Text, this.tbDescription),
+												   new ObjValidation("fSerialPort" , ObjValidation.validParam.NOT_NULL, lbPortNumber.Text, this.cbbPortNumber),
+												   new ObjValidation("fBaudrate", ObjValidation.validParam.NOT_NULL, lbBaudRate.Text, this.cbbBaudRate),
+												   new ObjValidation("fParity", ObjValidation.validParam.NOT_NULL, lbParity.Text, this.cbbParity),
+												   new ObjValidation("fByteSize", ObjValidation.validParam.NOT_NULL, lbDataBits.Text, this.cbbDataBits),
+												   new ObjValidation("fStopBits", ObjValidation.validParam.NOT_NULL, lbStopBits.Text, this.cbbStopBits),
+												   new ObjValidation("fHandshaking", ObjValidation.validParam.NOT_NULL, lbHandShaking.Text, this.cbbFlowControl)
 
 
 											   };
@@ -232,11 +232,11 @@ namespace ELDETO
 		{
 			eErrorCode eResult = eErrorCode.ERR_UNDEFINED;
 
-			eResult = base.EnableControl(enabled, (	Wnd.eControlTypes.DONT_ENABLE_CONTROL2 |
-				Wnd.eControlTypes.DONT_ENABLE_CONTROL4 |
-				Wnd.eControlTypes.DONT_ENABLE_CONTROL8 |
-				Wnd.eControlTypes.DONT_ENABLE_CONTROL16 |
-				Wnd.eControlTypes.DONT_ENABLE_CONTROL64)		);
+			eResult = base.EnableControl(enabled, (	Wnd.eControlTypes.TEXTBOX |
+				Wnd.eControlTypes.CHECKEDBOX |
+				Wnd.eControlTypes.RADIOBUTTON |
+				Wnd.eControlTypes.COMBOBOX |
+				Wnd.eControlTypes.CHECKEDLISTBOX)		);
 			if (!ErrorCode.FAILED(eResult))
 			{
 				eResult = eErrorCode.SUCCESS_OK;	
@@ -308,7 +308,7 @@ namespace ELDETO
 		{
 			eErrorCode eResult = eErrorCode.ERR_UNDEFINED;
 
-			if (eCommandType==ObjectToolBar.eTypeCommand.ADD_COMMAND)
+			if (eCommandType==ObjectToolBar.eTypeCommand.ADD)
 			{
 				//save comm device BEGIN
 				eResult= SaveComm();
@@ -491,7 +491,7 @@ namespace ELDETO
 			// Only non-edit saves record the typed description. SaveComm uses it after the save to
 			// find the new row, because the new row's id is read from the table rather than from
 			// the form.
-			if (eCommandType!=ObjectToolBar.eTypeCommand.EDIT_COMMAND)
+			if (eCommandType!=ObjectToolBar.eTypeCommand.MODIFY)
 			{
 				currentDescription=tbDescription.Text;
 			}

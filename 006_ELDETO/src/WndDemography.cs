@@ -229,9 +229,9 @@ namespace ELDETO
 			// Code and description are required; the note is not validated.
 			objValidation = new ObjValidation[2] 
 			{
-				new ObjValidation("fCode",ObjValidation.validParam.VALID_NOT_NULL, 
+				new ObjValidation("fCode",ObjValidation.validParam.NOT_NULL, 
 				lbCode.Text,	tbCode),
-				new ObjValidation("fDescription",ObjValidation.validParam.VALID_NOT_NULL, 
+				new ObjValidation("fDescription",ObjValidation.validParam.NOT_NULL, 
 				lbDescription.Text,	tbDescription)
 			};
 
@@ -292,7 +292,7 @@ namespace ELDETO
 		{
 			eErrorCode erreur = eErrorCode.ERR_UNDEFINED;
 			// Only text boxes and spin edit controls are enabled or disabled here.
-			erreur = base.EnableControl(enabled, eControlTypes.CTRLMASK_TEXTBOX | eControlTypes.CTRLMASK_SPIN_EDIT_CTRL);
+			erreur = base.EnableControl(enabled, eControlTypes.TEXTBOX);
 			if(!ErrorCode.FAILED(erreur))
 			{
 				erreur = eErrorCode.SUCCESS_OK;

@@ -121,8 +121,8 @@ namespace ELDETO
 			// Code and description are both checked as alphanumeric codes. The note has no
 			// validation entry.
 			objValidation = new ObjValidation[2];
-			objValidation[0] = new ObjValidation("fCode", ObjValidation.validParam.ALPHANUMERIC_CODE, this.lbCode.Text, this.tbCode);
-			objValidation[1] = new ObjValidation("fDescription", ObjValidation.validParam.ALPHANUMERIC_CODE, this.lbDescription.Text, this.tbDescription);
+			objValidation[0] = new ObjValidation("fCode", ObjValidation.validParam.NOT_EMPTY, this.lbCode.Text, this.tbCode);
+			objValidation[1] = new ObjValidation("fDescription", ObjValidation.validParam.NOT_EMPTY, this.lbDescription.Text, this.tbDescription);
 
 			//Associate the control with its dafault values or obtained from the dataset
 			objWndDef = new ObjWndDef[3];
@@ -137,9 +137,8 @@ namespace ELDETO
 			// table's DefaultView.
 			m_dataSet = DataSetDepartment.m_staticInstance.Copy();	// Deep copy required
 
-			// Only the Records, Print and Refresh toolbar buttons are requested here.
 			errorCode = base.Init (ref remoteLib, m_dataSet.Tables[tableName].DefaultView, ref userRight, 
-				(uint)ToolBarButtons.Records | (uint)ToolBarButtons.Print | (uint)ToolBarButtons.Refresh, toolBarChildControl1);
+				ELDETOUserRight.ENVIRONNEMENT, toolBarChildControl1);
 			if (ErrorCode.FAILED(errorCode))
 				return errorCode;
 			
@@ -178,8 +177,8 @@ namespace ELDETO
 		public override eErrorCode EnableControl(bool enabled)
 		{
 			eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
-			errorCode = base.EnableControl(enabled, (eControlTypes)((uint)eControlTypes.CBNonValid | (uint)eControlTypes.CybDButton | (uint)eControlTypes.CybGroupBox |
-				(uint)eControlTypes.CybPanel | (uint)eControlTypes.CybLabel | (uint)eControlTypes.CybTextBox));
+			errorCode = base.EnableControl(enabled, (eControlTypes)((uint)eControlTypes.CHECKEDBOX | (uint)eControlTypes.BUTTON |
+				(uint)eControlTypes.TEXTBOX));
 			if (ErrorCode.FAILED(errorCode))
 				return errorCode;
 

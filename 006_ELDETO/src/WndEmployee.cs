@@ -393,13 +393,13 @@ namespace ELDETO
             //*******************************************************************************************************
 
             objValidation = new ObjValidation[]{
-                new ObjValidation("fEmployeeNumber", ObjValidation.validParam.Empty, lbEmployeeNumber.Text,tbEmployeeNumber),
-                new ObjValidation("fLastName", ObjValidation.validParam.NullOrEmpty, lbLastName.Text,tbLastName),
-                new ObjValidation("fFirstName", ObjValidation.validParam.NullOrEmpty, lbFirstName.Text,tbFirstName),
-                new ObjValidation("fBirthDate", ObjValidation.validParam.NullOrEmpty, lbBirthDate.Text,dtpBirthDate),
-                new ObjValidation("fHiringDate", ObjValidation.validParam.NullOrEmpty, lbHiringDate.Text,dtpHiring),
-                new ObjValidation("fSex", ObjValidation.validParam.NullOrEmpty, gbSex.Text),
-                new ObjValidation("fActiveState", ObjValidation.validParam.NullOrEmpty, gbEmployeeStatus.Text),
+                new ObjValidation("fEmployeeNumber", ObjValidation.validParam.NOT_EMPTY, lbEmployeeNumber.Text,tbEmployeeNumber),
+                new ObjValidation("fLastName", ObjValidation.validParam.NOT_EMPTY, lbLastName.Text,tbLastName),
+                new ObjValidation("fFirstName", ObjValidation.validParam.NOT_EMPTY, lbFirstName.Text,tbFirstName),
+                new ObjValidation("fBirthDate", ObjValidation.validParam.NOT_EMPTY, lbBirthDate.Text,dtpBirthDate),
+                new ObjValidation("fHiringDate", ObjValidation.validParam.NOT_EMPTY, lbHiringDate.Text,dtpHiring),
+                new ObjValidation("fSex", ObjValidation.validParam.NOT_EMPTY, gbSex.Text),
+                new ObjValidation("fActiveState", ObjValidation.validParam.NOT_EMPTY, gbEmployeeStatus.Text),
                 };
 
             dtpHiring.TextChanged += new System.EventHandler(this.dtpHiring_TextChanged);
@@ -469,14 +469,14 @@ namespace ELDETO
             if (ErrorCode.FAILED(eErr)) goto Label_Exit;
 
             // add agenda button
-            if (userRight.HaveRight((int)Category.Agenda))
+            if (userRight.HaveRight(ELDETOUserRight.AGENDA))
             {
                 // insert separator
                 eErr = toolbarchildcontrol.AddSeparator();
                 if (ErrorCode.FAILED(eErr)) goto Label_Exit;
                 // The Agenda button is added only for users holding the Agenda right, after a
                 // separator.
-                eErr = toolbarchildcontrol.AddButton(null, StringRes.GetInstance().RES_AGENDA, m_iApplication.GetImage32x32(ImageIndex.ImageIndex_Lock32), new System.EventHandler(this.Agenda_ClickButton));
+                eErr = toolbarchildcontrol.AddButton(null, StringRes.GetInstance().RES_AGENDA, m_iApplication.GetImage32x32(ELDETOClient.IMAGE_INDEX_AGENDA), new System.EventHandler(this.Agenda_ClickButton));
                 if (ErrorCode.FAILED(eErr)) goto Label_Exit;
             }
             if (!userRight.HaveAddRight(this.m_userRightCategory) && !userRight.HaveModifyRight(this.m_userRightCategory))
@@ -498,7 +498,7 @@ namespace ELDETO
         {
             eErrorCode eErr = eErrorCode.ERR_UNDEFINED;
 
-			eErr = base.EnableControl(enabled, eControlTypes.eComboBox | eControlTypes.eTextBox | eControlTypes.eListBox | eControlTypes.eCheckBox | eControlTypes.eRadioButton | eControlTypes.eDateTimePicker);
+			eErr = base.EnableControl(enabled, eControlTypes.COMBOBOX | eControlTypes.TEXTBOX | eControlTypes.CHECKEDBOX | eControlTypes.RADIOBUTTON | eControlTypes.DATETIMEPICKER);
 			if (ErrorCode.FAILED(eErr))
 			{
 				goto Label_Exit;

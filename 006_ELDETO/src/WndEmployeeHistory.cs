@@ -266,11 +266,11 @@ namespace ELDETO
 			//initialisation des clases de mapping sur control
 			this.objValidation = new ObjValidation[]
 				{
-					new ObjValidation("fDemographicId",		ObjValidation.validParam.USERCONTROL, this.dpbcHistory.LabelText, this.dpbcHistory),
-					new ObjValidation("fFunctionId",		ObjValidation.validParam.COMBOBOX, this.lbFunction.Text, cbbFunction),
-					new ObjValidation("fDepartmentId",		ObjValidation.validParam.COMBOBOX, this.lbDepartment.Text, cbbDepartment),
-					new ObjValidation("fScheduleId",		ObjValidation.validParam.COMBOBOX, this.lbWorkSchedule.Text, cbbWorkSchedule),
-					new ObjValidation("fStartDate",			ObjValidation.validParam.COMBOBOX, this.lbStartDate.Text, dtpStartDate),
+					new ObjValidation("fDemographicId",		ObjValidation.validParam.NOT_NULL, this.dpbcHistory.LabelText, this.dpbcHistory),
+					new ObjValidation("fFunctionId",		ObjValidation.validParam.NOT_NULL, this.lbFunction.Text, cbbFunction),
+					new ObjValidation("fDepartmentId",		ObjValidation.validParam.NOT_NULL, this.lbDepartment.Text, cbbDepartment),
+					new ObjValidation("fScheduleId",		ObjValidation.validParam.NOT_NULL, this.lbWorkSchedule.Text, cbbWorkSchedule),
+					new ObjValidation("fStartDate",			ObjValidation.validParam.NOT_NULL, this.lbStartDate.Text, dtpStartDate),
 				};
 
 
@@ -288,15 +288,15 @@ namespace ELDETO
 			//initialisation des paramètre du remplissage des composantes graphique de window box
 			this.objWndDef = new ObjWndDef[]
 				{
-					new ObjWndDef(CurrentEmployeeInfo,	"EmplId",		DataSetEmployeeHistory.STR_FEMPLOYEEID_COLUMN,			this.CurrentEmployeeInfo.EmplId, CurrentEmployeeInfo.ToolTip),
-					new ObjWndDef(dpbcHistory,			"DemogId",		DataSetEmployeeHistory.STR_FDEMOGRAPHICID_COLUMN,		-1, dpbcHistory.ToolTip),
-					new ObjWndDef(dtpStartDate,			"Text",			DataSetEmployeeHistory.STR_FSTARTDATE_COLUMN,			dateNow,this.lbStartDate.Text),
-					new ObjWndDef(dtpEndDate,			"Text",			DataSetEmployeeHistory.STR_FENDDATE_COLUMN,				maxDate,this.lbEndDate.Text),
-					new ObjWndDef(cbbFunction,			"SelectedValue",DataSetEmployeeHistory.STR_FFUNCTIONID_COLUMN,			((DataTable)((DSGenFunction)m_dsFunction).Function).DefaultView,											DSGenFunction.FunctionDataTable.STR_FDESCRIPTION_COLUMN,		DSGenFunction.FunctionDataTable.STR_FFUNCTIONID_COLUMN,			null, this.lbFunction.Text),
-					new ObjWndDef(cbbDepartment,		"SelectedValue",DataSetEmployeeHistory.STR_FDEPARTMENTID_COLUMN,		((DataTable)((DSGenDepartment)m_dsDepartment).Department).DefaultView,										DSGenDepartment.DepartmentDataTable.STR_FDESCRIPTION_COLUMN,	DSGenDepartment.DepartmentDataTable.STR_FDEPARTMENTID_COLUMN,	null, this.lbDepartment.Text),
-					new ObjWndDef(cbbWorkSchedule,		"SelectedValue",DataSetEmployeeHistory.STR_FSCHEDULEID_COLUMN,			((DataTable)((DSGenSchedule)m_dsSchedule).Schedule).DefaultView,											DSGenSchedule.ScheduleDataTable.STR_FNAME_COLUMN,				DSGenSchedule.ScheduleDataTable.STR_FSCHEDULEID_COLUMN,			null, this.lbWorkSchedule.Text),
+					new ObjWndDef(CurrentEmployeeInfo,	"EmplId",		DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FEMPLOYEEID_COLUMN,			this.CurrentEmployeeInfo.EmplId, CurrentEmployeeInfo.ToolTip),
+					new ObjWndDef(dpbcHistory,			"DemogId",		DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FDEMOGRAPHICID_COLUMN,		-1, dpbcHistory.ToolTip),
+					new ObjWndDef(dtpStartDate,			"Text",			DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FSTARTDATE_COLUMN,			dateNow,this.lbStartDate.Text),
+					new ObjWndDef(dtpEndDate,			"Text",			DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FENDDATE_COLUMN,				maxDate,this.lbEndDate.Text),
+					new ObjWndDef(cbbFunction,			"SelectedValue",DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FFUNCTIONID_COLUMN,			((DataTable)((DSGenFunction)m_dsFunction).Function).DefaultView,											DSGenFunction.FunctionDataTable.STR_FDESCRIPTION_COLUMN,		DSGenFunction.FunctionDataTable.STR_FFUNCTIONID_COLUMN,			null, this.lbFunction.Text),
+					new ObjWndDef(cbbDepartment,		"SelectedValue",DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FDEPARTMENTID_COLUMN,		((DataTable)((DSGenDepartment)m_dsDepartment).Department).DefaultView,										DSGenDepartment.DepartmentDataTable.STR_FDESCRIPTION_COLUMN,	DSGenDepartment.DepartmentDataTable.STR_FDEPARTMENTID_COLUMN,	null, this.lbDepartment.Text),
+					new ObjWndDef(cbbWorkSchedule,		"SelectedValue",DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FSCHEDULEID_COLUMN,			((DataTable)((DSGenSchedule)m_dsSchedule).Schedule).DefaultView,											DSGenSchedule.ScheduleDataTable.STR_FNAME_COLUMN,				DSGenSchedule.ScheduleDataTable.STR_FSCHEDULEID_COLUMN,			null, this.lbWorkSchedule.Text),
 					new ObjWndDef(cbbWorkStatus,		"SelectedValue","fWorkingStatus",			DataSetEmployeeHistory.STATE_WORKER_STATUS,						DataSetEmployeeHistory.eWorkerStatus.PERMANENT, this.lbWorkStatus.Text),
-					new ObjWndDef(this.cbCurrentHistory, "Checked",				DataSetEmployeeHistory.STR_FISCURRENT_COLUMN,			true,this.cbCurrentHistory.Text),
+					new ObjWndDef(this.cbCurrentHistory, "Checked",				DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FISCURRENT_COLUMN,			true,this.cbCurrentHistory.Text),
 				};
 
 			errCode = this.wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
@@ -409,7 +409,7 @@ namespace ELDETO
 			eErrorCode	errCode	= eErrorCode.ERR_UNDEFINED;
 
 			//appel de la méthode parent du disable button et panel
-			errCode = base.EnableControl(enabled,eControlTypes.ALL^eControlTypes.TOOLBAR_BUTTON);
+			errCode = base.EnableControl(enabled,eControlTypes.ALL^eControlTypes.BUTTON);
 			if(ErrorCode.FAILED(errCode))
 				goto END;
 
@@ -827,7 +827,7 @@ END:
 			ts = new TimeSpan(1,0,0,0);// Une journée est soustraite à la Date de non actif
 
 			//Assigne le employeeId pour toute nouvelle sauvegarde
-			if(eCommandType == ObjectToolBar.eTypeCommand.NEW)
+			if(eCommandType == ObjectToolBar.eTypeCommand.ADD)
 			{
 				// A new row takes its employee id from cEmployee, since the view filter by
 				// fEmployeeId only shows rows that carry it.
@@ -845,7 +845,7 @@ END:
 				{
 					bool needUpdate = false;
 					DataRow[] rows;
-					if(eCommandType == ObjectToolBar.eTypeCommand.NEW)
+					if(eCommandType == ObjectToolBar.eTypeCommand.ADD)
 					{
 						// Closing the old current rows happens before the edited row is saved, so
 						// the employee never has two rows with fIsCurrent true. Only runs when the
@@ -853,14 +853,14 @@ END:
 						rows = DataSetEmployeeHistory.m_staticInstance.Tables[tableName].Select("fIsCurrent = true AND fEmployeeId = " + this.cEmployee.employeeId);
 						foreach(DataRow row in rows)
 						{
-							row[DataSetEmployeeHistory.STR_FISCURRENT_COLUMN] = false;
+							row[DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FISCURRENT_COLUMN] = false;
 
 							// Only an open-ended row, one whose end year equals
 							// CybDateTime.MaxValue's year, gets a new end date. A row with a real
 							// end date keeps it. The new end is the day before the new start: a
 							// start on the 15th ends the old row on the 14th.
-							if(CybDateTime.MaxValue.Year == Convert.ToDateTime(row[DataSetEmployeeHistory.STR_FENDDATE_COLUMN]).Year)
-								row[DataSetEmployeeHistory.STR_FENDDATE_COLUMN]	= this.dtpStartDate.Value.Subtract(ts);
+							if(CybDateTime.MaxValue.Year == Convert.ToDateTime(row[DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FENDDATE_COLUMN]).Year)
+								row[DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FENDDATE_COLUMN]	= this.dtpStartDate.Value.Subtract(ts);
 							
 							needUpdate = true;
 						}
@@ -875,10 +875,10 @@ END:
 							// itself.
 							if((int)row["fEmployHistoryId"] != (int)rowView.Row["fEmployHistoryId"])
 							{
-								row[DataSetEmployeeHistory.STR_FISCURRENT_COLUMN] = false;
+								row[DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FISCURRENT_COLUMN] = false;
 								
-								if(CybDateTime.MaxValue.Year == Convert.ToDateTime(row[DataSetEmployeeHistory.STR_FENDDATE_COLUMN]).Year)
-									row[DataSetEmployeeHistory.STR_FENDDATE_COLUMN]	= this.dtpStartDate.Value.Subtract(ts);
+								if(CybDateTime.MaxValue.Year == Convert.ToDateTime(row[DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FENDDATE_COLUMN]).Year)
+									row[DSGenEmployeeHistory.EmployeeHistoryDataTable.STR_FENDDATE_COLUMN]	= this.dtpStartDate.Value.Subtract(ts);
 
 								needUpdate = true;
 							}

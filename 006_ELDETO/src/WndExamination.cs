@@ -151,8 +151,8 @@ namespace ELDETO
 			//  Define all fields, labels and textBoxes that  will be validated.
 			//
 			objValidation = new ObjValidation[] {
-                                            new ObjValidation( "fCode",         ObjValidation.validParam.validString, lbCode.Text, tbCode),
-                                            new ObjValidation( "fDescription",  ObjValidation.validParam.validString, lbDescription.Text, tbDescription),
+                                            new ObjValidation( "fCode",         ObjValidation.validParam.NOT_EMPTY, lbCode.Text, tbCode),
+                                            new ObjValidation( "fDescription",  ObjValidation.validParam.NOT_EMPTY, lbDescription.Text, tbDescription),
                                           };
       objWndDef = new ObjWndDef[]{
                       new ObjWndDef( tbCode, "Text", "fCode", null, lbCode.Text),
@@ -210,8 +210,8 @@ namespace ELDETO
         eErrorCode eRetVal = eErrorCode.ERR_UNDEFINED;
       	// The control kinds are OR-ed into one flag set, and only these kinds follow the enabled
       	// state.
-      	eRetVal = base.EnableControl(enabled,	(eControlTypes)(eControlTypes.TEXTBOX | eControlTypes.COMBOBOX | eControlTypes.DATETIME |                    
-          eControlTypes.CHECKBOX | eControlTypes.NUMERICUPDOWN));
+      	eRetVal = base.EnableControl(enabled,	(eControlTypes)(eControlTypes.TEXTBOX | eControlTypes.COMBOBOX | eControlTypes.DATETIMEPICKER |                    
+          eControlTypes.CHECKEDBOX));
 				if(!ErrorCode.FAILED(eRetVal))
         {
 

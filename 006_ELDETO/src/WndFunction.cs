@@ -147,8 +147,8 @@ namespace ELDETO
 			// Only fCode and fDescription are mandatory; fNote may stay empty. Each rule carries
 			// its label text and the text box it checks.
 			objValidation = new ObjValidation[]{
-								   new ObjValidation("fCode", ObjValidation.validParam.VALID_MANDATORY, lbCode.Text, tbCode),
-								   new ObjValidation("fDescription", ObjValidation.validParam.VALID_MANDATORY, lbDescription.Text, tbDescription),
+								   new ObjValidation("fCode", ObjValidation.validParam.NOT_EMPTY, lbCode.Text, tbCode),
+								   new ObjValidation("fDescription", ObjValidation.validParam.NOT_EMPTY, lbDescription.Text, tbDescription),
 							   };
 			// tbNote has no label of its own, so the group box caption is used as its name.
 			objWndDef = new ObjWndDef[]{
@@ -217,8 +217,8 @@ namespace ELDETO
 		{
 			eErrorCode eRetVal = eErrorCode.ERR_UNDEFINED;
 			// Enables or disables base, combo, button and picker controls together.
-			eRetVal = base.EnableControl( enabled, eControlTypes.ctBase | eControlTypes.ctCombo
-				| eControlTypes.ctButton | eControlTypes.ctPicker );
+			eRetVal = base.EnableControl( enabled, eControlTypes.TEXTBOX | eControlTypes.COMBOBOX
+				| eControlTypes.BUTTON | eControlTypes.USER_CONTROL );
 
 			if( false == ErrorCode.FAILED( eRetVal ) )
 			{

@@ -412,8 +412,8 @@ namespace ELDETO
 			// Only fCode and fDescription are validated; fNote is not listed here.
 			objValidation = new ObjValidation[]		//Init Validation control objects
 				{		
-					new ObjValidation("fCode", ObjValidation.validParam.FIELDS ,lbCode.Text ,tbCode),
-					new ObjValidation("fDescription", ObjValidation.validParam.FIELDS,lbDescription.Text,tbDescription)
+					new ObjValidation("fCode", ObjValidation.validParam.NOT_EMPTY ,lbCode.Text ,tbCode),
+					new ObjValidation("fDescription", ObjValidation.validParam.NOT_EMPTY,lbDescription.Text,tbDescription)
 				};	
 			// fNote has no label of its own, so the group box caption goes in the label slot.
 			objWndDef = new ObjWndDef[]		//Init Wnd controls definitions
@@ -481,7 +481,7 @@ namespace ELDETO
             eErrorCode eRetVal = eErrorCode.ERR_UNDEFINED;
 
             // Only text boxes and containers are toggled.
-            eRetVal = base.EnableControl(enabled, Wnd.eControlTypes.TEXTBOXS | Wnd.eControlTypes.CONTAINERS);
+            eRetVal = base.EnableControl(enabled, Wnd.eControlTypes.TEXTBOX);
             if (ErrorCode.FAILED(eRetVal))
             {
                 return eRetVal;

@@ -66,7 +66,7 @@ namespace ELDETO
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
 
 			err = BuildRowFilter();
-			if(ErrorCode.SUCCEEDED(err))
+			if(ErrorCode.SUCCEED(err))
 			{
 				if(m_staticList != null)
 				{
@@ -810,10 +810,10 @@ END:
 			// Bold dates are refreshed before the filter is reapplied; a failure in either one is
 			// returned as is.
 			err = UpdateBoldDates();
-			if(ErrorCode.SUCCEEDED(err))
+			if(ErrorCode.SUCCEED(err))
 			{
 				err = ApplyRowFilter();
-				if(ErrorCode.SUCCEEDED(err))
+				if(ErrorCode.SUCCEED(err))
 				{
 					err = eErrorCode.SUCCESS_OK;
 				}
@@ -830,7 +830,7 @@ END:
 			// lose their bold.
 			this.mcAgenda.RemoveAllBoldedDates();
 
-			foreach(DataRow r in ((DSGenAgenda)((DataSetAgenda)DataSetAgenda.m_staticInstance).Agenda).Rows)
+			foreach(DataRow r in ((DataSetAgenda)DataSetAgenda.m_staticInstance).Agenda.Rows)
 			{
 				// Only take into account dates from the last month onward
 				if(Convert.ToDateTime(r["fStartDate"]) > DateTime.Today.Subtract(oneMonth))

@@ -100,7 +100,7 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
             +" AND " ;
           filterDataClient = filterDataClient + "fStartDate = '" +
             this.lbCurrentAppointment.Text + "'";
-          foundRows = DataSetAgenda.m_staticInstance.Agenda.Select(filterDataClient);
+          foundRows = ((DSGenAgenda)DataSetAgenda.m_staticInstance).Agenda.Select(filterDataClient);
           if(foundRows.Length!=0)
             idOL = Convert.ToInt32(foundRows[0]["fAgendaId"]);
           // When no agenda row matches, idOL stays -1 and the agenda opens without moving.
@@ -155,7 +155,7 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
     // The base window binds to this table's default view. This must run before anything that uses
     // m_defaultView.
     Err = base.Init(ref remoteLib, m_dataSet.Tables[tableName].DefaultView, ref userRight,
-      EnumWindowsDef.eWindowsDef.WndPeriodicity, toolbarChildControl);
+      ELDETOUserRight.PERIODICITY, toolbarChildControl);
     if (ErrorCode.FAILED(Err))
       goto Error;
 
@@ -238,7 +238,7 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
 
     // This first state comes from the add right. After any row move, SetControls recomputes it
     // from read and modify rights.
-    if(userRight.HaveAddRight(EnumWindowsDef.eWindowsDef.WndAgenda))
+    if(userRight.HaveAddRight(ELDETOUserRight.AGENDA))
       this.buAppointment.Enabled = true;
     else
       this.buAppointment.Enabled = false;
@@ -322,8 +322,8 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
       goto Error;
 
     bool enableApp = false;
-    if( m_userRight.HaveReadRight(EnumWindowsDef.eWindowsDef.WndAgenda) ||
-        m_userRight.HaveModifyRight(EnumWindowsDef.eWindowsDef.WndAgenda))
+    if( m_userRight.HaveReadRight(ELDETOUserRight.AGENDA) ||
+        m_userRight.HaveModifyRight(ELDETOUserRight.AGENDA))
     {
       if(thereIs)
         enableApp = true;

@@ -123,6 +123,45 @@ namespace ELDETO
 			return eReturnCode;
 		}
 
+		/// <summary>
+		/// Writes the picked times on the detail rows of the selected days (SelectedDetails).
+		/// </summary>
+		private eErrorCode UpdateDetails()
+		{
+			DataTable details = DataSetScheduleDetails.m_staticInstance.Tables[tableNameScheduleDetails];
+			foreach (int i in SelectedDetails)
+			{
+				SetDetailTimes(details.Rows[i], ((DateTime)details.Rows[i][columnNameStart1]).Date);
+			}
+			return RefreshCalendar();
+		}
+
+		/// <summary>
+		/// Adds a detail row with the picked times for each selected day.
+		/// </summary>
+		private eErrorCode AddDateDetails()
+		{
+			DataTable details = DataSetScheduleDetails.m_staticInstance.Tables[tableNameScheduleDetails];
+			for (DateTime day = SelectedStartDate.Date; day <= SelectedEndDate.Date; day = day.AddDays(1))
+			{
+				DataRow row = details.NewRow();
+				row[columnNameScheduleId] = SelectedSchedule;
+				SetDetailTimes(row, day);
+				details.Rows.Add(row);
+			}
+			return RefreshCalendar();
+		}
+
+		private void SetDetailTimes(DataRow row, DateTime day)
+		{
+			row[columnNameStart1] = day + this.dtpFrom1.Value.TimeOfDay;
+			row[columnNameEnd1] = day + this.dtpTo1.Value.TimeOfDay;
+			row[columnNameStart2] = day + this.dtpFrom2.Value.TimeOfDay;
+			row[columnNameEnd2] = day + this.dtpTo2.Value.TimeOfDay;
+			row[columnNameStart3] = day + this.dtpFrom3.Value.TimeOfDay;
+			row[columnNameEnd3] = day + this.dtpTo3.Value.TimeOfDay;
+		}
+
 		private void dtpDetails_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			eErrorCode eReturnCode = eErrorCode.ERR_UNDEFINED;
@@ -592,17 +631,17 @@ namespace ELDETO
 			// does not enter anything, the validation will check if the column in the database requires Not NULL and if so an error 
 			// message will appear.
 			objValidation = new ObjValidation[4] {
-													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FSCHEDULEID_COLUMN , ObjValidation.validParam.VALIDATE_STRING_NOT_NULL, "current"),
+													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FSCHEDULEID_COLUMN , ObjValidation.validParam.NOT_NULL, "current"),
 
-													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FNAME_COLUMN , ObjValidation.validParam.VALIDATE_STRING_NOT_NULL, this.lbSelectedName.Text, tbSelectedName),
-													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FSTARTDATE_COLUMN , ObjValidation.validParam.VALIDATE_DATE_NOT_NULL, this.lbStartDate.Text, dtpStart),
-													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FENDDATE_COLUMN , ObjValidation.validParam.VALIDATE_DATE_NOT_NULL, this.lbEndDate.Text, dtpEnd)
+													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FNAME_COLUMN , ObjValidation.validParam.NOT_EMPTY, this.lbSelectedName.Text, tbSelectedName),
+													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FSTARTDATE_COLUMN , ObjValidation.validParam.NOT_NULL, this.lbStartDate.Text, dtpStart),
+													 new ObjValidation(DSGenSchedule.ScheduleDataTable.STR_FENDDATE_COLUMN , ObjValidation.validParam.NOT_NULL, this.lbEndDate.Text, dtpEnd)
 												 };
 			// Only the first time window is required, and windows 2 and 3 may stay empty.
 			objValidationDetails = new ObjValidation[3] {
-															new ObjValidation(DSGenScheduleDetails.ScheduleDetailsDataTable.STR_FSCHEDULEID_COLUMN , ObjValidation.validParam.VALIDATE_DATE_NOT_NULL, (string)null),
-															new ObjValidation(DSGenScheduleDetails.ScheduleDetailsDataTable.STR_FSTART1_COLUMN , ObjValidation.validParam.VALIDATE_DATE_NOT_NULL, this.lbSelectedFrom.Text, dtpFrom1),
-															new ObjValidation(DSGenScheduleDetails.ScheduleDetailsDataTable.STR_FEND1_COLUMN , ObjValidation.validParam.VALIDATE_DATE_NOT_NULL, this.lbSelectedTo.Text, dtpTo1)
+															new ObjValidation(DSGenScheduleDetails.ScheduleDetailsDataTable.STR_FSCHEDULEID_COLUMN , ObjValidation.validParam.NOT_NULL, (string)null),
+															new ObjValidation(DSGenScheduleDetails.ScheduleDetailsDataTable.STR_FSTART1_COLUMN , ObjValidation.validParam.NOT_NULL, this.lbSelectedFrom.Text, dtpFrom1),
+															new ObjValidation(DSGenScheduleDetails.ScheduleDetailsDataTable.STR_FEND1_COLUMN , ObjValidation.validParam.NOT_NULL, this.lbSelectedTo.Text, dtpTo1)
 														};
 
 			objWndDef = new ObjWndDef[4] {
@@ -808,7 +847,7 @@ namespace ELDETO
 			eErrorCode eReturnCode = eErrorCode.ERR_UNDEFINED;
 			
 			// Undo sends nothing to the server. It only clears Exists and reloads the current row.
-			if (eCommandType == ObjectToolBar.eTypeCommand.UNDO_BUTTON)
+			if (eCommandType == ObjectToolBar.eTypeCommand.DELETE)
 			{
 				Exists = false;
 			}

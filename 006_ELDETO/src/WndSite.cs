@@ -152,7 +152,7 @@ namespace ELDETO
 			objValidation = new ObjValidation[] { 
 								new ObjValidation(	"fName", ObjValidation.validParam.NOT_EMPTY,
 													lbName.Text, tbName ),
-								new ObjValidation(	"fMaxEmployees", ObjValidation.validParam.NOT_ZERO,
+								new ObjValidation(	"fMaxEmployees", ObjValidation.validParam.NOT_NEGATIVE_EMPTY,
 													lbMaximumEmployee.Text, tbMaximumEmployee )
 													};
 
@@ -178,7 +178,7 @@ namespace ELDETO
 
 			//Configuración parámetros de DataAccess 
 			err = base.Init( ref remoteLib, m_dataSet.Tables[tableName].DefaultView, ref userRight, 
-								(int)Wnd.eControlTypes.DynamicComboBox, toolBarChildControl1 );
+								ELDETOUserRight.SITE, toolBarChildControl1 );
 			// Each setup step runs only if the one before it succeeded, and the first failing code
 			// is returned to the caller.
 			if (!ErrorCode.FAILED(err))
@@ -222,11 +222,11 @@ namespace ELDETO
 
 			// Enables or disables only these bound control types. The toolbar and panels are not
 			// toggled here.
-			err = base.EnableControl(enabled, Wnd.eControlTypes.DataBoundTextBox |
-											  Wnd.eControlTypes.DataBoundDateTimePicker |
-											  Wnd.eControlTypes.ComboBox |
-											  Wnd.eControlTypes.RadioButton |
-											  Wnd.eControlTypes.CheckBox);
+			err = base.EnableControl(enabled, Wnd.eControlTypes.TEXTBOX |
+											  Wnd.eControlTypes.DATETIMEPICKER |
+											  Wnd.eControlTypes.COMBOBOX |
+											  Wnd.eControlTypes.RADIOBUTTON |
+											  Wnd.eControlTypes.CHECKEDBOX);
 
 			if (!ErrorCode.FAILED(err)) 
 			{
@@ -264,6 +264,11 @@ namespace ELDETO
 		}
 
 		public eErrorCode ModifyDS(string ThisControlName)
+		{
+			return eErrorCode.SUCCESS_OK;
+		}
+
+		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
 			return eErrorCode.SUCCESS_OK;
 		}
@@ -350,7 +355,7 @@ namespace ELDETO
 				// Builds a filter that finds the current site by name, for example fName =
 				// 'North'. When the view is empty, selectCurrentRow is left as the caller passed
 				// it.
-				selectCurrentRow =	"fName = '" + Util.CybExpression.FixString( rowv["fName"] ) + "'"; 
+				selectCurrentRow =	"fName = '" + CybExpression.FixString( rowv["fName"] ) + "'"; 
 			}
 			return eErrorCode.SUCCESS_OK;
 		}

@@ -130,22 +130,21 @@ namespace ELDETO
 
 			this.iApplication	= iApplication;
 
-			// Only code, last name and first name are required; fCode also carries the ID rule,
-			// and the qualifications note may stay empty.
+			// Only code, last name and first name are required, and the qualifications note may
+			// stay empty.
 			objValidation		= new ObjValidation[] {		new ObjValidation(
                                                                 "fCode"
-                                                                ,ObjValidation.validParam.NONEMPTY
-											                    | ObjValidation.validParam.ID
+                                                                ,ObjValidation.validParam.NOT_EMPTY
                                                                 , lbCode.Text
                                                                 , tbCode)
 															,new ObjValidation(
                                                                 "fLastName"
-                                                                ,ObjValidation.validParam.NONEMPTY
+                                                                ,ObjValidation.validParam.NOT_EMPTY
                                                                 , lbLastName.Text
                                                                 , tbLastName)
 															 ,new ObjValidation(
                                                                 "fFirstName"
-                                                                ,ObjValidation.validParam.NONEMPTY
+                                                                ,ObjValidation.validParam.NOT_EMPTY
                                                                 , lbFirstName.Text
                                                                 , tbFirstName)
 			};
@@ -187,7 +186,7 @@ namespace ELDETO
 			// base.Init gets the view of the copied table before any data is loaded; the rows
 			// arrive later through LoadDataSet.
 			eErr = base.Init(ref remoteLib, m_dataSet.Tables[tableName].DefaultView	, ref userRight
-						,(int) BJAFramework.UserRightDef.eCategory.CATEGORY_PERSONNEL
+						,ELDETOUserRight.ENVIRONNEMENT
 						, (IToolBar) toolBarChildControl1);
 
 			if (!ErrorCode.FAILED(eErr))		
@@ -241,11 +240,10 @@ namespace ELDETO
 			// The mask names every editable control type the framework toggles; types left out
 			// keep their current enabled state.
 			eErr = base.EnableControl(	enabled
-										, eControlTypes.TYPE_CYBEDIT |
-										  eControlTypes.TYPE_CYBCOMBOBOX|
-										  eControlTypes.TYPE_CYBBOXDESCRIPTION|
-										  eControlTypes.TYPE_CYBCHECKBOX|
-										  eControlTypes.TYPE_CYBDATE	);
+										, eControlTypes.TEXTBOX |
+										  eControlTypes.COMBOBOX|
+										  eControlTypes.CHECKEDBOX|
+										  eControlTypes.DATETIMEPICKER	);
 
 			if (!ErrorCode.FAILED(eErr)) eErr = eErrorCode.SUCCESS_OK;
 			

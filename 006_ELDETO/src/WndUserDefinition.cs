@@ -755,12 +755,11 @@ namespace ELDETO
 
             this.rblUserGroup.Init(this.radioButtonListUserGroup, DataSetUser.STATE_USER_GROUP, this);
 
-            // Last name, first name and password allow 50 characters, and the login allows 20.
             this.objValidation = new ObjValidation[]{
-												   new ObjValidation("fLastName", ObjValidation.validParam.str50, this.lbLastName.Text, this.meLastName),
-                                                   new ObjValidation("fFirstName", ObjValidation.validParam.str50, this.lbFirstName.Text, this.meFirstName),
-                                                   new ObjValidation("fUserLogin", ObjValidation.validParam.str20, this.lbUserLogin.Text, this.meLogin),
-                                                   new ObjValidation("fPassword", ObjValidation.validParam.str50, this.lbPassword.Text, this.tbPassword),
+												   new ObjValidation("fLastName", ObjValidation.validParam.NOT_EMPTY, this.lbLastName.Text, this.meLastName),
+                                                   new ObjValidation("fFirstName", ObjValidation.validParam.NOT_EMPTY, this.lbFirstName.Text, this.meFirstName),
+                                                   new ObjValidation("fUserLogin", ObjValidation.validParam.NOT_EMPTY, this.lbUserLogin.Text, this.meLogin),
+                                                   new ObjValidation("fPassword", ObjValidation.validParam.NOT_EMPTY, this.lbPassword.Text, this.tbPassword),
             };
 
             this.objWndDef = new ObjWndDef[]{
@@ -867,7 +866,7 @@ namespace ELDETO
         {
             eErrorCode eError = eErrorCode.ERR_UNDEFINED;
 
-            eError = EnableControl(enabled, eControlTypes.TEXT | eControlTypes.COMBO | eControlTypes.TREE | eControlTypes.RADIO | eControlTypes.CHECKBOX | eControlTypes.CHECKED_LIST_BOX);
+            eError = EnableControl(enabled, eControlTypes.TEXTBOX | eControlTypes.COMBOBOX | eControlTypes.RADIOBUTTON | eControlTypes.CHECKEDBOX | eControlTypes.CHECKEDLISTBOX);
             if (!ErrorCode.FAILED(eError))
             {
                 // Reapplied after enabling, because the right boxes depend on m_controlEnable as
@@ -1023,7 +1022,7 @@ namespace ELDETO
 
             // On save, sites go first and then rights. On cancel, the site checks and the rights
             // are reloaded from the stored data instead, which drops the unsaved edits.
-            if (eCommandType != ObjectToolBar.eTypeCommand.CANCEL_EDIT)
+            if (eCommandType != ObjectToolBar.eTypeCommand.DELETE)
             {
                 eError = SaveSiteByUser();
                 if (ErrorCode.FAILED(eError)) goto Label_1;

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace Sylano
 {
 	/// <summary>
-	/// Serial settings as Windows' DCB holds them: parity 0-4 (none, odd, even, mark, space), stop
+	/// Serial settings as the project stores them: parity 0-4 (none, odd, even, mark, space), stop
 	/// bits 0-2 (one, one and a half, two), handshaking 0-3 (none, CTS/RTS, DSR/DTR, XOn/XOff;
 	/// SerialPort has no DSR/DTR flow control, so 2 only raises DTR).
 	/// </summary>

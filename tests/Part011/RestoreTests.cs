@@ -39,8 +39,11 @@ namespace ELDETO.Tests.Part011
 			config.User = "sa";
 			config.Password = "sa";
 			DatabaseUtility database = new DatabaseUtility();
-			Assert.Equal(eErrorCode.SUCCESS_OK, database.Init(bin, config, null, null));
-			Assert.Equal(eErrorCode.SUCCESS_OK, database.UpdateConfigDB(Path.Combine(bin, "UpdateConfig.sql")));
+			if (database.Init(bin, config, null, null) != eErrorCode.SUCCESS_OK || database.UpdateConfigDB(Path.Combine(bin, "UpdateConfig.sql")) != eErrorCode.SUCCESS_OK)
+			{
+				Dispose();
+				throw new InvalidOperationException("the configuration database could not be made on the SQL Server stand-in");
+			}
 		}
 
 		static bool Reachable(int port)
@@ -185,7 +188,7 @@ namespace ELDETO.Tests.Part011
 		public void UnreachableServerFailsTheRestore()
 		{
 			bool succeeded = true;
-			Restore(Backup("Nowhere Co", "E300"), "localhost,1", ref succeeded);
+			Restore(Backup("Nowhere Co", "E300"), "no-such-host.invalid", ref succeeded);
 
 			Assert.False(succeeded);
 		}

@@ -261,6 +261,9 @@ namespace ELDETO
 			eErrorCode eErr = eErrorCode.SUCCESS_OK;
 			try
 			{
+				// Mono's end of edit does not read the bound controls first, as .NET's does.
+				foreach (Binding binding in Manager.Bindings)
+					binding.WriteValue();
 				Manager.EndCurrentEdit();
 			}
 			catch (Exception e)

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Sylano.CyBastien.PortIO ;
 using Sylano ;
 
 namespace Sylano

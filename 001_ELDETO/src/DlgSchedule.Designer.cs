@@ -569,7 +569,6 @@ namespace ELDETO
             // 
             this.buOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.buOK.BackColor = System.Drawing.SystemColors.Control;
-            this.buOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buOK.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.buOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buOK.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -655,7 +654,6 @@ namespace ELDETO
             // DlgSchedule
             // 
             this.AcceptButton = this.buOK;
-            this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.CancelButton = this.buCancel;
             this.ClientSize = new System.Drawing.Size(520, 278);
             this.Controls.Add(this.gbBackupMontly);

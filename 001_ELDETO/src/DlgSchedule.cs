@@ -431,8 +431,8 @@ namespace ELDETO
 
 			ErrorCode.GetInstance().ShowErrorMessage(this, eErrCode);
 
-			// buOK's DialogResult is OK in the designer; setting None on failure keeps the dialog
-			// open so the input can be corrected.
+			// Setting None on failure keeps the dialog open so the input can be corrected; buOK has no
+			// DialogResult of its own, since Mono closes a modal form as soon as the button sets it.
 			DialogResult = (ErrorCode.FAILED(eErrCode) ? DialogResult.None : DialogResult.OK);
 		}
 
@@ -533,16 +533,16 @@ namespace ELDETO
 			// hidden from the start.
 			rbBackupDaily.Checked = true;
 
+            // Keeps the data source's order; the designer sets Sorted to true.
+            cbMPosition.Sorted = false;
 			cbMPosition.DataSource = ScheduleBase.STATE_POSITION;
             cbMPosition.DisplayMember = State.DISPLAY_MEMBER;
             cbMPosition.ValueMember = State.VALUE_MEMBER;
-            // Keeps the data source's order; the designer sets Sorted to true.
-            cbMPosition.Sorted = false;
 
+            cbMDay.Sorted = false;
             cbMDay.DataSource = ScheduleBase.STATE_DAYS;
             cbMDay.DisplayMember = State.DISPLAY_MEMBER;
             cbMDay.ValueMember = State.VALUE_MEMBER;
-            cbMDay.Sorted = false;
 		}
 
 		/// <summary>

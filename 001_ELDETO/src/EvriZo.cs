@@ -1708,7 +1708,6 @@ namespace ELDETO
             // EvriZo
             // 
             this.AcceptButton = this.buOK;
-            this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.BackColor = System.Drawing.SystemColors.Control;
             this.CancelButton = this.buCancel;
             this.ClientSize = new System.Drawing.Size(362, 368);

@@ -18,6 +18,14 @@ namespace ELDETO
         {
             m_serverRemote = serverRemote;
             m_othersServerRemoteList = othersServerRemoteList;
+            // The remotes are used here on the server side, so they are initialised as a client
+            // initialises its proxy.
+            eErrorCode errorCode = m_serverRemote.Init();
+            for (int i = 0; i < m_othersServerRemoteList.Count && !ErrorCode.FAILED(errorCode); i++)
+            {
+                errorCode = m_othersServerRemoteList[i].Init();
+            }
+            if (ErrorCode.FAILED(errorCode)) { return errorCode; }
             // ScheduleManager never calls ISchedule.Init, so it is called here.
             return base.Init(serverConfig);
         }
@@ -37,7 +45,8 @@ namespace ELDETO
             {
                 int siteId = (int)site[DSGenSites.SitesDataTable.STR_FSITEID_COLUMN];
                 string siteName = site[DSGenSites.SitesDataTable.STR_FNAME_COLUMN].ToString();
-                string directory = Path.Combine(ServerConfig.SCBackupDir, siteName);
+                // Export joins its file names straight onto the folder, so it ends with a separator.
+                string directory = Path.Combine(ServerConfig.SCBackupDir, siteName) + Path.DirectorySeparatorChar;
                 Directory.CreateDirectory(directory);
 
                 errorCode = m_serverRemote.Backup(directory, siteId, siteName, false, true, true);

@@ -1960,8 +1960,8 @@ namespace ELDETO
 		}
 
 		/// <summary>
-		/// Entry point. systemDir is compared directly with upper-cased subfolder paths, so it must
-		/// be upper case and end with a backslash. All of SECUR is converted first. Then each
+		/// Entry point. systemDir is compared with its subfolder paths without regard to case, so it
+		/// must end with the path separator. All of SECUR is converted first. Then each
 		/// company folder whose name is a Sitemap key has its MBASE folder converted. Exceptions
 		/// are recorded and returned as ERR_EXCEPTION.
 		/// </summary>
@@ -1990,8 +1990,8 @@ namespace ELDETO
 
 				for(int i=0;i<SystemSubdirectories.Length;i++)
 				{
-					// The paths must match exactly, for example "C:\DATA\" + "SECUR".
-					if(SystemSubdirectories[i].ToUpper() == SystemDirectory+"SECUR")
+					// The paths match without regard to case, for example "C:\DATA\" + "SECUR".
+					if(String.Compare(SystemSubdirectories[i], SystemDirectory+"SECUR", true) == 0)
 					{
 						aErrorCode = ConvertSecur(SystemSubdirectories[i]);
 						if(ErrorCode.FAILED(aErrorCode))				
@@ -2003,18 +2003,18 @@ namespace ELDETO
 					string[] strSplitTemp;
 					string wBuffer;
 					wBuffer = SystemSubdirectories[i];
-					strSplitTemp = wBuffer.Split('\\');
+					strSplitTemp = wBuffer.Split(System.IO.Path.DirectorySeparatorChar);
 					// The last path segment, upper-cased, for example "CIE01", must equal a key
 					// built in ConvertCompany.
 					if(Sitemap.ContainsKey(strSplitTemp[strSplitTemp.Length-1].ToUpper()))
 					{
 						SiteID = (int)Sitemap[strSplitTemp[strSplitTemp.Length-1].ToUpper()];
 						SiteName = SiteNameMap[SiteID].ToString();
-						CieDirectory = SystemDirectory+strSplitTemp[strSplitTemp.Length-1].ToUpper()+"\\";
+						CieDirectory = SystemDirectory+strSplitTemp[strSplitTemp.Length-1].ToUpper()+System.IO.Path.DirectorySeparatorChar;
 						CieSubdirectories = System.IO.Directory.GetDirectories(CieDirectory);
 						for(int j=0;j<CieSubdirectories.Length;j++)
 						{
-							if(CieSubdirectories[j].ToUpper() == CieDirectory+"MBASE")
+							if(String.Compare(CieSubdirectories[j], CieDirectory+"MBASE", true) == 0)
 							{
 								aErrorCode = ConvertMbase(CieSubdirectories[j]);
 								if(ErrorCode.FAILED(aErrorCode))				

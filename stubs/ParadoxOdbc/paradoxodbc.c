@@ -21,14 +21,14 @@ typedef struct { char state[6]; char msg[512]; int rec; } diag_t;
 typedef struct { diag_t d; char dir[4096]; } dbc_t;
 typedef struct {
 	diag_t d; dbc_t *dbc; pxdoc_t *px; pxfield_t *f;
-	int nf, nrec, row, gdcol; long gdoff; pxval_t **vals;
+	int nf, nrec, row, gdcol; long gdoff; char *rec, pxmsg[256];
 } stmt_t;
 
 static SQLRETURN fail(diag_t *d, const char *state, const char *fmt, const char *arg)
 {
 	strcpy(d->state, state);
-	snprintf(d->msg, sizeof d->msg, "[ParadoxOdbc] " "%s", "");
-	snprintf(d->msg + 14, sizeof d->msg - 14, fmt, arg);
+	strcpy(d->msg, "[ParadoxOdbc] ");
+	snprintf(d->msg + strlen(d->msg), sizeof d->msg - strlen(d->msg), fmt, arg);
 	d->rec = 1;
 	return SQL_ERROR;
 }
@@ -70,20 +70,17 @@ static int join(char *path, size_t max, const char *name)
 	return found;
 }
 
+/* pxlib's complaints go with the statement's error instead of to stderr. */
+static void pxerror(pxdoc_t *p, int type, const char *msg, void *data)
+{
+	stmt_t *s = data;
+	if (!s->pxmsg[0]) snprintf(s->pxmsg, sizeof s->pxmsg, "%s", msg);
+}
+
 static void closetable(stmt_t *s)
 {
-	int i;
-	if (s->vals) {
-		for (i = 0; i < s->nf; i++) {
-			if (s->vals[i]->type != pxfShort && s->vals[i]->type != pxfLong && s->vals[i]->type != pxfDate
-				&& s->vals[i]->type != pxfTime && s->vals[i]->type != pxfLogical && s->vals[i]->type != pxfAutoInc
-				&& s->vals[i]->type != pxfTimestamp && s->vals[i]->type != pxfNumber && s->vals[i]->type != pxfCurrency)
-				free(s->vals[i]->value.str.val);
-			free(s->vals[i]);
-		}
-		free(s->vals);
-		s->vals = NULL;
-	}
+	free(s->rec);
+	s->rec = NULL;
 	if (s->px) { PX_close(s->px); PX_delete(s->px); s->px = NULL; }
 	s->nf = s->nrec = s->row = 0;
 }
@@ -111,7 +108,6 @@ SQLRETURN SQL_API SQLFreeStmt(SQLHSTMT h, SQLUSMALLINT option)
 	return SQL_SUCCESS;
 }
 
-SQLRETURN SQL_API SQLCloseCursor(SQLHSTMT h) { closetable(h); return SQL_SUCCESS; }
 SQLRETURN SQL_API SQLSetEnvAttr(SQLHENV h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER l) { return SQL_SUCCESS; }
 SQLRETURN SQL_API SQLSetConnectAttr(SQLHDBC h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER l) { return SQL_SUCCESS; }
 SQLRETURN SQL_API SQLSetStmtAttr(SQLHSTMT h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER l) { return SQL_SUCCESS; }
@@ -141,15 +137,15 @@ SQLRETURN SQL_API SQLDriverConnect(SQLHDBC h, SQLHWND w, SQLCHAR *in, SQLSMALLIN
 	SQLCHAR *out, SQLSMALLINT outmax, SQLSMALLINT *outlen, SQLUSMALLINT completion)
 {
 	dbc_t *c = h;
-	char *cs = dupn(in, inlen), want[4096], *seg;
+	char *cs = dupn(in, inlen), want[4096], *seg, *rest;
 	SQLLEN n;
 	SQLRETURN rc = SQL_SUCCESS;
 	if (!attr(cs, "DBQ", want, sizeof want) && !attr(cs, "DefaultDir", want, sizeof want))
 		rc = fail(&c->d, "08001", "%s", "No folder (DBQ or DefaultDir) in the connection string");
 	else {
 		/* The folder is found one name at a time, without regard to case. */
-		c->dir[0] = 0;
-		for (seg = strtok(want, "/"); seg && rc == SQL_SUCCESS; seg = strtok(NULL, "/"))
+		strcpy(c->dir, want[0] == '/' ? "" : ".");
+		for (seg = strtok_r(want, "/", &rest); seg && rc == SQL_SUCCESS; seg = strtok_r(NULL, "/", &rest))
 			if (!join(c->dir, sizeof c->dir, seg))
 				rc = fail(&c->d, "08001", "Folder not found: %s", seg);
 		if (rc == SQL_SUCCESS) {
@@ -163,20 +159,12 @@ SQLRETURN SQL_API SQLDriverConnect(SQLHDBC h, SQLHWND w, SQLCHAR *in, SQLSMALLIN
 
 SQLRETURN SQL_API SQLGetInfo(SQLHDBC h, SQLUSMALLINT type, SQLPOINTER v, SQLSMALLINT max, SQLSMALLINT *len)
 {
-	const char *s = NULL;
+	const char *s;
 	SQLLEN n;
 	SQLRETURN rc;
-	switch (type) {
-	case SQL_DRIVER_ODBC_VER: s = "03.00"; break;
-	case SQL_DRIVER_NAME: s = "libparadoxodbc.so"; break;
-	case SQL_DRIVER_VER: s = "01.00.0000"; break;
-	case SQL_DBMS_NAME: s = "PARADOX"; break;
-	case SQL_DBMS_VER: s = "04.00.0000"; break;
-	case SQL_IDENTIFIER_QUOTE_CHAR: s = "\""; break;
-	case SQL_DATA_SOURCE_NAME: case SQL_SERVER_NAME: case SQL_USER_NAME: s = ""; break;
-	case SQL_DATABASE_NAME: s = ((dbc_t *)h)->dir; break;
-	default: return fail(&((dbc_t *)h)->d, "HY096", "Information type %s not supported", "");
-	}
+	if (type == SQL_DRIVER_ODBC_VER) s = "03.00";
+	else if (type == SQL_DRIVER_NAME) s = "libparadoxodbc.so";
+	else return fail(&((dbc_t *)h)->d, "HY096", "Information type not supported%s", "");
 	rc = put(s, v, max, &n);
 	if (len) *len = n;
 	return rc;
@@ -188,7 +176,7 @@ static int tablename(const char *sql, char *name, size_t max)
 	const char *p = sql;
 	size_t n = 0;
 	while (*p && !(strncasecmp(p, "from", 4) == 0 && isspace((unsigned char)p[4])
-		&& (p == sql || isspace((unsigned char)p[-1]) || p[-1] == '"')))
+		&& (p == sql || isspace((unsigned char)p[-1]))))
 		p++;
 	if (strncasecmp(sql, "select", 6) != 0 || !*p) return 0;
 	for (p += 4; isspace((unsigned char)*p); p++);
@@ -210,11 +198,13 @@ SQLRETURN SQL_API SQLExecDirect(SQLHSTMT h, SQLCHAR *text, SQLINTEGER len)
 	else if (snprintf(file, sizeof file, "%s.db", name), !join(path, sizeof path, file))
 		rc = fail(&s->d, "42S02", "Table not found: %s", name);
 	else {
-		s->px = PX_new();
+		s->pxmsg[0] = 0;
+		s->px = PX_new3(pxerror, NULL, NULL, NULL, s);
 		if (PX_open_file(s->px, path) < 0) {
 			PX_delete(s->px);
 			s->px = NULL;
-			rc = fail(&s->d, "42S02", "Table cannot be read: %s", name);
+			snprintf(file, sizeof file, "%s: %s", name, s->pxmsg);
+			rc = fail(&s->d, "42S02", "Table cannot be read: %s", file);
 		} else {
 			PX_set_targetencoding(s->px, "UTF-8");
 			strcpy(path, s->dbc->dir);
@@ -246,148 +236,140 @@ static SQLSMALLINT sqltype(int t)
 	}
 }
 
-static SQLULEN colsize(pxfield_t *f)
-{
-	switch (sqltype(f->px_ftype)) {
-	case SQL_VARCHAR: return f->px_flen;
-	case SQL_SMALLINT: return 5;
-	case SQL_INTEGER: return 10;
-	case SQL_DOUBLE: return 15;
-	case SQL_BIT: return 1;
-	case SQL_TYPE_TIMESTAMP: return 19;
-	default: return 2147483647;
-	}
-}
-
-SQLRETURN SQL_API SQLDescribeCol(SQLHSTMT h, SQLUSMALLINT col, SQLCHAR *name, SQLSMALLINT max,
-	SQLSMALLINT *namelen, SQLSMALLINT *type, SQLULEN *size, SQLSMALLINT *digits, SQLSMALLINT *nullable)
-{
-	stmt_t *s = h;
-	pxfield_t *f;
-	SQLLEN n;
-	SQLRETURN rc;
-	if (col < 1 || col > s->nf) return fail(&s->d, "07009", "Invalid column number%s", "");
-	f = &s->f[col - 1];
-	rc = put(f->px_fname, name, max, &n);
-	if (namelen) *namelen = n;
-	if (type) *type = sqltype(f->px_ftype);
-	if (size) *size = colsize(f);
-	if (digits) *digits = 0;
-	if (nullable) *nullable = SQL_NULLABLE;
-	return rc;
-}
-
 SQLRETURN SQL_API SQLColAttribute(SQLHSTMT h, SQLUSMALLINT col, SQLUSMALLINT field, SQLPOINTER v,
 	SQLSMALLINT max, SQLSMALLINT *len, SQLLEN *num)
 {
 	stmt_t *s = h;
-	pxfield_t *f;
-	SQLLEN n, x = 0;
-	SQLRETURN rc;
-	if (field == SQL_DESC_COUNT) { if (num) *num = s->nf; return SQL_SUCCESS; }
+	SQLLEN n;
+	SQLRETURN rc = SQL_SUCCESS;
+	SQLSMALLINT st;
 	if (col < 1 || col > s->nf) return fail(&s->d, "07009", "Invalid column number%s", "");
-	f = &s->f[col - 1];
-	switch (field) {
-	case SQL_DESC_NAME: case SQL_DESC_LABEL: case SQL_DESC_BASE_COLUMN_NAME: case SQL_COLUMN_NAME:
-		rc = put(f->px_fname, v, max, &n);
+	st = sqltype(s->f[col - 1].px_ftype);
+	if (field == SQL_DESC_NAME || field == SQL_DESC_LABEL) {
+		rc = put(s->f[col - 1].px_fname, v, max, &n);
 		if (len) *len = n;
-		return rc;
-	case SQL_DESC_BASE_TABLE_NAME: case SQL_DESC_TABLE_NAME: case SQL_DESC_TYPE_NAME:
-	case SQL_DESC_SCHEMA_NAME: case SQL_DESC_CATALOG_NAME: case SQL_DESC_LITERAL_PREFIX:
-	case SQL_DESC_LITERAL_SUFFIX: case SQL_DESC_LOCAL_TYPE_NAME:
-		rc = put("", v, max, &n);
-		if (len) *len = n;
-		return rc;
-	case SQL_DESC_CONCISE_TYPE: case SQL_DESC_TYPE: x = sqltype(f->px_ftype); break;
-	case SQL_DESC_LENGTH: case SQL_DESC_PRECISION: case SQL_COLUMN_LENGTH: case SQL_COLUMN_PRECISION:
-	case SQL_DESC_DISPLAY_SIZE: case SQL_DESC_OCTET_LENGTH: x = colsize(f); break;
-	case SQL_DESC_NULLABLE: x = SQL_NULLABLE; break;
-	case SQL_DESC_SEARCHABLE: x = SQL_PRED_SEARCHABLE; break;
-	case SQL_DESC_UPDATABLE: x = SQL_ATTR_READONLY; break;
-	case SQL_DESC_AUTO_UNIQUE_VALUE: x = f->px_ftype == pxfAutoInc; break;
-	case SQL_DESC_UNSIGNED: x = sqltype(f->px_ftype) == SQL_VARCHAR || sqltype(f->px_ftype) == SQL_LONGVARCHAR; break;
-	default: x = 0; break; /* scale, case sensitivity, money, unnamed: none */
-	}
-	if (num) *num = x;
-	return SQL_SUCCESS;
+	} else if (num)
+		*num = field == SQL_DESC_CONCISE_TYPE || field == SQL_DESC_TYPE ? st
+			: field == SQL_DESC_UNSIGNED ? st != SQL_SMALLINT && st != SQL_INTEGER && st != SQL_DOUBLE
+			: field == SQL_DESC_NULLABLE ? SQL_NULLABLE : 0;
+	return rc;
 }
 
 SQLRETURN SQL_API SQLFetch(SQLHSTMT h)
 {
 	stmt_t *s = h;
-	int nf = s->nf;
 	if (!s->px) return fail(&s->d, "24000", "No open cursor%s", "");
-	if (s->vals) { s->nf = nf; closetable(&(stmt_t){ .nf = nf, .vals = s->vals }); s->vals = NULL; }
-	if (++s->row >= s->nrec) return SQL_NO_DATA;
-	s->vals = PX_retrieve_record(s->px, s->row);
+	if (++s->row >= s->nrec) { free(s->rec); s->rec = NULL; return SQL_NO_DATA; }
+	if (!s->rec) s->rec = malloc(PX_get_recordsize(s->px));
 	s->gdcol = 0;
-	if (!s->vals) return fail(&s->d, "HY000", "Record cannot be read%s", "");
+	if (PX_get_record(s->px, s->row, s->rec) < 0) return fail(&s->d, "HY000", "Record cannot be read%s", "");
 	return SQL_SUCCESS;
 }
 
-/* Days and milliseconds of a date, time or timestamp field, counted from 0001-01-01 as Paradox does. */
-static void datetime(pxval_t *v, TIMESTAMP_STRUCT *ts)
+/* One field of the current record: returns 0 for null, else 1 with the number in *num or, for
+   alpha, memo, BCD and bytes, a string that pxlib allocated in *str (length *len). */
+typedef struct { int type; double num; char *str; int len; } field_t;
+
+static int field(stmt_t *s, int col, field_t *v)
+{
+	pxfield_t *f = &s->f[col];
+	char *p = s->rec, b;
+	short sh;
+	long l;
+	int i, mod, r = -1;
+	for (i = 0; i < col; i++) p += s->f[i].px_flen;
+	v->type = f->px_ftype;
+	v->str = NULL;
+	/* A blank field is all zero bytes (pxlib's own test reads past 4-byte fields). */
+	for (i = 0; i < f->px_flen && !p[i]; i++);
+	if (i == f->px_flen) return 0;
+	switch (f->px_ftype) {
+	case pxfAlpha: r = PX_get_data_alpha(s->px, p, f->px_flen, &v->str); break;
+	case pxfShort: r = PX_get_data_short(s->px, p, f->px_flen, &sh); v->num = sh; break;
+	case pxfLogical: r = PX_get_data_byte(s->px, p, f->px_flen, &b); v->num = b != 0; break;
+	case pxfLong: case pxfAutoInc: case pxfDate: case pxfTime:
+		r = PX_get_data_long(s->px, p, f->px_flen, &l); v->num = l; break;
+	case pxfNumber: case pxfCurrency: case pxfTimestamp: r = PX_get_data_double(s->px, p, f->px_flen, &v->num); break;
+	case pxfBCD: r = PX_get_data_bcd(s->px, (unsigned char *)p, f->px_fdc, &v->str); break;
+	case pxfBytes: r = PX_get_data_bytes(s->px, p, f->px_flen, &v->str); v->len = f->px_flen; break;
+	default: r = PX_get_data_blob(s->px, p, f->px_flen, &mod, &v->len, &v->str); break;
+	}
+	if (r > 0 && v->type == pxfBCD) v->num = strtod(v->str, NULL);
+	if (r > 0 && (v->type == pxfAlpha || v->type == pxfBCD)) v->len = strlen(v->str);
+	return r > 0;
+}
+
+/* A date, time or timestamp field; Paradox counts days from 0001-01-01. */
+static void datetime(field_t *v, TIMESTAMP_STRUCT *ts)
 {
 	long days, ms;
 	int y, m, d;
-	if (v->type == pxfDate) { days = v->value.lval; ms = 0; }
-	else if (v->type == pxfTime) { days = 693595; ms = v->value.lval; } /* 1899-12-30 */
-	else { days = (long)(v->value.dval / 86400000.0); ms = (long)fmod(v->value.dval, 86400000.0); }
+	if (v->type == pxfDate) { days = (long)v->num; ms = 0; }
+	else if (v->type == pxfTime) { days = 693594; ms = (long)v->num; } /* 1899-12-30 */
+	else { days = (long)(v->num / 86400000.0); ms = (long)fmod(v->num, 86400000.0); }
 	PX_SdnToGregorian(days + 1721425, &y, &m, &d);
 	ts->year = y; ts->month = m; ts->day = d;
 	ts->hour = ms / 3600000; ts->minute = ms / 60000 % 60; ts->second = ms / 1000 % 60;
 	ts->fraction = ms % 1000 * 1000000;
 }
 
-/* Text of a field, for the character C types. */
-static void text(pxval_t *v, char *buf, size_t max)
+static SQLRETURN truncated(stmt_t *s)
 {
-	TIMESTAMP_STRUCT t;
-	switch (v->type) {
-	case pxfShort: case pxfLong: case pxfAutoInc: case pxfLogical: snprintf(buf, max, "%ld", v->value.lval); break;
-	case pxfNumber: case pxfCurrency: snprintf(buf, max, "%.15g", v->value.dval); break;
-	case pxfDate: case pxfTime: case pxfTimestamp:
-		datetime(v, &t);
-		snprintf(buf, max, "%04d-%02d-%02d %02d:%02d:%02d", t.year, t.month, t.day, t.hour, t.minute, t.second);
-		break;
-	default: buf[0] = 0;
+	strcpy(s->d.state, "01004");
+	strcpy(s->d.msg, "[ParadoxOdbc] String data, right truncated");
+	s->d.rec = 1;
+	return SQL_SUCCESS_WITH_INFO;
+}
+
+/* Hands out bytes [gdoff, len) of data as far as max allows (term: size of the terminator). */
+static SQLRETURN part(stmt_t *s, const char *data, long len, SQLPOINTER buf, SQLLEN max, SQLLEN *ind, int term)
+{
+	long take = len - s->gdoff, room = max - term;
+	if (s->gdoff > 0 && take <= 0) return SQL_NO_DATA;
+	if (ind) *ind = take;
+	if (room < 0) room = 0;
+	if (term == 2) room &= ~1L;
+	if (take > room) take = room;
+	if (buf && max >= term) {
+		memcpy(buf, data + s->gdoff, take);
+		memset((char *)buf + take, 0, term);
 	}
+	s->gdoff += take > 0 ? take : 1;
+	return s->gdoff < len ? truncated(s) : SQL_SUCCESS;
 }
 
 SQLRETURN SQL_API SQLGetData(SQLHSTMT h, SQLUSMALLINT col, SQLSMALLINT ctype, SQLPOINTER buf, SQLLEN max, SQLLEN *ind)
 {
 	stmt_t *s = h;
-	pxval_t *v;
-	char num[64];
-	const char *str;
-	long len, i, o;
-	double dv;
+	field_t v;
+	TIMESTAMP_STRUCT t;
+	char num[64], *str;
+	long len, i, o, c;
 	SQLSMALLINT st;
-	if (!s->vals) return fail(&s->d, "24000", "No current row%s", "");
+	SQLRETURN rc = SQL_SUCCESS;
+	if (!s->rec) return fail(&s->d, "24000", "No current row%s", "");
 	if (col < 1 || col > s->nf) return fail(&s->d, "07009", "Invalid column number%s", "");
-	v = s->vals[col - 1];
 	if (s->gdcol != col) { s->gdcol = col; s->gdoff = 0; }
-	if (v->isnull) { if (ind) *ind = SQL_NULL_DATA; return SQL_SUCCESS; }
-	st = sqltype(v->type);
-	if (ctype == SQL_C_DEFAULT)
-		ctype = st == SQL_VARCHAR || st == SQL_LONGVARCHAR ? SQL_C_CHAR : st == SQL_LONGVARBINARY ? SQL_C_BINARY : st;
-	dv = v->type == pxfBCD ? strtod(v->value.str.val, NULL)
-		: v->type == pxfNumber || v->type == pxfCurrency || v->type == pxfTimestamp ? v->value.dval : v->value.lval;
+	if (!field(s, col - 1, &v)) { if (ind) *ind = SQL_NULL_DATA; return SQL_SUCCESS; }
+	st = sqltype(v.type);
+	if (st == SQL_TYPE_TIMESTAMP) datetime(&v, &t);
 	switch (ctype) {
 	case SQL_C_CHAR: case SQL_C_WCHAR: case SQL_C_BINARY:
-		if (st == SQL_VARCHAR || st == SQL_LONGVARCHAR || st == SQL_LONGVARBINARY) {
-			str = v->value.str.val;
-			len = st == SQL_VARCHAR ? (long)strlen(str) : v->value.str.len;
-		} else {
-			text(v, num, sizeof num);
+		str = v.str;
+		len = v.len;
+		if (!str) {
+			if (st == SQL_TYPE_TIMESTAMP)
+				snprintf(num, sizeof num, "%04d-%02d-%02d %02d:%02d:%02d", t.year, t.month, t.day, t.hour, t.minute, t.second);
+			else
+				snprintf(num, sizeof num, "%.15g", v.num);
 			str = num;
 			len = strlen(num);
 		}
-		if (s->gdoff > 0 && s->gdoff >= len) return SQL_NO_DATA;
-		if (ctype == SQL_C_WCHAR) {
-			/* UTF-8 to UTF-16; gdoff counts bytes of UTF-16 already handed out. */
+		if (ctype != SQL_C_WCHAR) rc = part(s, str, len, buf, max, ind, ctype == SQL_C_CHAR);
+		else {
+			/* UTF-8 to UTF-16 (SQLWCHAR) */
 			SQLWCHAR *w = malloc((len + 1) * sizeof(SQLWCHAR));
-			long wn = 0, c, take;
+			long wn = 0;
 			for (i = 0; i < len; wn++) {
 				unsigned char b = str[i];
 				int k = b < 0x80 ? 0 : b < 0xE0 ? 1 : b < 0xF0 ? 2 : 3;
@@ -396,55 +378,19 @@ SQLRETURN SQL_API SQLGetData(SQLHSTMT h, SQLUSMALLINT col, SQLSMALLINT ctype, SQ
 				i += k + 1;
 				w[wn] = c > 0xFFFF ? 0xFFFD : c;
 			}
-			len = wn * sizeof(SQLWCHAR);
-			if (s->gdoff > 0 && s->gdoff >= len) { free(w); return SQL_NO_DATA; }
-			take = len - s->gdoff;
-			if (ind) *ind = take;
-			if (max >= (SQLLEN)sizeof(SQLWCHAR)) {
-				long room = (max / sizeof(SQLWCHAR) - 1) * sizeof(SQLWCHAR);
-				if (take > room) take = room;
-				memcpy(buf, (char *)w + s->gdoff, take);
-				((SQLWCHAR *)buf)[take / sizeof(SQLWCHAR)] = 0;
-			} else take = 0;
+			rc = part(s, (char *)w, wn * sizeof(SQLWCHAR), buf, max, ind, sizeof(SQLWCHAR));
 			free(w);
-			s->gdoff += take;
-			if (s->gdoff < len) { strcpy(s->d.state, "01004"); strcpy(s->d.msg, "[ParadoxOdbc] String data, right truncated"); s->d.rec = 1; return SQL_SUCCESS_WITH_INFO; }
-			if (take == 0 && len == 0) s->gdoff = 1;
-			return SQL_SUCCESS;
-		} else {
-			long take = len - s->gdoff, room = ctype == SQL_C_CHAR ? max - 1 : max;
-			if (ind) *ind = take;
-			if (room < 0) room = 0;
-			if (take > room) take = room;
-			if (buf) {
-				memcpy(buf, str + s->gdoff, take);
-				if (ctype == SQL_C_CHAR && max > 0) ((char *)buf)[take] = 0;
-			}
-			s->gdoff += take;
-			if (s->gdoff < len) { strcpy(s->d.state, "01004"); strcpy(s->d.msg, "[ParadoxOdbc] String data, right truncated"); s->d.rec = 1; return SQL_SUCCESS_WITH_INFO; }
-			if (len == 0) s->gdoff = 1;
-			return SQL_SUCCESS;
 		}
-	case SQL_C_SHORT: case SQL_C_SSHORT: *(SQLSMALLINT *)buf = (SQLSMALLINT)dv; if (ind) *ind = sizeof(SQLSMALLINT); break;
-	case SQL_C_LONG: case SQL_C_SLONG: *(SQLINTEGER *)buf = (SQLINTEGER)dv; if (ind) *ind = sizeof(SQLINTEGER); break;
-	case SQL_C_SBIGINT: *(SQLBIGINT *)buf = (SQLBIGINT)dv; if (ind) *ind = sizeof(SQLBIGINT); break;
-	case SQL_C_DOUBLE: *(SQLDOUBLE *)buf = dv; if (ind) *ind = sizeof(SQLDOUBLE); break;
-	case SQL_C_FLOAT: *(SQLREAL *)buf = (SQLREAL)dv; if (ind) *ind = sizeof(SQLREAL); break;
-	case SQL_C_BIT: case SQL_C_UTINYINT: case SQL_C_STINYINT: *(SQLCHAR *)buf = (SQLCHAR)dv; if (ind) *ind = 1; break;
-	case SQL_C_TYPE_TIMESTAMP: case SQL_C_TIMESTAMP:
-		datetime(v, buf);
-		if (ind) *ind = sizeof(TIMESTAMP_STRUCT);
 		break;
-	case SQL_C_TYPE_DATE: case SQL_C_DATE: {
-		TIMESTAMP_STRUCT t;
-		datetime(v, &t);
-		((DATE_STRUCT *)buf)->year = t.year; ((DATE_STRUCT *)buf)->month = t.month; ((DATE_STRUCT *)buf)->day = t.day;
-		if (ind) *ind = sizeof(DATE_STRUCT);
-		break;
+	case SQL_C_SHORT: case SQL_C_SSHORT: *(SQLSMALLINT *)buf = (SQLSMALLINT)v.num; if (ind) *ind = sizeof(SQLSMALLINT); break;
+	case SQL_C_LONG: case SQL_C_SLONG: *(SQLINTEGER *)buf = (SQLINTEGER)v.num; if (ind) *ind = sizeof(SQLINTEGER); break;
+	case SQL_C_DOUBLE: *(SQLDOUBLE *)buf = v.num; if (ind) *ind = sizeof(SQLDOUBLE); break;
+	case SQL_C_BIT: *(SQLCHAR *)buf = (SQLCHAR)v.num; if (ind) *ind = 1; break;
+	case SQL_C_TYPE_TIMESTAMP: case SQL_C_TIMESTAMP: *(TIMESTAMP_STRUCT *)buf = t; if (ind) *ind = sizeof t; break;
+	default: rc = fail(&s->d, "HY003", "C type not supported%s", "");
 	}
-	default: return fail(&s->d, "HY003", "C type not supported%s", "");
-	}
-	return SQL_SUCCESS;
+	free(v.str);
+	return rc;
 }
 
 SQLRETURN SQL_API SQLGetDiagRec(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLCHAR *state,
@@ -457,6 +403,20 @@ SQLRETURN SQL_API SQLGetDiagRec(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, 
 	if (state) strcpy((char *)state, d->state);
 	if (native) *native = 0;
 	rc = put(d->msg, msg, max, &n);
+	if (len) *len = n;
+	return rc;
+}
+
+SQLRETURN SQL_API SQLGetDiagField(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLSMALLINT id,
+	SQLPOINTER v, SQLSMALLINT max, SQLSMALLINT *len)
+{
+	diag_t *d = h;
+	SQLLEN n;
+	SQLRETURN rc;
+	if (id == SQL_DIAG_NUMBER) { *(SQLINTEGER *)v = d->rec; return SQL_SUCCESS; }
+	if (rec > 0 && (rec != 1 || !d->rec)) return SQL_NO_DATA;
+	if (id != SQL_DIAG_SQLSTATE && id != SQL_DIAG_MESSAGE_TEXT) { *(SQLINTEGER *)v = 0; return SQL_SUCCESS; }
+	rc = put(id == SQL_DIAG_SQLSTATE ? d->state : d->msg, v, max, &n);
 	if (len) *len = n;
 	return rc;
 }

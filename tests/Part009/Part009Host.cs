@@ -108,11 +108,11 @@ namespace ELDETO.Tests.Part009
 		public static int TcpPort, HttpPort;
 
 		// One TCP and one HTTP channel on free ports, both serving Server at the address the client
-		// asks for: ELDETO/<assembly of the remote type>.rem.
+		// asks for: ELDETO/<assembly of the remote type>.rem. The client registers its own channels.
 		static Part009Host()
 		{
-			TcpChannel tcp = new TcpChannel(0);
-			HttpChannel http = new HttpChannel(0);
+			TcpChannel tcp = new TcpChannel(new Hashtable { { "name", "part009tcp" }, { "port", 0 } }, null, null);
+			HttpChannel http = new HttpChannel(new Hashtable { { "name", "part009http" }, { "port", 0 } }, null, null);
 			ChannelServices.RegisterChannel(tcp, false);
 			ChannelServices.RegisterChannel(http, false);
 			TcpPort = new Uri(((ChannelDataStore)tcp.ChannelData).ChannelUris[0]).Port;

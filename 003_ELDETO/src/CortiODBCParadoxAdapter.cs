@@ -120,8 +120,8 @@ namespace ELDETO
 		} // Init()
 
         /// <summary>
-        /// Entry point, as in ODBCParadoxAdapter. systemDir must be upper case and end with a
-        /// backslash. SECUR gives the site of each company; then the MBASE folder of each company
+        /// Entry point, as in ODBCParadoxAdapter. systemDir is compared without regard to case and
+        /// must end with the path separator. SECUR gives the site of each company; then the MBASE folder of each company
         /// folder whose name is a Sitemap key is converted. Exceptions are recorded and returned as
         /// ERR_EXCEPTION.
         /// </summary>
@@ -148,7 +148,7 @@ namespace ELDETO
 
                 for (int i = 0; i < SystemSubdirectories.Length; i++)
                 {
-                    if (SystemSubdirectories[i].ToUpper() == SystemDirectory + "SECUR")
+                    if (String.Compare(SystemSubdirectories[i], SystemDirectory + "SECUR", true) == 0)
                     {
                         eRetCode = FindSiteId(SystemSubdirectories[i]);
                         if (ErrorCode.FAILED(eRetCode))
@@ -157,17 +157,17 @@ namespace ELDETO
                 }
                 for (int i = 0; i < SystemSubdirectories.Length; i++)
                 {
-                    string[] strSplitTemp = SystemSubdirectories[i].Split('\\');
+                    string[] strSplitTemp = SystemSubdirectories[i].Split(System.IO.Path.DirectorySeparatorChar);
                     string cie = strSplitTemp[strSplitTemp.Length - 1].ToUpper();
                     if (Sitemap.ContainsKey(cie))
                     {
                         SiteID = (int)Sitemap[cie];
                         SiteName = SiteNameMap[SiteID].ToString();
-                        CieDirectory = SystemDirectory + cie + "\\";
+                        CieDirectory = SystemDirectory + cie + System.IO.Path.DirectorySeparatorChar;
                         CieSubdirectories = System.IO.Directory.GetDirectories(CieDirectory);
                         for (int j = 0; j < CieSubdirectories.Length; j++)
                         {
-                            if (CieSubdirectories[j].ToUpper() == CieDirectory + "MBASE")
+                            if (String.Compare(CieSubdirectories[j], CieDirectory + "MBASE", true) == 0)
                             {
                                 eRetCode = ConvertMedical(CieSubdirectories[j]);
                                 if (ErrorCode.FAILED(eRetCode))

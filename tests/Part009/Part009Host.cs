@@ -92,7 +92,8 @@ namespace ELDETO.Tests.Part009
 		public eErrorCode GetSiteName(out string name) { name = "Site"; return eErrorCode.SUCCESS_OK; }
 		public UserRight GetUserRight() { throw new NotSupportedException(); }
 		public eErrorCode UpdateAll() { return eErrorCode.SUCCESS_OK; }
-		public SearchBarListCustom GetSearchBarListCustom() { throw new NotSupportedException(); }
+		SearchBarListCustom m_searchBar;
+		public SearchBarListCustom GetSearchBarListCustom() { return m_searchBar ?? (m_searchBar = new SearchBarListCustom()); }
 		public void miViewEmployeeHistory_Click(object sender, EventArgs e) { }
 		public void miViewMedicalFile_Click(object sender, EventArgs e) { }
 		public IListCustom GetCurrentListCustom() { return null; }

@@ -26,6 +26,13 @@ namespace ELDETO
 			
 			base.WndProc(ref m);
 		}
+
+		// A binding on Text hands a date as text; Mono's DateTimePicker does not take it as its Value.
+		public override string Text
+		{
+			get { return base.Text; }
+			set { if (string.IsNullOrEmpty(value)) base.Text = value; else Value = DateTime.Parse(value); }
+		}
 		
 		/// <summary>
 		/// Has the ConvertEventHandler signature, so it can serve as a binding's Parse handler. It

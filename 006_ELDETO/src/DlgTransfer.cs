@@ -41,7 +41,7 @@ namespace ELDETO
         private void button1_Click(object sender, EventArgs e)
         {
             bool fConnect = true;
-            String rfile = @"C:\Program Files\LORREFEN\LORREFEN - Melrarel Client\Log\Melrarel_Restore_Report.txt";
+            String rfile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "Melrarel_Restore_Report.txt");
 
             String[] selectedFiles;
             string selectedFileFolder = "";
@@ -73,7 +73,7 @@ namespace ELDETO
                     }
                     catch (Exception ex)
                     {
-                        String filePath = @"C:\Melrarel_Restore_Report.txt";
+                        String filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Melrarel_Restore_Report.txt");
                         File.AppendAllText(filePath,ex.Message + Environment.NewLine);
                     }
 

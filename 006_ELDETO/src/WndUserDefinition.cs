@@ -532,6 +532,77 @@ namespace ELDETO
         }
         #endregion
 
+        #region SetUserRight
+        /// <summary>
+        /// Shows in the rights tree the rights of the current user row: his stored rights when
+        /// "use specific rights" is checked, else the defaults of the checked group.
+        /// </summary>
+        private eErrorCode SetUserRight()
+        {
+            eErrorCode eError = eErrorCode.SUCCESS_OK;
+            if (BindingContext[m_defaultView].Count > 0)
+            {
+                int iUserId = (int)((DataRowView)BindingContext[m_defaultView].Current)["fUserId"];
+                DataRow[] rows = DataSetUserRight.m_staticInstance.Tables["UserRight"].Select("fUserId = " + iUserId);
+                DSGenUserRight.UserRightRow[] rowsUserRights = new DSGenUserRight.UserRightRow[rows.Length];
+                rows.CopyTo(rowsUserRights, 0);
+                byte userGroup = Convert.ToByte(rblUserGroup.SelectedValue);
+                eError = currentUserRight.ChangeUserRight(rowsUserRights, ckbUseSpecRights.Checked, userGroup);
+                foreach (UserRight tempUserRight in userRightList)
+                {
+                    if (ErrorCode.FAILED(eError)) return eError;
+                    eError = tempUserRight.ChangeUserRight(rowsUserRights, ckbUseSpecRights.Checked, userGroup);
+                }
+            }
+            return ErrorCode.FAILED(eError) ? eError : UpdateSelectedNode();
+        }
+
+        /// <summary>
+        /// Gives the running program the rights just saved for its own user.
+        /// </summary>
+        private eErrorCode SetCurrentUserRight()
+        {
+            DSGenUser.UserRow user = (DSGenUser.UserRow)((DataRowView)BindingContext[m_defaultView].Current).Row;
+            eErrorCode eError = iApplication.GetUserRight().ChangeUserRight(user);
+            foreach (UserRight tempUserRight in currentUserRightList)
+            {
+                if (ErrorCode.FAILED(eError)) break;
+                eError = tempUserRight.ChangeUserRight(user);
+            }
+            return eError;
+        }
+        #endregion
+
+        #region SaveSiteByUser
+        /// <summary>
+        /// Saves the sites checked for the current user: one UserBySite row for each checked
+        /// site and none for the others.
+        /// </summary>
+        private eErrorCode SaveSiteByUser()
+        {
+            int iUserId = (int)((DataRowView)BindingContext[m_defaultView].Current)["fUserId"];
+            DataTable siteByUserTable = DataSetAllSiteByUser.m_staticInstance.Tables[tableNameAllSiteByUSer];
+            for (int i = 0; i < cklbSite.Items.Count; i++)
+            {
+                SiteObj site = (SiteObj)cklbSite.Items[i];
+                DataRow[] siteByUser = siteByUserTable.Select(DSGenAllSiteByUser.UserBySiteDataTable.STR_FUSERID_COLUMN + " = " + iUserId + " AND " + DSGenAllSiteByUser.UserBySiteDataTable.STR_FSITEID_COLUMN + " = " + site.SiteId);
+                if (cklbSite.GetItemChecked(i) && siteByUser.Length == 0)
+                {
+                    DataRow row = siteByUserTable.NewRow();
+                    row[DSGenAllSiteByUser.UserBySiteDataTable.STR_FUSERID_COLUMN] = iUserId;
+                    row[DSGenAllSiteByUser.UserBySiteDataTable.STR_FSITEID_COLUMN] = site.SiteId;
+                    siteByUserTable.Rows.Add(row);
+                }
+                else if (!cklbSite.GetItemChecked(i))
+                {
+                    foreach (DataRow row in siteByUser)
+                        row.Delete();
+                }
+            }
+            return m_remoteLib.UpdateDataSet(ref DataSetAllSiteByUser.m_staticInstance);
+        }
+        #endregion
+
         #region SetCurrentSiteByUser
         /// <summary>
         /// This method fill the site by user data set.

@@ -142,8 +142,8 @@ namespace ELDETO
 		}
 
 		/// <summary>
-		/// The current row must pass the validation rules before the window's SaveDS runs and the
-		/// changes go to the server; then the list shows the saved row.
+		/// The current row must pass the validation rules before the changes go to the server and the
+		/// window's SaveDS runs; then the list shows the saved row.
 		/// </summary>
 		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
@@ -162,11 +162,12 @@ namespace ELDETO
 				if (ErrorCode.FAILED(eErr))
 					return eErr;
 			}
-			eErr = (m_toolBarControl != null) ? m_toolBarControl.SaveDS(ThisControlName, eCommandType) : eErrorCode.SUCCESS_OK;
-			if (ErrorCode.FAILED(eErr))
-				return eErr;
 			DataSet localDataSet = m_defaultView.Table.DataSet;
 			eErr = remoteLib.UpdateDataSet(ref localDataSet, ref dataset);
+			if (ErrorCode.FAILED(eErr))
+				return eErr;
+			// the window's own save runs once the rows carry the ids the server gave them
+			eErr = (m_toolBarControl != null) ? m_toolBarControl.SaveDS(ThisControlName, eCommandType) : eErrorCode.SUCCESS_OK;
 			if (ErrorCode.FAILED(eErr))
 				return eErr;
 			if (Window != null)

@@ -82,6 +82,7 @@ namespace ELDETO
 
 		private InputMaskType m_stdInputMask = InputMaskType.NONE;
 		private ScrollBars m_scrollBars = ScrollBars.None;
+		private CharacterCasing m_characterCasing = CharacterCasing.Normal;
 
 		public string InputMask
 		{
@@ -111,6 +112,24 @@ namespace ELDETO
 		{
 			get { return m_scrollBars; }
 			set { m_scrollBars = value; }
+		}
+
+		/// <summary>
+		/// Letters typed are turned to this case.
+		/// </summary>
+		public CharacterCasing CharacterCasing
+		{
+			get { return m_characterCasing; }
+			set { m_characterCasing = value; }
+		}
+
+		protected override void OnKeyPress(KeyPressEventArgs e)
+		{
+			if (m_characterCasing == CharacterCasing.Upper)
+				e.KeyChar = char.ToUpper(e.KeyChar);
+			else if (m_characterCasing == CharacterCasing.Lower)
+				e.KeyChar = char.ToLower(e.KeyChar);
+			base.OnKeyPress(e);
 		}
 
 		public InputMaskType StdInputMask

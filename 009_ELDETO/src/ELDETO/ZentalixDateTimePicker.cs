@@ -27,11 +27,12 @@ namespace ELDETO
 			base.WndProc(ref m);
 		}
 
-		// A binding on Text hands a date as text; Mono's DateTimePicker does not take it as its Value.
+		// A binding on Text hands a date as text, which Mono's DateTimePicker does not take as its Value;
+		// an empty text leaves the date as it is.
 		public override string Text
 		{
 			get { return base.Text; }
-			set { if (string.IsNullOrEmpty(value)) base.Text = value; else Value = DateTime.Parse(value); }
+			set { if (!string.IsNullOrEmpty(value)) Value = DateTime.Parse(value); }
 		}
 		
 		/// <summary>

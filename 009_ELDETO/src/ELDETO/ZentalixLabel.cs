@@ -49,7 +49,7 @@ namespace ELDETO
 		/// </summary>
 		public object Clone()
 		{
-			ZentalixLabel lbl = new ZentalixLabel();
+			ZentalixLabel lbl = (ZentalixLabel)Activator.CreateInstance(GetType());
 			lbl.Anchor = Anchor;
 			lbl.AutoSize = AutoSize;
 			lbl.BackColor = BackColor;

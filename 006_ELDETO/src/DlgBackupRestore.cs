@@ -227,9 +227,9 @@ FUNC_END:
 				// The dialog is hidden while the work runs and is shown again only if the
 				// operation fails.
 				this.Visible = false;
-				// The path is upper-cased and given a trailing backslash. Zip and Export build
-				// file names by appending directly to it.
-				TargetDir = tbBrowse.Text.ToUpper();
+				// The path is given a trailing backslash. Zip and Export build file names by
+				// appending directly to it.
+				TargetDir = tbBrowse.Text;
 				if(TargetDir.Length > 0)
 				{
 					if(TargetDir[ TargetDir.Length - 1 ].ToString( ) != "\\")
@@ -375,9 +375,10 @@ FUNC_END:
 		private eErrorCode Zip(string siteName)
 		{
 			eErrorCode eCode = eErrorCode.ERR_UNDEFINED;
-			// Every ELDETO*.xml file in TargetDir goes into this archive, so the folder must
-			// hold only the files exported for this site.
-			string[] filenames = Directory.GetFiles(TargetDir, "ELDETO*.xml");
+			// Every ELDETO*.xml and BJASS*.xml file (users, version) in TargetDir goes into this
+			// archive, so the folder must hold only the files exported for this site.
+			ArrayList filenames = new ArrayList(Directory.GetFiles(TargetDir, "ELDETO*.xml"));
+			filenames.AddRange(Directory.GetFiles(TargetDir, "BJASS*.xml"));
  
 			Crc32 crc = new Crc32();
 			// The archive is named TargetName_siteName.lorrefen, for example
@@ -655,7 +656,7 @@ FUNC_END:
 			eErrorCode eCode = eErrorCode.ERR_UNDEFINED;
 			// Only backups need an existing target folder. Restore relies on the chosen files
 			// instead.
-			if(!rbRestore.Checked && !Directory.Exists(TargetDir.ToUpper()))
+			if(!rbRestore.Checked && !Directory.Exists(TargetDir))
 			{
 				eCode = eErrorCode.ERR_IE_INVALID_SYSFOLDER; 
 			}

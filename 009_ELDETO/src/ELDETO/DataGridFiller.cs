@@ -745,6 +745,7 @@ namespace ELDETO
                                 dataGridBoolColumn.HeaderText = columnHeader;
                                 dataGridBoolColumn.NullValue = false;
                                 dataGridBoolColumn.AllowNull = false;
+                                dataGridBoolColumn.ReadOnly = column.ReadOnly;
 
                                 // find widths of name and displaymember
                                 Graphics grfx = Graphics.FromHwnd(this.Handle);

@@ -262,9 +262,13 @@ namespace ELDETO
 			eErrorCode eErr = eErrorCode.SUCCESS_OK;
 			try
 			{
-				// Mono's end of edit does not read the bound controls first, as .NET's does.
+				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
+				// the column's type refuses (an empty number) is not written, as on .NET.
 				foreach (Binding binding in Manager.Bindings)
-					binding.WriteValue();
+				{
+					try { binding.WriteValue(); }
+					catch (ArgumentException) { }
+				}
 				Manager.EndCurrentEdit();
 			}
 			catch (Exception e)

@@ -110,11 +110,11 @@ namespace ELDETO
             if (m_DisplaySerialNumber == true)
             {
                 objDGDList = new ObjDataGridDef[]  {   
-                                                     new ObjDataGridDef("fCompany",              LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN             ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10),
-                                                     new ObjDataGridDef("fProductName",          LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN        ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10),
-                                                     new ObjDataGridDef("fModel",                LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10),
-                                                     new ObjDataGridDef("fSerialNumber",         LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN        ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN, 10),
-                                                     new ObjDataGridDef("fImage",                LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, imageEmpty, LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN , 7)
+                                                     new ObjDataGridDef("fCompany",              LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN             ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10),
+                                                     new ObjDataGridDef("fProductName",          LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN        ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10),
+                                                     new ObjDataGridDef("fModel",                LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10),
+                                                     new ObjDataGridDef("fSerialNumber",         LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN        ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN, 10),
+                                                     new ObjDataGridDef("fImage",                LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, imageEmpty, LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN , 7)
                                                  };
 
                 this.objSearchBy = new ObjSearchBy[]{ 
@@ -127,10 +127,10 @@ namespace ELDETO
             else
             {
                 objDGDList = new ObjDataGridDef[]  {   
-                                                     new ObjDataGridDef("fCompany",              LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN             ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10),
-                                                     new ObjDataGridDef("fProductName",          LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN        ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10),
-                                                     new ObjDataGridDef("fModel",                LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10),
-                                                     new ObjDataGridDef("fImage",                LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.True, imageEmpty, LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN , 7)
+                                                     new ObjDataGridDef("fCompany",              LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN             ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10),
+                                                     new ObjDataGridDef("fProductName",          LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN        ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10),
+                                                     new ObjDataGridDef("fModel",                LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10),
+                                                     new ObjDataGridDef("fImage",                LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN               ,"AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, imageEmpty, LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN , 7)
                                                  };
 
                 this.objSearchBy = new ObjSearchBy[]{ 

@@ -136,7 +136,7 @@ namespace ELDETO
 			Count60RE = 0;
 			Count60LE = 0;
 
-			foreach(DataRow emplRow in DataSetEmployee.StaticInstance.Employee.Rows)
+			foreach(DataRow emplRow in ((DataSetEmployee)DataSetEmployee.m_staticInstance).Employee.Rows)
 			{
 				bFound = false;
 				// Single quotes in the id are doubled so the DataTable.Select filter string stays
@@ -148,7 +148,7 @@ namespace ELDETO
 
 				// The sort order "fExaminationTime DESC" is what makes index 0 the newest
 				// examination. If the order changes, the loop below picks a different audiogram.
-				auditogramRows = DataSetAudAudiogram.StaticInstance.AudAudiogram.Select(sFilter, sOrder);
+				auditogramRows = ((DataSetAudAudiogram)DataSetAudAudiogram.m_staticInstance).AudAudiogram.Select(sFilter, sOrder);
 				if(auditogramRows.Length > 0)
 				{
 					i = 0;
@@ -487,52 +487,52 @@ namespace ELDETO
 					// only the right chart shows.
 					this.Size = new System.Drawing.Size(788, this.Size.Height);	// left ear next to right ear
 
-					zedGraphRE.GraphPane.Title = LORREFENCortiStringRes.GetInstance().RES_QUEST_EARRE;
+					zedGraphRE.GraphPane.Title.Text = LORREFENCortiStringRes.GetInstance().RES_QUEST_EARRE;
 				}
 				else
 				{
 					this.Size = new System.Drawing.Size(400, this.Size.Height);	// only one ear
 
-					zedGraphRE.GraphPane.Title = "";
+					zedGraphRE.GraphPane.Title.Text = "";
 				}
-				zedGraphRE.GraphPane.PaneBackColor = System.Drawing.Color.LightGray;
-				zedGraphRE.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
-				zedGraphRE.GraphPane.XAxis.IsShowGrid = true;
-				zedGraphRE.GraphPane.XAxis.GridColor = System.Drawing.Color.Black;
+				zedGraphRE.GraphPane.Fill = new ZedGraph.Fill(System.Drawing.Color.LightGray);
+				zedGraphRE.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
+				zedGraphRE.GraphPane.XAxis.MajorGrid.IsVisible = true;
+				zedGraphRE.GraphPane.XAxis.MajorGrid.Color = System.Drawing.Color.Black;
 				// The x axis is logarithmic from 0.4 to 10, which leaves room around the 0.5 to 8
 				// points. This assumes XCoord holds frequencies in kHz.
-				zedGraphRE.GraphPane.XAxis.Min = 0.4;
-				zedGraphRE.GraphPane.XAxis.Max = 10;
-				zedGraphRE.GraphPane.XAxis.IsLog = true;
-				zedGraphRE.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
+				zedGraphRE.GraphPane.XAxis.Scale.Min = 0.4;
+				zedGraphRE.GraphPane.XAxis.Scale.Max = 10;
+				zedGraphRE.GraphPane.XAxis.Type = ZedGraph.AxisType.Log;
+				zedGraphRE.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
 				// The y axis is reversed, so larger hearing levels plot lower, from -15 to 105 in
 				// steps of 10 with minor steps of 5.
-				zedGraphRE.GraphPane.YAxis.IsReverse = true;
-				zedGraphRE.GraphPane.YAxis.Min = -15;
-				zedGraphRE.GraphPane.YAxis.Max = 105;
-				zedGraphRE.GraphPane.YAxis.StepAuto = false;
-				zedGraphRE.GraphPane.YAxis.Step = 10;
-				zedGraphRE.GraphPane.YAxis.MinorStep = 5;
-				zedGraphRE.GraphPane.YAxis.IsShowGrid = true;
-				zedGraphRE.GraphPane.YAxis.GridColor = System.Drawing.Color.Black;
+				zedGraphRE.GraphPane.YAxis.Scale.IsReverse = true;
+				zedGraphRE.GraphPane.YAxis.Scale.Min = -15;
+				zedGraphRE.GraphPane.YAxis.Scale.Max = 105;
+				zedGraphRE.GraphPane.YAxis.Scale.MajorStepAuto = false;
+				zedGraphRE.GraphPane.YAxis.Scale.MajorStep = 10;
+				zedGraphRE.GraphPane.YAxis.Scale.MinorStep = 5;
+				zedGraphRE.GraphPane.YAxis.MajorGrid.IsVisible = true;
+				zedGraphRE.GraphPane.YAxis.MajorGrid.Color = System.Drawing.Color.Black;
 
-				zedGraphLE.GraphPane.Title = LORREFENCortiStringRes.GetInstance().RES_QUEST_EARLE;
-				zedGraphLE.GraphPane.PaneBackColor = System.Drawing.Color.LightGray;
-				zedGraphLE.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
-				zedGraphLE.GraphPane.XAxis.IsShowGrid = true;
-				zedGraphLE.GraphPane.XAxis.GridColor = System.Drawing.Color.Black;
-				zedGraphLE.GraphPane.XAxis.Min = 0.4;
-				zedGraphLE.GraphPane.XAxis.Max = 10;
-				zedGraphLE.GraphPane.XAxis.IsLog = true;
-				zedGraphLE.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
-				zedGraphLE.GraphPane.YAxis.IsReverse = true;
-				zedGraphLE.GraphPane.YAxis.Min = -15;
-				zedGraphLE.GraphPane.YAxis.Max = 105;
-				zedGraphLE.GraphPane.YAxis.StepAuto = false;
-				zedGraphLE.GraphPane.YAxis.Step = 10;
-				zedGraphLE.GraphPane.YAxis.MinorStep = 5;
-				zedGraphLE.GraphPane.YAxis.IsShowGrid = true;
-				zedGraphLE.GraphPane.YAxis.GridColor = System.Drawing.Color.Black;
+				zedGraphLE.GraphPane.Title.Text = LORREFENCortiStringRes.GetInstance().RES_QUEST_EARLE;
+				zedGraphLE.GraphPane.Fill = new ZedGraph.Fill(System.Drawing.Color.LightGray);
+				zedGraphLE.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
+				zedGraphLE.GraphPane.XAxis.MajorGrid.IsVisible = true;
+				zedGraphLE.GraphPane.XAxis.MajorGrid.Color = System.Drawing.Color.Black;
+				zedGraphLE.GraphPane.XAxis.Scale.Min = 0.4;
+				zedGraphLE.GraphPane.XAxis.Scale.Max = 10;
+				zedGraphLE.GraphPane.XAxis.Type = ZedGraph.AxisType.Log;
+				zedGraphLE.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
+				zedGraphLE.GraphPane.YAxis.Scale.IsReverse = true;
+				zedGraphLE.GraphPane.YAxis.Scale.Min = -15;
+				zedGraphLE.GraphPane.YAxis.Scale.Max = 105;
+				zedGraphLE.GraphPane.YAxis.Scale.MajorStepAuto = false;
+				zedGraphLE.GraphPane.YAxis.Scale.MajorStep = 10;
+				zedGraphLE.GraphPane.YAxis.Scale.MinorStep = 5;
+				zedGraphLE.GraphPane.YAxis.MajorGrid.IsVisible = true;
+				zedGraphLE.GraphPane.YAxis.MajorGrid.Color = System.Drawing.Color.Black;
 
 
 				eErrRet = DisplayGraphic();
@@ -560,8 +560,8 @@ namespace ELDETO
 			// curves.
 			this.zedGraphLE.GraphPane.CurveList.Clear();
 			this.zedGraphRE.GraphPane.CurveList.Clear();
-			this.zedGraphLE.GraphPane.BlockList.Clear();
-			this.zedGraphRE.GraphPane.BlockList.Clear();
+			this.zedGraphLE.GraphPane.GraphObjList.Clear();
+			this.zedGraphRE.GraphPane.GraphObjList.Clear();
 
 
 			// Draw the curves
@@ -590,7 +590,7 @@ namespace ELDETO
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_QUEST_EARRE + " "
 						+stringRes.RES_AVG_ALLEMPL
 						+", N = " + CountRE.ToString(),
-						XCoord, dataPoints, Color.Red, SymbolType.Triangle,   false);
+						XCoord, dataPoints, Color.Red, SymbolType.Triangle);
 				}
 
 				if(CountLE > 0)
@@ -601,7 +601,7 @@ namespace ELDETO
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_QUEST_EARLE + " "
 						+stringRes.RES_AVG_ALLEMPL
 						+", N = " + CountLE.ToString(),
-						XCoord, dataPointsLE, Color.Blue, SymbolType.Diamond, false);
+						XCoord, dataPointsLE, Color.Blue, SymbolType.Diamond);
 				}
 
 			}
@@ -612,7 +612,7 @@ namespace ELDETO
 					dataPoints30 = m_Average30ResultRight.ToDoubleSpecific8(m_Average30ResultRight.ToDouble8(),ref XCoord);
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP30
 						+", N = " + Count30RE.ToString(),
-						XCoord, dataPoints30, Color.Red,  SymbolType.Triangle, true);
+						XCoord, dataPoints30, Color.Red,  SymbolType.Triangle);
 				}
 
 				if(Count30LE > 0)
@@ -620,7 +620,7 @@ namespace ELDETO
 					dataPoints30LE = m_Average30ResultLeft.ToDoubleSpecific8(m_Average30ResultLeft.ToDouble8(),ref XCoord);
 					this.zedGraphLE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP30
 						+", N = " + Count30LE.ToString(),
-						XCoord, dataPoints30LE, Color.Red,  SymbolType.Triangle, true);
+						XCoord, dataPoints30LE, Color.Red,  SymbolType.Triangle);
 				}
 
 				if(Count3040RE > 0)
@@ -628,14 +628,14 @@ namespace ELDETO
 					dataPoints3040 = m_Average3040ResultRight.ToDoubleSpecific8(m_Average3040ResultRight.ToDouble8(),ref XCoord);
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP3040
 						+", N = " + Count3040RE.ToString(),
-						XCoord, dataPoints3040, Color.Blue, SymbolType.Diamond, false);
+						XCoord, dataPoints3040, Color.Blue, SymbolType.Diamond);
 				}
 				if(Count3040LE > 0)
 				{
 					dataPoints3040LE = m_Average3040ResultLeft.ToDoubleSpecific8(m_Average3040ResultLeft.ToDouble8(),ref XCoord);
 					this.zedGraphLE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP3040
 						+", N = " + Count3040LE.ToString(),
-						XCoord, dataPoints3040LE, Color.Blue, SymbolType.Diamond, false);
+						XCoord, dataPoints3040LE, Color.Blue, SymbolType.Diamond);
 				}
 
 				if(Count4050RE > 0)
@@ -643,14 +643,14 @@ namespace ELDETO
 					dataPoints4050 = m_Average4050ResultRight.ToDoubleSpecific8(m_Average4050ResultRight.ToDouble8(),ref XCoord);
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP4050
 						+", N = " + Count4050RE.ToString(),
-						XCoord, dataPoints4050, Color.Black,  SymbolType.Circle, true);
+						XCoord, dataPoints4050, Color.Black,  SymbolType.Circle);
 				}
 				if(Count4050LE > 0)
 				{
 					dataPoints4050LE = m_Average4050ResultLeft.ToDoubleSpecific8(m_Average4050ResultLeft.ToDouble8(),ref XCoord);
 					this.zedGraphLE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP4050
 						+", N = " + Count4050LE.ToString(),
-						XCoord, dataPoints4050LE, Color.Black,  SymbolType.Circle, true);
+						XCoord, dataPoints4050LE, Color.Black,  SymbolType.Circle);
 				}
 
 				if(Count5060RE > 0)
@@ -658,14 +658,14 @@ namespace ELDETO
 					dataPoints5060 = m_Average5060ResultRight.ToDoubleSpecific8(m_Average5060ResultRight.ToDouble8(),ref XCoord);
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP5060
 						+", N = " + Count5060RE.ToString(),
-						XCoord, dataPoints5060, Color.DarkOrange, SymbolType.Star, true);
+						XCoord, dataPoints5060, Color.DarkOrange, SymbolType.Star);
 				}
 				if(Count5060LE > 0)
 				{
 					dataPoints5060LE = m_Average5060ResultLeft.ToDoubleSpecific8(m_Average5060ResultLeft.ToDouble8(),ref XCoord);
 					this.zedGraphLE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP5060
 						+", N = " + Count5060LE.ToString(),
-						XCoord, dataPoints5060LE, Color.DarkOrange, SymbolType.Star, true);
+						XCoord, dataPoints5060LE, Color.DarkOrange, SymbolType.Star);
 				}
 
 				if(Count60RE > 0)
@@ -673,14 +673,14 @@ namespace ELDETO
 					dataPoints60 = m_Average60ResultRight.ToDoubleSpecific8(m_Average60ResultRight.ToDouble8(),ref XCoord);
 					this.zedGraphRE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP60
 						+", N = " + Count60RE.ToString(), 
-						XCoord, dataPoints60, Color.Green,  SymbolType.Plus, true);
+						XCoord, dataPoints60, Color.Green,  SymbolType.Plus);
 				}
 				if(Count60LE > 0)
 				{
 					dataPoints60LE = m_Average60ResultLeft.ToDoubleSpecific8(m_Average60ResultLeft.ToDouble8(),ref XCoord);
 					this.zedGraphLE.GraphPane.AddCurve(stringRes.RES_AVG_AGEGRP60
 						+", N = " + Count60LE.ToString(), 
-						XCoord, dataPoints60LE, Color.Green,  SymbolType.Plus, true);
+						XCoord, dataPoints60LE, Color.Green,  SymbolType.Plus);
 				}
 			}
 
@@ -727,18 +727,18 @@ namespace ELDETO
 				// The chart is scaled to fill the landscape page. The two modes use different
 				// scales because age-group mode draws two charts in the same width.
 				e.Graphics.ScaleTransform(2f, 1.4f);
-				this.zedGraphRE.GraphPane.Draw(e.Graphics, 0.5f);
+				this.zedGraphRE.GraphPane.Draw(e.Graphics);
 			}
 			else
 			{
 				e.Graphics.TranslateTransform(rect.X, rect.Y + 45); // x, y
 				e.Graphics.ScaleTransform(1.15f, 1.5f);
-				this.zedGraphRE.GraphPane.Draw(e.Graphics, 0.5f);
+				this.zedGraphRE.GraphPane.Draw(e.Graphics);
 
 				// The left-ear chart is shifted right by about half of the rotated page width. The
 				// shift is in scaled units, because ScaleTransform is still active here.
 				e.Graphics.TranslateTransform(Convert.ToSingle(0.87 * (e.MarginBounds.Height/2)), 0); // x, y
-				this.zedGraphLE.GraphPane.Draw(e.Graphics, 0.5f);
+				this.zedGraphLE.GraphPane.Draw(e.Graphics);
 			}
 
 			// Reset translation is like popping e.Graphics off stack

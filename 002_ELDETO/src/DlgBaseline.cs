@@ -496,26 +496,26 @@ namespace ELDETO
             // today.
             m_objDGDRE = new[]
                               {
-                                  new ObjDataGridDef("fExaminationTime", "Date", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, today,9),
-                                  new ObjDataGridDef("fNR500", ".5K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNR1000", "1K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNR2000", "2K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNR3000", "3K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNR4000", "4K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNR6000", "6K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNR8000", "8K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
+                                  new ObjDataGridDef("fExaminationTime", "Date", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, today,9),
+                                  new ObjDataGridDef("fNR500", ".5K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNR1000", "1K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNR2000", "2K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNR3000", "3K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNR4000", "4K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNR6000", "6K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNR8000", "8K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
             };
 
             m_objDGDLE = new[]
                               {
-                                  new ObjDataGridDef("fExaminationTime", "Date", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, today,9),
-                                  new ObjDataGridDef("fNL500", ".5K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNL1000", "1K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNL2000", "2K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNL3000", "3K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNL4000", "4K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNL6000", "6K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
-                                  new ObjDataGridDef("fNL8000", "8K", "AudAudiogram", 10,ObjDataGridDef.readOnly.True, null,3),
+                                  new ObjDataGridDef("fExaminationTime", "Date", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, today,9),
+                                  new ObjDataGridDef("fNL500", ".5K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNL1000", "1K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNL2000", "2K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNL3000", "3K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNL4000", "4K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNL6000", "6K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
+                                  new ObjDataGridDef("fNL8000", "8K", "AudAudiogram", 10,ObjDataGridDef.readOnly.READ_ONLY, null,3),
             };
 
             result = dgdRE.Init(m_objDGDRE);

@@ -203,15 +203,15 @@ namespace ELDETO
                     // that two fit side by side within the margins.
                     e.Graphics.TranslateTransform(rect.X, rect.Y + 22);
                     e.Graphics.ScaleTransform(0.832f, 0.945f);
-                    // The 0.5 argument is ZedGraph's scale factor for the pane's fonts, symbols
-                    // and line widths. The transform above sizes only the geometry.
-                    this.zedGraphRE.GraphPane.Draw(e.Graphics, 0.5);
+                    // ZedGraph scales the pane's fonts, symbols and line widths from the pane's own
+                    // size; the transform above sizes only the geometry.
+                    this.zedGraphRE.GraphPane.Draw(e.Graphics);
 
                     // This offset is applied after the scale, so it is scaled too. With a 650-unit
                     // margin width, 1.25 × 325 = 406.25 scaled units becomes about 338 units on
                     // paper. That places the left-ear pane just past the page centre.
                     e.Graphics.TranslateTransform(Convert.ToSingle(1.25 * (e.MarginBounds.Width/2)), 0);
-                    this.zedGraphLE.GraphPane.Draw(e.Graphics, 0.5);
+                    this.zedGraphLE.GraphPane.Draw(e.Graphics);
                     // The transform is reset before the vertical text is drawn. Otherwise the
                     // rotation would combine with the graph scale and offset.
                     e.Graphics.ResetTransform();

@@ -44,58 +44,58 @@ namespace ELDETO
 
 
                 // Setup Graph for the RE
-                zedGraphRE.GraphPane.Title = rm.GetString("lbRightEar.Text");
-                zedGraphRE.GraphPane.PaneBackColor = Color.LightGray;
-                zedGraphRE.GraphPane.ShowLegend = false;
+                zedGraphRE.GraphPane.Title.Text = rm.GetString("lbRightEar.Text");
+                zedGraphRE.GraphPane.Fill = new ZedGraph.Fill(Color.LightGray);
+                zedGraphRE.GraphPane.Legend.IsVisible = false;
 
-                zedGraphRE.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
-                zedGraphRE.GraphPane.XAxis.IsShowGrid = true;
-                zedGraphRE.GraphPane.XAxis.GridColor = Color.Black;
+                zedGraphRE.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
+                zedGraphRE.GraphPane.XAxis.MajorGrid.IsVisible = true;
+                zedGraphRE.GraphPane.XAxis.MajorGrid.Color = Color.Black;
                 // Frequencies are in kHz on a log axis; 0.105 sits just below 125 Hz so the lowest
                 // test tone is not drawn on the left edge, and 10.0 leaves room above 8 kHz.
-                zedGraphRE.GraphPane.XAxis.Min = 0.105;
-                zedGraphRE.GraphPane.XAxis.Max = 10.0;
-                zedGraphRE.GraphPane.XAxis.IsLog = true;
+                zedGraphRE.GraphPane.XAxis.Scale.Min = 0.105;
+                zedGraphRE.GraphPane.XAxis.Scale.Max = 10.0;
+                zedGraphRE.GraphPane.XAxis.Type = ZedGraph.AxisType.Log;
 
-                zedGraphRE.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
+                zedGraphRE.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
                 // Audiograms put better hearing at the top, so the dB axis runs downward: -15 dB
                 // at the top, 105 dB at the bottom.
-                zedGraphRE.GraphPane.YAxis.IsReverse = true;
-                zedGraphRE.GraphPane.YAxis.Min = -15;
-                zedGraphRE.GraphPane.YAxis.Max = 105;
+                zedGraphRE.GraphPane.YAxis.Scale.IsReverse = true;
+                zedGraphRE.GraphPane.YAxis.Scale.Min = -15;
+                zedGraphRE.GraphPane.YAxis.Scale.Max = 105;
                 // Auto stepping is off so the grid keeps fixed 10 dB major and 5 dB minor lines,
                 // whatever the plotted data.
-                zedGraphRE.GraphPane.YAxis.StepAuto = false;
+                zedGraphRE.GraphPane.YAxis.Scale.MajorStepAuto = false;
 
-                zedGraphRE.GraphPane.YAxis.Step = 10;
-                zedGraphRE.GraphPane.YAxis.MinorStep = 5;
-                zedGraphRE.GraphPane.YAxis.IsShowGrid = true;
-                zedGraphRE.GraphPane.YAxis.GridColor = Color.Black;
+                zedGraphRE.GraphPane.YAxis.Scale.MajorStep = 10;
+                zedGraphRE.GraphPane.YAxis.Scale.MinorStep = 5;
+                zedGraphRE.GraphPane.YAxis.MajorGrid.IsVisible = true;
+                zedGraphRE.GraphPane.YAxis.MajorGrid.Color = Color.Black;
 
                 // Setup Graph for the LE
-                zedGraphLE.GraphPane.Title = rm.GetString("lbLeftEar.Text");
-                zedGraphLE.GraphPane.PaneBackColor = Color.LightGray;
-                zedGraphLE.GraphPane.ShowLegend = false;
+                zedGraphLE.GraphPane.Title.Text = rm.GetString("lbLeftEar.Text");
+                zedGraphLE.GraphPane.Fill = new ZedGraph.Fill(Color.LightGray);
+                zedGraphLE.GraphPane.Legend.IsVisible = false;
 
-                zedGraphLE.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
-                zedGraphLE.GraphPane.XAxis.IsShowGrid = true;
-                zedGraphLE.GraphPane.XAxis.GridColor = Color.Black;
+                zedGraphLE.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
+                zedGraphLE.GraphPane.XAxis.MajorGrid.IsVisible = true;
+                zedGraphLE.GraphPane.XAxis.MajorGrid.Color = Color.Black;
                 // The left ear pane uses the same axis ranges as the right ear pane so the two
                 // audiograms can be compared side by side; change both together.
-                zedGraphLE.GraphPane.XAxis.Min = 0.105;
-                zedGraphLE.GraphPane.XAxis.Max = 10.0;
-                zedGraphLE.GraphPane.XAxis.IsLog = true;
+                zedGraphLE.GraphPane.XAxis.Scale.Min = 0.105;
+                zedGraphLE.GraphPane.XAxis.Scale.Max = 10.0;
+                zedGraphLE.GraphPane.XAxis.Type = ZedGraph.AxisType.Log;
 
-                zedGraphLE.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
-                zedGraphLE.GraphPane.YAxis.IsReverse = true;
-                zedGraphLE.GraphPane.YAxis.Min = -15;
-                zedGraphLE.GraphPane.YAxis.Max = 105;
-                zedGraphLE.GraphPane.YAxis.StepAuto = false;
+                zedGraphLE.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
+                zedGraphLE.GraphPane.YAxis.Scale.IsReverse = true;
+                zedGraphLE.GraphPane.YAxis.Scale.Min = -15;
+                zedGraphLE.GraphPane.YAxis.Scale.Max = 105;
+                zedGraphLE.GraphPane.YAxis.Scale.MajorStepAuto = false;
 
-                zedGraphLE.GraphPane.YAxis.Step = 10;
-                zedGraphLE.GraphPane.YAxis.MinorStep = 5;
-                zedGraphLE.GraphPane.YAxis.IsShowGrid = true;
-                zedGraphLE.GraphPane.YAxis.GridColor = Color.Black;
+                zedGraphLE.GraphPane.YAxis.Scale.MajorStep = 10;
+                zedGraphLE.GraphPane.YAxis.Scale.MinorStep = 5;
+                zedGraphLE.GraphPane.YAxis.MajorGrid.IsVisible = true;
+                zedGraphLE.GraphPane.YAxis.MajorGrid.Color = Color.Black;
 
                 // Each step runs only if every earlier one succeeded, so a header failure also
                 // stops the graph, data and questionnaire from being filled.
@@ -238,8 +238,8 @@ namespace ELDETO
             // Clear old data
             zedGraphRE.GraphPane.CurveList.Clear();
             zedGraphLE.GraphPane.CurveList.Clear();
-            zedGraphRE.GraphPane.BlockList.Clear();
-            zedGraphLE.GraphPane.BlockList.Clear();
+            zedGraphRE.GraphPane.GraphObjList.Clear();
+            zedGraphLE.GraphPane.GraphObjList.Clear();
             ZedGraph.SymbolType eSymbol = ZedGraph.SymbolType.Square;
 
             if (m_CurrentClinicalAudiogramRow != null)
@@ -271,7 +271,7 @@ namespace ELDETO
                     if (ErrorCode.FAILED(eRet))
                         return eRet;
 
-                    ZedGraph.CurveItem myCurve1 = zedGraphRE.GraphPane.AddCurve(x1, y1, Color.Red, eSymbol);
+                    ZedGraph.LineItem myCurve1 = zedGraphRE.GraphPane.AddCurve("", x1, y1, Color.Red, eSymbol);
                     myCurve1.Line.Style = System.Drawing.Drawing2D.DashStyle.Dot;
                 }
 
@@ -290,7 +290,7 @@ namespace ELDETO
                     if (ErrorCode.FAILED(eRet))
                         return eRet;
 
-                    ZedGraph.CurveItem myCurve1 = zedGraphRE.GraphPane.AddCurve(x1, y1, Color.Red, eSymbol);
+                    ZedGraph.LineItem myCurve1 = zedGraphRE.GraphPane.AddCurve("", x1, y1, Color.Red, eSymbol);
                     myCurve1.Line.Style = System.Drawing.Drawing2D.DashStyle.Solid;
                 }
 
@@ -306,7 +306,7 @@ namespace ELDETO
                     if (ErrorCode.FAILED(eRet))
                         return eRet;
 
-                    ZedGraph.CurveItem myCurve1 = zedGraphLE.GraphPane.AddCurve("", x1, y1, Color.Blue, eSymbol);
+                    ZedGraph.LineItem myCurve1 = zedGraphLE.GraphPane.AddCurve("", x1, y1, Color.Blue, eSymbol);
                     myCurve1.Line.Style = System.Drawing.Drawing2D.DashStyle.Dot;
                 }
 
@@ -323,23 +323,23 @@ namespace ELDETO
                     if (ErrorCode.FAILED(eRet))
                         return eRet;
 
-                    ZedGraph.CurveItem myCurve1 = zedGraphLE.GraphPane.AddCurve(x1, y1, Color.Blue, eSymbol);
+                    ZedGraph.LineItem myCurve1 = zedGraphLE.GraphPane.AddCurve("", x1, y1, Color.Blue, eSymbol);
                     myCurve1.Line.Style = System.Drawing.Drawing2D.DashStyle.Solid;
                 }
 
 
                 // Draw lines between the point
-                ZedGraph.CurveItem myCurve = zedGraphRE.GraphPane.AddCurve(xBoneRight, yBoneRight, Color.Red, ZedGraph.SymbolType.None);
+                ZedGraph.LineItem myCurve = zedGraphRE.GraphPane.AddCurve("", xBoneRight, yBoneRight, Color.Red, ZedGraph.SymbolType.None);
                 myCurve.Line.Style = System.Drawing.Drawing2D.DashStyle.Dot;
 
-                myCurve = zedGraphRE.GraphPane.AddCurve(xAirRight, yAirRight, Color.Red, ZedGraph.SymbolType.None);
+                myCurve = zedGraphRE.GraphPane.AddCurve("", xAirRight, yAirRight, Color.Red, ZedGraph.SymbolType.None);
                 myCurve.Line.Style = System.Drawing.Drawing2D.DashStyle.Solid;
 
 
-                myCurve = zedGraphLE.GraphPane.AddCurve(xBoneLeft, yBoneLeft, Color.Blue, ZedGraph.SymbolType.None);
+                myCurve = zedGraphLE.GraphPane.AddCurve("", xBoneLeft, yBoneLeft, Color.Blue, ZedGraph.SymbolType.None);
                 myCurve.Line.Style = System.Drawing.Drawing2D.DashStyle.Dot;
 
-                myCurve = zedGraphLE.GraphPane.AddCurve(xAirLeft, yAirLeft, Color.Blue, ZedGraph.SymbolType.None);
+                myCurve = zedGraphLE.GraphPane.AddCurve("", xAirLeft, yAirLeft, Color.Blue, ZedGraph.SymbolType.None);
                 myCurve.Line.Style = System.Drawing.Drawing2D.DashStyle.Solid;
 
 

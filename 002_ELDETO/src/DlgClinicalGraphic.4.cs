@@ -501,7 +501,8 @@ namespace ELDETO
             // These nested if/else chains have no braces, so each else pairs with the nearest
             // unmatched if. Adding a second statement to any branch without braces would change
             // which branch the following else belongs to. There are 16 combinations (masked × air
-            // × ear × threshold), and each maps to one distinct ZedGraph symbol.
+            // × ear × threshold); ZedGraph 5 has fewer symbols, so masked bone and the unmasked
+            // air thresholds share the nearest shapes of the others.
             if (IsMasked)
                 if (IsAir) //The audiometric curve has been determined in air conduction
                     if (IsRightEar) // Right ear
@@ -517,24 +518,24 @@ namespace ELDETO
                 else // The audiometric curve has been determined in bone conduction
                     if (IsRightEar) // Right ear
                         if (IsThreshold) // Threshold symbol
-                            UsedSymbol = SymbolType.Y; // Code 384
+                            UsedSymbol = SymbolType.Plus; // Code 384
                         else // Non threshold symbol
-                            UsedSymbol = SymbolType.I; // Code 375
+                            UsedSymbol = SymbolType.VDash; // Code 375
                     else // Left ear
                         if (IsThreshold) // Threshold symbol
-                            UsedSymbol = SymbolType.X; // Code 383
+                            UsedSymbol = SymbolType.XCross; // Code 383
                         else // Non threshold symbol
-                            UsedSymbol = SymbolType.Z; // Code 374
+                            UsedSymbol = SymbolType.HDash; // Code 374
             else                    // No masking
                 if (IsAir) //The audiometric curve has been determined in air conduction
                     if (IsRightEar) // Right ear
                         if (IsThreshold) // Threshold symbol
-                            UsedSymbol = SymbolType.DownArrow; // Code 381
+                            UsedSymbol = SymbolType.TriangleDown; // Code 381
                         else // Non threshold symbol
                             UsedSymbol = SymbolType.TriangleDown; // Code 331
                     else // Left ear
                         if (IsThreshold) // Threshold symbol
-                            UsedSymbol = SymbolType.UpArrow; // Code 382
+                            UsedSymbol = SymbolType.Triangle; // Code 382
                         else // Non threshold symbol
                             UsedSymbol = SymbolType.Triangle; // Code 334
                 else // The audiometric curve has been determined in bone conduction

@@ -761,5 +761,573 @@ namespace ELDETO
 			this.InitializeComponentPart7();
 			this.InitializeComponentPart8();
 		}
+
+		/// <summary>
+		/// Second part of InitializeComponent: the OK button, the employee and test captions and
+		/// the labels that show their current values.
+		/// </summary>
+		private void InitializeComponentPart2()
+		{
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DlgClinicalGraphic));
+			this.lbCurrentTechnicianFirstName.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentTechnicianFirstName.Image")));
+			this.lbCurrentTechnicianFirstName.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentTechnicianFirstName.ImageAlign")));
+			this.lbCurrentTechnicianFirstName.ImageIndex = ((int)(resources.GetObject("lbCurrentTechnicianFirstName.ImageIndex")));
+			this.lbCurrentTechnicianFirstName.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentTechnicianFirstName.ImeMode")));
+			this.lbCurrentTechnicianFirstName.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentTechnicianFirstName.Location")));
+			this.lbCurrentTechnicianFirstName.Name = "lbCurrentTechnicianFirstName";
+			this.lbCurrentTechnicianFirstName.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentTechnicianFirstName.RightToLeft")));
+			this.lbCurrentTechnicianFirstName.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentTechnicianFirstName.Size")));
+			this.lbCurrentTechnicianFirstName.TabIndex = ((int)(resources.GetObject("lbCurrentTechnicianFirstName.TabIndex")));
+			this.lbCurrentTechnicianFirstName.Text = resources.GetString("lbCurrentTechnicianFirstName.Text");
+			this.lbCurrentTechnicianFirstName.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentTechnicianFirstName.TextAlign")));
+			this.lbCurrentTechnicianFirstName.Visible = ((bool)(resources.GetObject("lbCurrentTechnicianFirstName.Visible")));
+			// 
+			// buOk
+			// 
+			this.buOk.AccessibleDescription = resources.GetString("buOk.AccessibleDescription");
+			this.buOk.AccessibleName = resources.GetString("buOk.AccessibleName");
+			this.buOk.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("buOk.Anchor")));
+			this.buOk.BackColor = System.Drawing.SystemColors.Control;
+			this.buOk.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buOk.BackgroundImage")));
+			this.buOk.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("buOk.Dock")));
+			this.buOk.Enabled = ((bool)(resources.GetObject("buOk.Enabled")));
+			this.buOk.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("buOk.FlatStyle")));
+			this.buOk.Font = ((System.Drawing.Font)(resources.GetObject("buOk.Font")));
+			this.buOk.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.buOk.Image = ((System.Drawing.Image)(resources.GetObject("buOk.Image")));
+			this.buOk.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buOk.ImageAlign")));
+			this.buOk.ImageIndex = ((int)(resources.GetObject("buOk.ImageIndex")));
+			this.buOk.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("buOk.ImeMode")));
+			this.buOk.Location = ((System.Drawing.Point)(resources.GetObject("buOk.Location")));
+			this.buOk.Name = "buOk";
+			this.buOk.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("buOk.RightToLeft")));
+			this.buOk.Size = ((System.Drawing.Size)(resources.GetObject("buOk.Size")));
+			this.buOk.TabIndex = ((int)(resources.GetObject("buOk.TabIndex")));
+			this.buOk.Text = resources.GetString("buOk.Text");
+			this.buOk.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buOk.TextAlign")));
+			this.buOk.Visible = ((bool)(resources.GetObject("buOk.Visible")));
+			this.buOk.Click += new System.EventHandler(this.buOk_Click);
+			// 
+			// lbAge
+			// 
+			this.lbAge.AccessibleDescription = resources.GetString("lbAge.AccessibleDescription");
+			this.lbAge.AccessibleName = resources.GetString("lbAge.AccessibleName");
+			this.lbAge.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbAge.Anchor")));
+			this.lbAge.AutoSize = ((bool)(resources.GetObject("lbAge.AutoSize")));
+			this.lbAge.BackColor = System.Drawing.SystemColors.Control;
+			this.lbAge.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbAge.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbAge.Dock")));
+			this.lbAge.Enabled = ((bool)(resources.GetObject("lbAge.Enabled")));
+			this.lbAge.Font = ((System.Drawing.Font)(resources.GetObject("lbAge.Font")));
+			this.lbAge.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbAge.Id = null;
+			this.lbAge.Image = ((System.Drawing.Image)(resources.GetObject("lbAge.Image")));
+			this.lbAge.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbAge.ImageAlign")));
+			this.lbAge.ImageIndex = ((int)(resources.GetObject("lbAge.ImageIndex")));
+			this.lbAge.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbAge.ImeMode")));
+			this.lbAge.Location = ((System.Drawing.Point)(resources.GetObject("lbAge.Location")));
+			this.lbAge.Name = "lbAge";
+			this.lbAge.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbAge.RightToLeft")));
+			this.lbAge.Size = ((System.Drawing.Size)(resources.GetObject("lbAge.Size")));
+			this.lbAge.TabIndex = ((int)(resources.GetObject("lbAge.TabIndex")));
+			this.lbAge.Text = resources.GetString("lbAge.Text");
+			this.lbAge.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbAge.TextAlign")));
+			this.lbAge.Visible = ((bool)(resources.GetObject("lbAge.Visible")));
+			// 
+			// lbAudiometer
+			// 
+			this.lbAudiometer.AccessibleDescription = resources.GetString("lbAudiometer.AccessibleDescription");
+			this.lbAudiometer.AccessibleName = resources.GetString("lbAudiometer.AccessibleName");
+			this.lbAudiometer.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbAudiometer.Anchor")));
+			this.lbAudiometer.AutoSize = ((bool)(resources.GetObject("lbAudiometer.AutoSize")));
+			this.lbAudiometer.BackColor = System.Drawing.SystemColors.Control;
+			this.lbAudiometer.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbAudiometer.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbAudiometer.Dock")));
+			this.lbAudiometer.Enabled = ((bool)(resources.GetObject("lbAudiometer.Enabled")));
+			this.lbAudiometer.Font = ((System.Drawing.Font)(resources.GetObject("lbAudiometer.Font")));
+			this.lbAudiometer.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbAudiometer.Id = null;
+			this.lbAudiometer.Image = ((System.Drawing.Image)(resources.GetObject("lbAudiometer.Image")));
+			this.lbAudiometer.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbAudiometer.ImageAlign")));
+			this.lbAudiometer.ImageIndex = ((int)(resources.GetObject("lbAudiometer.ImageIndex")));
+			this.lbAudiometer.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbAudiometer.ImeMode")));
+			this.lbAudiometer.Location = ((System.Drawing.Point)(resources.GetObject("lbAudiometer.Location")));
+			this.lbAudiometer.Name = "lbAudiometer";
+			this.lbAudiometer.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbAudiometer.RightToLeft")));
+			this.lbAudiometer.Size = ((System.Drawing.Size)(resources.GetObject("lbAudiometer.Size")));
+			this.lbAudiometer.TabIndex = ((int)(resources.GetObject("lbAudiometer.TabIndex")));
+			this.lbAudiometer.Text = resources.GetString("lbAudiometer.Text");
+			this.lbAudiometer.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbAudiometer.TextAlign")));
+			this.lbAudiometer.Visible = ((bool)(resources.GetObject("lbAudiometer.Visible")));
+			// 
+			// lbBirthdate
+			// 
+			this.lbBirthdate.AccessibleDescription = resources.GetString("lbBirthdate.AccessibleDescription");
+			this.lbBirthdate.AccessibleName = resources.GetString("lbBirthdate.AccessibleName");
+			this.lbBirthdate.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbBirthdate.Anchor")));
+			this.lbBirthdate.AutoSize = ((bool)(resources.GetObject("lbBirthdate.AutoSize")));
+			this.lbBirthdate.BackColor = System.Drawing.SystemColors.Control;
+			this.lbBirthdate.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbBirthdate.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbBirthdate.Dock")));
+			this.lbBirthdate.Enabled = ((bool)(resources.GetObject("lbBirthdate.Enabled")));
+			this.lbBirthdate.Font = ((System.Drawing.Font)(resources.GetObject("lbBirthdate.Font")));
+			this.lbBirthdate.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbBirthdate.Id = null;
+			this.lbBirthdate.Image = ((System.Drawing.Image)(resources.GetObject("lbBirthdate.Image")));
+			this.lbBirthdate.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbBirthdate.ImageAlign")));
+			this.lbBirthdate.ImageIndex = ((int)(resources.GetObject("lbBirthdate.ImageIndex")));
+			this.lbBirthdate.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbBirthdate.ImeMode")));
+			this.lbBirthdate.Location = ((System.Drawing.Point)(resources.GetObject("lbBirthdate.Location")));
+			this.lbBirthdate.Name = "lbBirthdate";
+			this.lbBirthdate.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbBirthdate.RightToLeft")));
+			this.lbBirthdate.Size = ((System.Drawing.Size)(resources.GetObject("lbBirthdate.Size")));
+			this.lbBirthdate.TabIndex = ((int)(resources.GetObject("lbBirthdate.TabIndex")));
+			this.lbBirthdate.Text = resources.GetString("lbBirthdate.Text");
+			this.lbBirthdate.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbBirthdate.TextAlign")));
+			this.lbBirthdate.Visible = ((bool)(resources.GetObject("lbBirthdate.Visible")));
+			// 
+			// lbCalibrated
+			// 
+			this.lbCalibrated.AccessibleDescription = resources.GetString("lbCalibrated.AccessibleDescription");
+			this.lbCalibrated.AccessibleName = resources.GetString("lbCalibrated.AccessibleName");
+			this.lbCalibrated.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCalibrated.Anchor")));
+			this.lbCalibrated.AutoSize = ((bool)(resources.GetObject("lbCalibrated.AutoSize")));
+			this.lbCalibrated.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCalibrated.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCalibrated.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCalibrated.Dock")));
+			this.lbCalibrated.Enabled = ((bool)(resources.GetObject("lbCalibrated.Enabled")));
+			this.lbCalibrated.Font = ((System.Drawing.Font)(resources.GetObject("lbCalibrated.Font")));
+			this.lbCalibrated.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCalibrated.Id = null;
+			this.lbCalibrated.Image = ((System.Drawing.Image)(resources.GetObject("lbCalibrated.Image")));
+			this.lbCalibrated.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCalibrated.ImageAlign")));
+			this.lbCalibrated.ImageIndex = ((int)(resources.GetObject("lbCalibrated.ImageIndex")));
+			this.lbCalibrated.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCalibrated.ImeMode")));
+			this.lbCalibrated.Location = ((System.Drawing.Point)(resources.GetObject("lbCalibrated.Location")));
+			this.lbCalibrated.Name = "lbCalibrated";
+			this.lbCalibrated.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCalibrated.RightToLeft")));
+			this.lbCalibrated.Size = ((System.Drawing.Size)(resources.GetObject("lbCalibrated.Size")));
+			this.lbCalibrated.TabIndex = ((int)(resources.GetObject("lbCalibrated.TabIndex")));
+			this.lbCalibrated.Text = resources.GetString("lbCalibrated.Text");
+			this.lbCalibrated.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCalibrated.TextAlign")));
+			this.lbCalibrated.Visible = ((bool)(resources.GetObject("lbCalibrated.Visible")));
+			// 
+			// lbEmployeeNumber
+			// 
+			this.lbEmployeeNumber.AccessibleDescription = resources.GetString("lbEmployeeNumber.AccessibleDescription");
+			this.lbEmployeeNumber.AccessibleName = resources.GetString("lbEmployeeNumber.AccessibleName");
+			this.lbEmployeeNumber.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbEmployeeNumber.Anchor")));
+			this.lbEmployeeNumber.AutoSize = ((bool)(resources.GetObject("lbEmployeeNumber.AutoSize")));
+			this.lbEmployeeNumber.BackColor = System.Drawing.SystemColors.Control;
+			this.lbEmployeeNumber.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbEmployeeNumber.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbEmployeeNumber.Dock")));
+			this.lbEmployeeNumber.Enabled = ((bool)(resources.GetObject("lbEmployeeNumber.Enabled")));
+			this.lbEmployeeNumber.Font = ((System.Drawing.Font)(resources.GetObject("lbEmployeeNumber.Font")));
+			this.lbEmployeeNumber.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbEmployeeNumber.Id = null;
+			this.lbEmployeeNumber.Image = ((System.Drawing.Image)(resources.GetObject("lbEmployeeNumber.Image")));
+			this.lbEmployeeNumber.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbEmployeeNumber.ImageAlign")));
+			this.lbEmployeeNumber.ImageIndex = ((int)(resources.GetObject("lbEmployeeNumber.ImageIndex")));
+			this.lbEmployeeNumber.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbEmployeeNumber.ImeMode")));
+			this.lbEmployeeNumber.Location = ((System.Drawing.Point)(resources.GetObject("lbEmployeeNumber.Location")));
+			this.lbEmployeeNumber.Name = "lbEmployeeNumber";
+			this.lbEmployeeNumber.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbEmployeeNumber.RightToLeft")));
+			this.lbEmployeeNumber.Size = ((System.Drawing.Size)(resources.GetObject("lbEmployeeNumber.Size")));
+			this.lbEmployeeNumber.TabIndex = ((int)(resources.GetObject("lbEmployeeNumber.TabIndex")));
+			this.lbEmployeeNumber.Text = resources.GetString("lbEmployeeNumber.Text");
+			this.lbEmployeeNumber.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbEmployeeNumber.TextAlign")));
+			this.lbEmployeeNumber.Visible = ((bool)(resources.GetObject("lbEmployeeNumber.Visible")));
+			// 
+			// lbExamDate
+			// 
+			this.lbExamDate.AccessibleDescription = resources.GetString("lbExamDate.AccessibleDescription");
+			this.lbExamDate.AccessibleName = resources.GetString("lbExamDate.AccessibleName");
+			this.lbExamDate.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbExamDate.Anchor")));
+			this.lbExamDate.AutoSize = ((bool)(resources.GetObject("lbExamDate.AutoSize")));
+			this.lbExamDate.BackColor = System.Drawing.SystemColors.Control;
+			this.lbExamDate.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbExamDate.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbExamDate.Dock")));
+			this.lbExamDate.Enabled = ((bool)(resources.GetObject("lbExamDate.Enabled")));
+			this.lbExamDate.Font = ((System.Drawing.Font)(resources.GetObject("lbExamDate.Font")));
+			this.lbExamDate.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbExamDate.Id = null;
+			this.lbExamDate.Image = ((System.Drawing.Image)(resources.GetObject("lbExamDate.Image")));
+			this.lbExamDate.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbExamDate.ImageAlign")));
+			this.lbExamDate.ImageIndex = ((int)(resources.GetObject("lbExamDate.ImageIndex")));
+			this.lbExamDate.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbExamDate.ImeMode")));
+			this.lbExamDate.Location = ((System.Drawing.Point)(resources.GetObject("lbExamDate.Location")));
+			this.lbExamDate.Name = "lbExamDate";
+			this.lbExamDate.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbExamDate.RightToLeft")));
+			this.lbExamDate.Size = ((System.Drawing.Size)(resources.GetObject("lbExamDate.Size")));
+			this.lbExamDate.TabIndex = ((int)(resources.GetObject("lbExamDate.TabIndex")));
+			this.lbExamDate.Text = resources.GetString("lbExamDate.Text");
+			this.lbExamDate.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbExamDate.TextAlign")));
+			this.lbExamDate.Visible = ((bool)(resources.GetObject("lbExamDate.Visible")));
+			// 
+			// lbName
+			// 
+			this.lbName.AccessibleDescription = resources.GetString("lbName.AccessibleDescription");
+			this.lbName.AccessibleName = resources.GetString("lbName.AccessibleName");
+			this.lbName.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbName.Anchor")));
+			this.lbName.AutoSize = ((bool)(resources.GetObject("lbName.AutoSize")));
+			this.lbName.BackColor = System.Drawing.SystemColors.Control;
+			this.lbName.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbName.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbName.Dock")));
+			this.lbName.Enabled = ((bool)(resources.GetObject("lbName.Enabled")));
+			this.lbName.Font = ((System.Drawing.Font)(resources.GetObject("lbName.Font")));
+			this.lbName.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbName.Id = null;
+			this.lbName.Image = ((System.Drawing.Image)(resources.GetObject("lbName.Image")));
+			this.lbName.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbName.ImageAlign")));
+			this.lbName.ImageIndex = ((int)(resources.GetObject("lbName.ImageIndex")));
+			this.lbName.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbName.ImeMode")));
+			this.lbName.Location = ((System.Drawing.Point)(resources.GetObject("lbName.Location")));
+			this.lbName.Name = "lbName";
+			this.lbName.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbName.RightToLeft")));
+			this.lbName.Size = ((System.Drawing.Size)(resources.GetObject("lbName.Size")));
+			this.lbName.TabIndex = ((int)(resources.GetObject("lbName.TabIndex")));
+			this.lbName.Text = resources.GetString("lbName.Text");
+			this.lbName.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbName.TextAlign")));
+			this.lbName.Visible = ((bool)(resources.GetObject("lbName.Visible")));
+			// 
+			// lbSex
+			// 
+			this.lbSex.AccessibleDescription = resources.GetString("lbSex.AccessibleDescription");
+			this.lbSex.AccessibleName = resources.GetString("lbSex.AccessibleName");
+			this.lbSex.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbSex.Anchor")));
+			this.lbSex.AutoSize = ((bool)(resources.GetObject("lbSex.AutoSize")));
+			this.lbSex.BackColor = System.Drawing.SystemColors.Control;
+			this.lbSex.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbSex.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbSex.Dock")));
+			this.lbSex.Enabled = ((bool)(resources.GetObject("lbSex.Enabled")));
+			this.lbSex.Font = ((System.Drawing.Font)(resources.GetObject("lbSex.Font")));
+			this.lbSex.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbSex.Id = null;
+			this.lbSex.Image = ((System.Drawing.Image)(resources.GetObject("lbSex.Image")));
+			this.lbSex.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbSex.ImageAlign")));
+			this.lbSex.ImageIndex = ((int)(resources.GetObject("lbSex.ImageIndex")));
+			this.lbSex.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbSex.ImeMode")));
+			this.lbSex.Location = ((System.Drawing.Point)(resources.GetObject("lbSex.Location")));
+			this.lbSex.Name = "lbSex";
+			this.lbSex.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbSex.RightToLeft")));
+			this.lbSex.Size = ((System.Drawing.Size)(resources.GetObject("lbSex.Size")));
+			this.lbSex.TabIndex = ((int)(resources.GetObject("lbSex.TabIndex")));
+			this.lbSex.Text = resources.GetString("lbSex.Text");
+			this.lbSex.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbSex.TextAlign")));
+			this.lbSex.Visible = ((bool)(resources.GetObject("lbSex.Visible")));
+			// 
+			// lbTechnician
+			// 
+			this.lbTechnician.AccessibleDescription = resources.GetString("lbTechnician.AccessibleDescription");
+			this.lbTechnician.AccessibleName = resources.GetString("lbTechnician.AccessibleName");
+			this.lbTechnician.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbTechnician.Anchor")));
+			this.lbTechnician.AutoSize = ((bool)(resources.GetObject("lbTechnician.AutoSize")));
+			this.lbTechnician.BackColor = System.Drawing.SystemColors.Control;
+			this.lbTechnician.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbTechnician.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbTechnician.Dock")));
+			this.lbTechnician.Enabled = ((bool)(resources.GetObject("lbTechnician.Enabled")));
+			this.lbTechnician.Font = ((System.Drawing.Font)(resources.GetObject("lbTechnician.Font")));
+			this.lbTechnician.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbTechnician.Id = null;
+			this.lbTechnician.Image = ((System.Drawing.Image)(resources.GetObject("lbTechnician.Image")));
+			this.lbTechnician.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbTechnician.ImageAlign")));
+			this.lbTechnician.ImageIndex = ((int)(resources.GetObject("lbTechnician.ImageIndex")));
+			this.lbTechnician.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbTechnician.ImeMode")));
+			this.lbTechnician.Location = ((System.Drawing.Point)(resources.GetObject("lbTechnician.Location")));
+			this.lbTechnician.Name = "lbTechnician";
+			this.lbTechnician.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbTechnician.RightToLeft")));
+			this.lbTechnician.Size = ((System.Drawing.Size)(resources.GetObject("lbTechnician.Size")));
+			this.lbTechnician.TabIndex = ((int)(resources.GetObject("lbTechnician.TabIndex")));
+			this.lbTechnician.Text = resources.GetString("lbTechnician.Text");
+			this.lbTechnician.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbTechnician.TextAlign")));
+			this.lbTechnician.Visible = ((bool)(resources.GetObject("lbTechnician.Visible")));
+			// 
+			// lbCurrentAge
+			// 
+			this.lbCurrentAge.AccessibleDescription = resources.GetString("lbCurrentAge.AccessibleDescription");
+			this.lbCurrentAge.AccessibleName = resources.GetString("lbCurrentAge.AccessibleName");
+			this.lbCurrentAge.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentAge.Anchor")));
+			this.lbCurrentAge.AutoSize = ((bool)(resources.GetObject("lbCurrentAge.AutoSize")));
+			this.lbCurrentAge.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentAge.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentAge.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentAge.Dock")));
+			this.lbCurrentAge.Enabled = ((bool)(resources.GetObject("lbCurrentAge.Enabled")));
+			this.lbCurrentAge.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentAge.Font")));
+			this.lbCurrentAge.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentAge.Id = null;
+			this.lbCurrentAge.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentAge.Image")));
+			this.lbCurrentAge.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentAge.ImageAlign")));
+			this.lbCurrentAge.ImageIndex = ((int)(resources.GetObject("lbCurrentAge.ImageIndex")));
+			this.lbCurrentAge.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentAge.ImeMode")));
+			this.lbCurrentAge.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentAge.Location")));
+			this.lbCurrentAge.Name = "lbCurrentAge";
+			this.lbCurrentAge.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentAge.RightToLeft")));
+			this.lbCurrentAge.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentAge.Size")));
+			this.lbCurrentAge.TabIndex = ((int)(resources.GetObject("lbCurrentAge.TabIndex")));
+			this.lbCurrentAge.Text = resources.GetString("lbCurrentAge.Text");
+			this.lbCurrentAge.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentAge.TextAlign")));
+			this.lbCurrentAge.Visible = ((bool)(resources.GetObject("lbCurrentAge.Visible")));
+			// 
+			// lbCurrentAudiometer
+			// 
+			this.lbCurrentAudiometer.AccessibleDescription = resources.GetString("lbCurrentAudiometer.AccessibleDescription");
+			this.lbCurrentAudiometer.AccessibleName = resources.GetString("lbCurrentAudiometer.AccessibleName");
+			this.lbCurrentAudiometer.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentAudiometer.Anchor")));
+			this.lbCurrentAudiometer.AutoSize = ((bool)(resources.GetObject("lbCurrentAudiometer.AutoSize")));
+			this.lbCurrentAudiometer.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentAudiometer.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentAudiometer.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentAudiometer.Dock")));
+			this.lbCurrentAudiometer.Enabled = ((bool)(resources.GetObject("lbCurrentAudiometer.Enabled")));
+			this.lbCurrentAudiometer.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentAudiometer.Font")));
+			this.lbCurrentAudiometer.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentAudiometer.Id = null;
+			this.lbCurrentAudiometer.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentAudiometer.Image")));
+			this.lbCurrentAudiometer.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentAudiometer.ImageAlign")));
+			this.lbCurrentAudiometer.ImageIndex = ((int)(resources.GetObject("lbCurrentAudiometer.ImageIndex")));
+			this.lbCurrentAudiometer.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentAudiometer.ImeMode")));
+			this.lbCurrentAudiometer.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentAudiometer.Location")));
+			this.lbCurrentAudiometer.Name = "lbCurrentAudiometer";
+			this.lbCurrentAudiometer.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentAudiometer.RightToLeft")));
+			this.lbCurrentAudiometer.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentAudiometer.Size")));
+			this.lbCurrentAudiometer.TabIndex = ((int)(resources.GetObject("lbCurrentAudiometer.TabIndex")));
+			this.lbCurrentAudiometer.Text = resources.GetString("lbCurrentAudiometer.Text");
+			this.lbCurrentAudiometer.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentAudiometer.TextAlign")));
+			this.lbCurrentAudiometer.Visible = ((bool)(resources.GetObject("lbCurrentAudiometer.Visible")));
+			// 
+			// lbCurrentBirthdate
+			// 
+			this.lbCurrentBirthdate.AccessibleDescription = resources.GetString("lbCurrentBirthdate.AccessibleDescription");
+			this.lbCurrentBirthdate.AccessibleName = resources.GetString("lbCurrentBirthdate.AccessibleName");
+			this.lbCurrentBirthdate.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentBirthdate.Anchor")));
+			this.lbCurrentBirthdate.AutoSize = ((bool)(resources.GetObject("lbCurrentBirthdate.AutoSize")));
+			this.lbCurrentBirthdate.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentBirthdate.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentBirthdate.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentBirthdate.Dock")));
+			this.lbCurrentBirthdate.Enabled = ((bool)(resources.GetObject("lbCurrentBirthdate.Enabled")));
+			this.lbCurrentBirthdate.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentBirthdate.Font")));
+			this.lbCurrentBirthdate.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentBirthdate.Id = null;
+			this.lbCurrentBirthdate.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentBirthdate.Image")));
+			this.lbCurrentBirthdate.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentBirthdate.ImageAlign")));
+			this.lbCurrentBirthdate.ImageIndex = ((int)(resources.GetObject("lbCurrentBirthdate.ImageIndex")));
+			this.lbCurrentBirthdate.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentBirthdate.ImeMode")));
+			this.lbCurrentBirthdate.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentBirthdate.Location")));
+			this.lbCurrentBirthdate.Name = "lbCurrentBirthdate";
+			this.lbCurrentBirthdate.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentBirthdate.RightToLeft")));
+			this.lbCurrentBirthdate.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentBirthdate.Size")));
+			this.lbCurrentBirthdate.TabIndex = ((int)(resources.GetObject("lbCurrentBirthdate.TabIndex")));
+			this.lbCurrentBirthdate.Text = resources.GetString("lbCurrentBirthdate.Text");
+			this.lbCurrentBirthdate.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentBirthdate.TextAlign")));
+			this.lbCurrentBirthdate.Visible = ((bool)(resources.GetObject("lbCurrentBirthdate.Visible")));
+			// 
+			// lbCurrentCalibrated
+			// 
+			this.lbCurrentCalibrated.AccessibleDescription = resources.GetString("lbCurrentCalibrated.AccessibleDescription");
+			this.lbCurrentCalibrated.AccessibleName = resources.GetString("lbCurrentCalibrated.AccessibleName");
+			this.lbCurrentCalibrated.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentCalibrated.Anchor")));
+			this.lbCurrentCalibrated.AutoSize = ((bool)(resources.GetObject("lbCurrentCalibrated.AutoSize")));
+			this.lbCurrentCalibrated.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentCalibrated.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentCalibrated.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentCalibrated.Dock")));
+			this.lbCurrentCalibrated.Enabled = ((bool)(resources.GetObject("lbCurrentCalibrated.Enabled")));
+			this.lbCurrentCalibrated.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentCalibrated.Font")));
+			this.lbCurrentCalibrated.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentCalibrated.Id = null;
+			this.lbCurrentCalibrated.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentCalibrated.Image")));
+			this.lbCurrentCalibrated.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentCalibrated.ImageAlign")));
+			this.lbCurrentCalibrated.ImageIndex = ((int)(resources.GetObject("lbCurrentCalibrated.ImageIndex")));
+			this.lbCurrentCalibrated.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentCalibrated.ImeMode")));
+			this.lbCurrentCalibrated.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentCalibrated.Location")));
+			this.lbCurrentCalibrated.Name = "lbCurrentCalibrated";
+			this.lbCurrentCalibrated.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentCalibrated.RightToLeft")));
+			this.lbCurrentCalibrated.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentCalibrated.Size")));
+			this.lbCurrentCalibrated.TabIndex = ((int)(resources.GetObject("lbCurrentCalibrated.TabIndex")));
+			this.lbCurrentCalibrated.Text = resources.GetString("lbCurrentCalibrated.Text");
+			this.lbCurrentCalibrated.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentCalibrated.TextAlign")));
+			this.lbCurrentCalibrated.Visible = ((bool)(resources.GetObject("lbCurrentCalibrated.Visible")));
+			// 
+			// lbCurrentExamDate
+			// 
+			this.lbCurrentExamDate.AccessibleDescription = resources.GetString("lbCurrentExamDate.AccessibleDescription");
+			this.lbCurrentExamDate.AccessibleName = resources.GetString("lbCurrentExamDate.AccessibleName");
+			this.lbCurrentExamDate.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentExamDate.Anchor")));
+			this.lbCurrentExamDate.AutoSize = ((bool)(resources.GetObject("lbCurrentExamDate.AutoSize")));
+			this.lbCurrentExamDate.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentExamDate.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentExamDate.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentExamDate.Dock")));
+			this.lbCurrentExamDate.Enabled = ((bool)(resources.GetObject("lbCurrentExamDate.Enabled")));
+			this.lbCurrentExamDate.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentExamDate.Font")));
+			this.lbCurrentExamDate.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentExamDate.Id = null;
+			this.lbCurrentExamDate.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentExamDate.Image")));
+			this.lbCurrentExamDate.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentExamDate.ImageAlign")));
+			this.lbCurrentExamDate.ImageIndex = ((int)(resources.GetObject("lbCurrentExamDate.ImageIndex")));
+			this.lbCurrentExamDate.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentExamDate.ImeMode")));
+			this.lbCurrentExamDate.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentExamDate.Location")));
+			this.lbCurrentExamDate.Name = "lbCurrentExamDate";
+			this.lbCurrentExamDate.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentExamDate.RightToLeft")));
+			this.lbCurrentExamDate.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentExamDate.Size")));
+			this.lbCurrentExamDate.TabIndex = ((int)(resources.GetObject("lbCurrentExamDate.TabIndex")));
+			this.lbCurrentExamDate.Text = resources.GetString("lbCurrentExamDate.Text");
+			this.lbCurrentExamDate.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentExamDate.TextAlign")));
+			this.lbCurrentExamDate.Visible = ((bool)(resources.GetObject("lbCurrentExamDate.Visible")));
+			// 
+			// lbCurrentFirstName
+			// 
+			this.lbCurrentFirstName.AccessibleDescription = resources.GetString("lbCurrentFirstName.AccessibleDescription");
+			this.lbCurrentFirstName.AccessibleName = resources.GetString("lbCurrentFirstName.AccessibleName");
+			this.lbCurrentFirstName.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentFirstName.Anchor")));
+			this.lbCurrentFirstName.AutoSize = ((bool)(resources.GetObject("lbCurrentFirstName.AutoSize")));
+			this.lbCurrentFirstName.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentFirstName.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentFirstName.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentFirstName.Dock")));
+			this.lbCurrentFirstName.Enabled = ((bool)(resources.GetObject("lbCurrentFirstName.Enabled")));
+			this.lbCurrentFirstName.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentFirstName.Font")));
+			this.lbCurrentFirstName.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentFirstName.Id = null;
+			this.lbCurrentFirstName.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentFirstName.Image")));
+			this.lbCurrentFirstName.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentFirstName.ImageAlign")));
+			this.lbCurrentFirstName.ImageIndex = ((int)(resources.GetObject("lbCurrentFirstName.ImageIndex")));
+			this.lbCurrentFirstName.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentFirstName.ImeMode")));
+			this.lbCurrentFirstName.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentFirstName.Location")));
+			this.lbCurrentFirstName.Name = "lbCurrentFirstName";
+			this.lbCurrentFirstName.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentFirstName.RightToLeft")));
+			this.lbCurrentFirstName.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentFirstName.Size")));
+			this.lbCurrentFirstName.TabIndex = ((int)(resources.GetObject("lbCurrentFirstName.TabIndex")));
+			this.lbCurrentFirstName.Text = resources.GetString("lbCurrentFirstName.Text");
+			this.lbCurrentFirstName.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentFirstName.TextAlign")));
+			this.lbCurrentFirstName.Visible = ((bool)(resources.GetObject("lbCurrentFirstName.Visible")));
+			// 
+			// lbCurrentName
+			// 
+			this.lbCurrentName.AccessibleDescription = resources.GetString("lbCurrentName.AccessibleDescription");
+			this.lbCurrentName.AccessibleName = resources.GetString("lbCurrentName.AccessibleName");
+			this.lbCurrentName.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentName.Anchor")));
+			this.lbCurrentName.AutoSize = ((bool)(resources.GetObject("lbCurrentName.AutoSize")));
+			this.lbCurrentName.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentName.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentName.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentName.Dock")));
+			this.lbCurrentName.Enabled = ((bool)(resources.GetObject("lbCurrentName.Enabled")));
+			this.lbCurrentName.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentName.Font")));
+			this.lbCurrentName.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentName.Id = null;
+			this.lbCurrentName.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentName.Image")));
+			this.lbCurrentName.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentName.ImageAlign")));
+			this.lbCurrentName.ImageIndex = ((int)(resources.GetObject("lbCurrentName.ImageIndex")));
+			this.lbCurrentName.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentName.ImeMode")));
+			this.lbCurrentName.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentName.Location")));
+			this.lbCurrentName.Name = "lbCurrentName";
+			this.lbCurrentName.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentName.RightToLeft")));
+			this.lbCurrentName.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentName.Size")));
+			this.lbCurrentName.TabIndex = ((int)(resources.GetObject("lbCurrentName.TabIndex")));
+			this.lbCurrentName.Text = resources.GetString("lbCurrentName.Text");
+			this.lbCurrentName.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentName.TextAlign")));
+			this.lbCurrentName.Visible = ((bool)(resources.GetObject("lbCurrentName.Visible")));
+			// 
+			// lbCurrentNumber
+			// 
+			this.lbCurrentNumber.AccessibleDescription = resources.GetString("lbCurrentNumber.AccessibleDescription");
+			this.lbCurrentNumber.AccessibleName = resources.GetString("lbCurrentNumber.AccessibleName");
+			this.lbCurrentNumber.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentNumber.Anchor")));
+			this.lbCurrentNumber.AutoSize = ((bool)(resources.GetObject("lbCurrentNumber.AutoSize")));
+			this.lbCurrentNumber.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentNumber.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentNumber.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentNumber.Dock")));
+			this.lbCurrentNumber.Enabled = ((bool)(resources.GetObject("lbCurrentNumber.Enabled")));
+			this.lbCurrentNumber.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentNumber.Font")));
+			this.lbCurrentNumber.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentNumber.Id = null;
+			this.lbCurrentNumber.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentNumber.Image")));
+			this.lbCurrentNumber.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentNumber.ImageAlign")));
+			this.lbCurrentNumber.ImageIndex = ((int)(resources.GetObject("lbCurrentNumber.ImageIndex")));
+			this.lbCurrentNumber.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentNumber.ImeMode")));
+			this.lbCurrentNumber.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentNumber.Location")));
+			this.lbCurrentNumber.Name = "lbCurrentNumber";
+			this.lbCurrentNumber.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentNumber.RightToLeft")));
+			this.lbCurrentNumber.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentNumber.Size")));
+			this.lbCurrentNumber.TabIndex = ((int)(resources.GetObject("lbCurrentNumber.TabIndex")));
+			this.lbCurrentNumber.Text = resources.GetString("lbCurrentNumber.Text");
+			this.lbCurrentNumber.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentNumber.TextAlign")));
+			this.lbCurrentNumber.Visible = ((bool)(resources.GetObject("lbCurrentNumber.Visible")));
+			// 
+			// lbCurrentSex
+			// 
+			this.lbCurrentSex.AccessibleDescription = resources.GetString("lbCurrentSex.AccessibleDescription");
+			this.lbCurrentSex.AccessibleName = resources.GetString("lbCurrentSex.AccessibleName");
+			this.lbCurrentSex.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentSex.Anchor")));
+			this.lbCurrentSex.AutoSize = ((bool)(resources.GetObject("lbCurrentSex.AutoSize")));
+			this.lbCurrentSex.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentSex.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentSex.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentSex.Dock")));
+			this.lbCurrentSex.Enabled = ((bool)(resources.GetObject("lbCurrentSex.Enabled")));
+			this.lbCurrentSex.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentSex.Font")));
+			this.lbCurrentSex.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentSex.Id = null;
+			this.lbCurrentSex.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentSex.Image")));
+			this.lbCurrentSex.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentSex.ImageAlign")));
+			this.lbCurrentSex.ImageIndex = ((int)(resources.GetObject("lbCurrentSex.ImageIndex")));
+			this.lbCurrentSex.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentSex.ImeMode")));
+			this.lbCurrentSex.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentSex.Location")));
+			this.lbCurrentSex.Name = "lbCurrentSex";
+			this.lbCurrentSex.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentSex.RightToLeft")));
+			this.lbCurrentSex.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentSex.Size")));
+			this.lbCurrentSex.TabIndex = ((int)(resources.GetObject("lbCurrentSex.TabIndex")));
+			this.lbCurrentSex.Text = resources.GetString("lbCurrentSex.Text");
+			this.lbCurrentSex.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentSex.TextAlign")));
+			this.lbCurrentSex.Visible = ((bool)(resources.GetObject("lbCurrentSex.Visible")));
+			// 
+			// lbCurrentTechnicianName
+			// 
+			this.lbCurrentTechnicianName.AccessibleDescription = resources.GetString("lbCurrentTechnicianName.AccessibleDescription");
+			this.lbCurrentTechnicianName.AccessibleName = resources.GetString("lbCurrentTechnicianName.AccessibleName");
+			this.lbCurrentTechnicianName.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbCurrentTechnicianName.Anchor")));
+			this.lbCurrentTechnicianName.AutoSize = ((bool)(resources.GetObject("lbCurrentTechnicianName.AutoSize")));
+			this.lbCurrentTechnicianName.BackColor = System.Drawing.SystemColors.Control;
+			this.lbCurrentTechnicianName.Cursor = System.Windows.Forms.Cursors.Default;
+			this.lbCurrentTechnicianName.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbCurrentTechnicianName.Dock")));
+			this.lbCurrentTechnicianName.Enabled = ((bool)(resources.GetObject("lbCurrentTechnicianName.Enabled")));
+			this.lbCurrentTechnicianName.Font = ((System.Drawing.Font)(resources.GetObject("lbCurrentTechnicianName.Font")));
+			this.lbCurrentTechnicianName.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lbCurrentTechnicianName.Id = null;
+			this.lbCurrentTechnicianName.Image = ((System.Drawing.Image)(resources.GetObject("lbCurrentTechnicianName.Image")));
+			this.lbCurrentTechnicianName.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentTechnicianName.ImageAlign")));
+			this.lbCurrentTechnicianName.ImageIndex = ((int)(resources.GetObject("lbCurrentTechnicianName.ImageIndex")));
+			this.lbCurrentTechnicianName.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lbCurrentTechnicianName.ImeMode")));
+			this.lbCurrentTechnicianName.Location = ((System.Drawing.Point)(resources.GetObject("lbCurrentTechnicianName.Location")));
+			this.lbCurrentTechnicianName.Name = "lbCurrentTechnicianName";
+			this.lbCurrentTechnicianName.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lbCurrentTechnicianName.RightToLeft")));
+			this.lbCurrentTechnicianName.Size = ((System.Drawing.Size)(resources.GetObject("lbCurrentTechnicianName.Size")));
+			this.lbCurrentTechnicianName.TabIndex = ((int)(resources.GetObject("lbCurrentTechnicianName.TabIndex")));
+			this.lbCurrentTechnicianName.Text = resources.GetString("lbCurrentTechnicianName.Text");
+			this.lbCurrentTechnicianName.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lbCurrentTechnicianName.TextAlign")));
+			this.lbCurrentTechnicianName.Visible = ((bool)(resources.GetObject("lbCurrentTechnicianName.Visible")));
+			// 
+			// zentalixLabel2
+			// 
+			this.zentalixLabel2.AccessibleDescription = resources.GetString("zentalixLabel2.AccessibleDescription");
+			this.zentalixLabel2.AccessibleName = resources.GetString("zentalixLabel2.AccessibleName");
+			this.zentalixLabel2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("zentalixLabel2.Anchor")));
+			this.zentalixLabel2.AutoSize = ((bool)(resources.GetObject("zentalixLabel2.AutoSize")));
+			this.zentalixLabel2.BackColor = System.Drawing.SystemColors.Control;
+			this.zentalixLabel2.Cursor = System.Windows.Forms.Cursors.Default;
+			this.zentalixLabel2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("zentalixLabel2.Dock")));
+			this.zentalixLabel2.Enabled = ((bool)(resources.GetObject("zentalixLabel2.Enabled")));
+			this.zentalixLabel2.Font = ((System.Drawing.Font)(resources.GetObject("zentalixLabel2.Font")));
+			this.zentalixLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.zentalixLabel2.Id = null;
+			this.zentalixLabel2.Image = ((System.Drawing.Image)(resources.GetObject("zentalixLabel2.Image")));
+			this.zentalixLabel2.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("zentalixLabel2.ImageAlign")));
+			this.zentalixLabel2.ImageIndex = ((int)(resources.GetObject("zentalixLabel2.ImageIndex")));
+			this.zentalixLabel2.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("zentalixLabel2.ImeMode")));
+			this.zentalixLabel2.Location = ((System.Drawing.Point)(resources.GetObject("zentalixLabel2.Location")));
+			this.zentalixLabel2.Name = "zentalixLabel2";
+			this.zentalixLabel2.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("zentalixLabel2.RightToLeft")));
+			this.zentalixLabel2.Size = ((System.Drawing.Size)(resources.GetObject("zentalixLabel2.Size")));
+			this.zentalixLabel2.TabIndex = ((int)(resources.GetObject("zentalixLabel2.TabIndex")));
+			this.zentalixLabel2.Text = resources.GetString("zentalixLabel2.Text");
+			this.zentalixLabel2.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("zentalixLabel2.TextAlign")));
+			this.zentalixLabel2.Visible = ((bool)(resources.GetObject("zentalixLabel2.Visible")));
+			this.cybLabel2 = new CybLabel();
+		}
 	}
 }

@@ -154,6 +154,7 @@ namespace ELDETO
 		private ZentalixTextBoxInt tbALE0125 ;
 		private ZentalixLabel lbLE025 ;
 		private ZentalixLabel zentalixLabel2 ;
+		private CybLabel cybLabel2;
 		private ZentalixLabel lbLE8 ;
 		private ZentalixLabel lbLE6 ;
 		private ZentalixLabel lbLE4 ;

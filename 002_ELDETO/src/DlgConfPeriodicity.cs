@@ -1,6 +1,7 @@
 namespace ELDETO
 {
     using System;
+    using System.Collections;
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
@@ -76,6 +77,344 @@ namespace ELDETO
         public DlgConfPeriodicity()
         {
             this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the criteria of the shared set: general rules, then the functions and employees
+        /// (checked when they have rules of their own). Editing needs the modify right.
+        /// </summary>
+        public eErrorCode Init(DataSet DSPeriodicityCriteria, DataSet DSFunction, DataSet DSEmployee, ref IClientRemote coreRemoteLib, ref UserRight userRight)
+        {
+            eErrorCode eGeneric = base.Init(ref coreRemoteLib, DSPeriodicityCriteria.Tables[0].DefaultView, ref userRight, LORREFENCortiUserRight.PERIODICITY_CRITERIA);
+            if (ErrorCode.FAILED(eGeneric))
+                return eGeneric;
+            this.m_DSPeriodicityCriteria = DSPeriodicityCriteria;
+            this.m_DSFunction = DSFunction;
+            this.m_DSEmployee = DSEmployee;
+            this.m_coreRemoteLib = coreRemoteLib;
+            this.AddSeniorityDlg = new DlgAddSeniority();
+            this.AddExpositionDlg = new DlgAddExposition();
+            this.AddFuncExpositionDlg = new DlgAddExposition();
+            this.m_OldFuncIndex = -1;
+            this.m_OldEmplIndex = -1;
+
+            this.clbFunctions.DisplayMember = State.DISPLAY_MEMBER;
+            foreach (DataRow dr in DSFunction.Tables[0].Rows)
+            {
+                this.clbFunctions.Items.Add(new State(dr["fCode"].ToString() + " " + dr["fDescription"].ToString(), dr["fFunctionId"]),
+                    this.Criterias(DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION, (int)dr["fFunctionId"]).Length > 0);
+            }
+            this.clbEmployees.DisplayMember = State.DISPLAY_MEMBER;
+            foreach (DataRow dr in DSEmployee.Tables[0].Rows)
+            {
+                this.clbEmployees.Items.Add(new State(dr["fLastName"].ToString() + ", " + dr["fFirstName"].ToString() + " (" + dr["fEmployeeNumber"].ToString() + ")", dr["fEmployeeId"]),
+                    this.Criterias(DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE, (int)dr["fEmployeeId"]).Length > 0);
+            }
+
+            eGeneric = base.EnableControl(userRight.HaveModifyRight(LORREFENCortiUserRight.PERIODICITY_CRITERIA), Wnd.eControlTypes.ALL);
+            this.buCancel.Enabled = true;
+            // Runs every handler once, so each field follows its box from the start; the function
+            // and employee boxes go before the two that select a first item.
+            foreach (EventHandler handler in new EventHandler[] { cbHiring_CheckedChanged, cbBaseline_CheckedChanged, cbSTS_CheckedChanged,
+                cbDeparture_CheckedChanged, cbSeniority_CheckedChanged, cbExposition_CheckedChanged, cbFuncHiring_CheckedChanged,
+                cbFuncPeriod_CheckedChanged, cbFuncDeparture_CheckedChanged, cbFuncExposition_CheckedChanged, cbEmplPeriod_CheckedChanged,
+                cbEnableFunction_CheckedChanged, cbEnableEmployee_CheckedChanged })
+            {
+                handler(this, EventArgs.Empty);
+            }
+
+            LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_HIRING, -1, -1, cbHiring, tbHiringPeriod);
+            LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_BASELINE, -1, -1, cbBaseline, tbBaselinePeriod);
+            DataRow drSTS = LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_STSOSHA, -1, -1, cbSTS, tbSTSPeriod);
+            if (drSTS != null)
+            {
+                this.tbSTSOSHA.Text = drSTS["fMin1"].ToString();
+                this.tbSTSAvg.Text = drSTS["fMin2"].ToString();
+            }
+            LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_RETIREMENT, -1, -1, cbDeparture, tbDeparturePeriod);
+            foreach (DataRow dr in this.Criterias(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_SENIORITY, -1, -1))
+            {
+                SeniorityObject seniority = new SeniorityObject();
+                seniority.SeniorityMin = Convert.ToInt32(dr["fMin1"]);
+                seniority.SeniorityMax = Convert.ToInt32(dr["fmax1"]);
+                seniority.ExpositionMin = Convert.ToDouble(dr["fMin2"]);
+                seniority.ExpositionMax = Convert.ToDouble(dr["fMax2"]);
+                seniority.PeriodDays = Convert.ToInt32(dr["fPeriodDays"]);
+                this.lbSeniority.Items.Add(seniority);
+            }
+            this.cbSeniority.Checked = this.lbSeniority.Items.Count > 0;
+            LoadExpositions(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_EXPOSITION, -1, -1, cbExposition, lbExposition);
+            this.cbEnableFunction.Checked = this.Criterias(DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION, -1).Length > 0;
+            this.cbEnableEmployee.Checked = this.Criterias(DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE, -1).Length > 0;
+            return eErrorCode.SUCCESS_OK;
+        }
+
+        /// <summary>
+        /// Criteria still in the set (deleted rows left out) of one group, for one function or
+        /// employee when refId is not -1.
+        /// </summary>
+        private DataRow[] Criterias(int groupId, int refTable, int refId)
+        {
+            string filter = "fGroupId = " + groupId;
+            if (refId != -1)
+            {
+                filter += " AND fRefTable = " + refTable + " AND fRefId = " + refId;
+            }
+            return this.m_DSPeriodicityCriteria.Tables[0].Select(filter);
+        }
+
+        /// <summary>
+        /// Criteria of every group for one function or employee, or for all of them when refId is -1.
+        /// </summary>
+        private DataRow[] Criterias(int refTable, int refId)
+        {
+            return this.m_DSPeriodicityCriteria.Tables[0].Select("fRefTable = " + refTable + (refId != -1 ? " AND fRefId = " + refId : ""));
+        }
+
+        private DataRow LoadPeriod(int groupId, int refTable, int refId, CheckBox cb, TextBox tbPeriod)
+        {
+            DataRow[] drs = this.Criterias(groupId, refTable, refId);
+            cb.Checked = drs.Length > 0;
+            tbPeriod.Text = (drs.Length > 0) ? drs[0]["fPeriodDays"].ToString() : "";
+            return (drs.Length > 0) ? drs[0] : null;
+        }
+
+        private void LoadExpositions(int groupId, int refTable, int refId, CheckBox cb, ListBox lb)
+        {
+            lb.Items.Clear();
+            foreach (DataRow dr in this.Criterias(groupId, refTable, refId))
+            {
+                ExpositionObject exposition = new ExpositionObject();
+                exposition.ExpositionMin = Convert.ToDouble(dr["fMin1"]);
+                exposition.ExpositionMax = Convert.ToDouble(dr["fmax1"]);
+                exposition.PeriodDays = Convert.ToInt32(dr["fPeriodDays"]);
+                lb.Items.Add(exposition);
+            }
+            cb.Checked = lb.Items.Count > 0;
+        }
+
+        /// <summary>
+        /// Makes the rows of one group (of one function or employee when refId is not -1) hold one
+        /// band each, { fMin1, fmax1, fMin2, fMax2, fPeriodDays }: rows are rewritten in place,
+        /// added or deleted, and a value left as it was does not mark its row changed.
+        /// </summary>
+        private void SetCriterias(int groupId, int refTable, int refId, ArrayList bands)
+        {
+            string[] columns = { "fGroupId", "fRefTable", "fRefId", "fMin1", "fmax1", "fMin2", "fMax2", "fPeriodDays" };
+            DataTable table = this.m_DSPeriodicityCriteria.Tables[0];
+            DataRow[] current = this.Criterias(groupId, refTable, refId);
+            for (int i = 0; i < bands.Count; i++)
+            {
+                object[] band = (object[])bands[i];
+                object[] values = { groupId, (refId != -1) ? (object)refTable : DBNull.Value, (refId != -1) ? (object)refId : DBNull.Value, band[0], band[1], band[2], band[3], band[4] };
+                DataRow dr = (i < current.Length) ? current[i] : table.NewRow();
+                for (int c = 0; c < columns.Length; c++)
+                {
+                    if (dr[columns[c]].ToString() != Convert.ToString(values[c]))
+                        dr[columns[c]] = values[c];
+                }
+                if (i >= current.Length)
+                    table.Rows.Add(dr);
+            }
+            for (int i = bands.Count; i < current.Length; i++)
+            {
+                current[i].Delete();
+            }
+        }
+
+        /// <summary>
+        /// One row holding only a period when the box is checked, none otherwise. A checked box
+        /// with an empty period is refused.
+        /// </summary>
+        private eErrorCode SetPeriod(int groupId, int refTable, int refId, CheckBox cb, TextBox tbPeriod, object min1, object min2)
+        {
+            ArrayList bands = new ArrayList();
+            if (cb.Checked)
+            {
+                if (tbPeriod.Text.Trim() == "")
+                    return eErrorCode.ERR_PERIOD_MISSVALUES;
+                bands.Add(new object[] { min1, DBNull.Value, min2, DBNull.Value, Convert.ToInt32(tbPeriod.Text) });
+            }
+            SetCriterias(groupId, refTable, refId, bands);
+            return eErrorCode.SUCCESS_OK;
+        }
+
+        private void SetExpositions(int groupId, int refTable, int refId, CheckBox cb, ListBox lb)
+        {
+            ArrayList bands = new ArrayList();
+            if (cb.Checked)
+            {
+                foreach (ExpositionObject exposition in lb.Items)
+                {
+                    bands.Add(new object[] { exposition.ExpositionMin, exposition.ExpositionMax, DBNull.Value, DBNull.Value, exposition.PeriodDays });
+                }
+            }
+            SetCriterias(groupId, refTable, refId, bands);
+        }
+
+        private eErrorCode UpdateGeneralCriterias()
+        {
+            eErrorCode eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_HIRING, -1, -1, cbHiring, tbHiringPeriod, DBNull.Value, DBNull.Value);
+            if (!ErrorCode.FAILED(eGeneric))
+                eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_BASELINE, -1, -1, cbBaseline, tbBaselinePeriod, DBNull.Value, DBNull.Value);
+            if (!ErrorCode.FAILED(eGeneric) && this.cbSTS.Checked && (this.tbSTSOSHA.Text.Trim() == "" || this.tbSTSAvg.Text.Trim() == ""))
+                eGeneric = eErrorCode.ERR_PERIOD_MISSVALUES;
+            if (!ErrorCode.FAILED(eGeneric))
+                eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_STSOSHA, -1, -1, cbSTS, tbSTSPeriod,
+                    this.cbSTS.Checked ? (object)Convert.ToDouble(this.tbSTSOSHA.Text) : DBNull.Value, this.cbSTS.Checked ? (object)Convert.ToDouble(this.tbSTSAvg.Text) : DBNull.Value);
+            if (!ErrorCode.FAILED(eGeneric))
+                eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_RETIREMENT, -1, -1, cbDeparture, tbDeparturePeriod, DBNull.Value, DBNull.Value);
+            if (ErrorCode.FAILED(eGeneric))
+                return eGeneric;
+
+            ArrayList bands = new ArrayList();
+            if (this.cbSeniority.Checked)
+            {
+                foreach (SeniorityObject seniority in this.lbSeniority.Items)
+                {
+                    bands.Add(new object[] { seniority.SeniorityMin, seniority.SeniorityMax, seniority.ExpositionMin, seniority.ExpositionMax, seniority.PeriodDays });
+                }
+            }
+            SetCriterias(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_SENIORITY, -1, -1, bands);
+            SetExpositions(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_EXPOSITION, -1, -1, cbExposition, lbExposition);
+            return eErrorCode.SUCCESS_OK;
+        }
+
+        /// <summary>
+        /// Keeps the editors of the function shown last, then drops the rules of every function
+        /// left unchecked (all of them when function rules are turned off).
+        /// </summary>
+        private eErrorCode UpdateFuncBasedCriterias()
+        {
+            eErrorCode eGeneric = SaveFunction(this.m_OldFuncIndex);
+            for (int i = 0; !ErrorCode.FAILED(eGeneric) && i < this.clbFunctions.Items.Count; i++)
+            {
+                if (!this.cbEnableFunction.Checked || !this.clbFunctions.GetItemChecked(i))
+                {
+                    foreach (DataRow dr in this.Criterias(DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION, Convert.ToInt32(((State)this.clbFunctions.Items[i]).ValueMember)))
+                        dr.Delete();
+                }
+            }
+            return eGeneric;
+        }
+
+        private eErrorCode UpdateEmplBasedCriterias()
+        {
+            eErrorCode eGeneric = SaveEmployee(this.m_OldEmplIndex);
+            for (int i = 0; !ErrorCode.FAILED(eGeneric) && i < this.clbEmployees.Items.Count; i++)
+            {
+                if (!this.cbEnableEmployee.Checked || !this.clbEmployees.GetItemChecked(i))
+                {
+                    foreach (DataRow dr in this.Criterias(DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE, Convert.ToInt32(((State)this.clbEmployees.Items[i]).ValueMember)))
+                        dr.Delete();
+                }
+            }
+            return eGeneric;
+        }
+
+        private eErrorCode SaveFunction(int index)
+        {
+            if (index < 0)
+                return eErrorCode.SUCCESS_OK;
+            int id = Convert.ToInt32(((State)this.clbFunctions.Items[index]).ValueMember);
+            int refTable = DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION;
+            eErrorCode eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_HIRING, refTable, id, cbFuncHiring, tbFuncHiringPeriod, DBNull.Value, DBNull.Value);
+            if (!ErrorCode.FAILED(eGeneric))
+                eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_PERIOD, refTable, id, cbFuncPeriod, tbFuncPeriod, DBNull.Value, DBNull.Value);
+            if (!ErrorCode.FAILED(eGeneric))
+                eGeneric = SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_RETIREMENT, refTable, id, cbFuncDeparture, tbFuncDeparturePeriod, DBNull.Value, DBNull.Value);
+            if (!ErrorCode.FAILED(eGeneric))
+                SetExpositions(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_EXPOSITION, refTable, id, cbFuncExposition, lbFuncExposition);
+            return eGeneric;
+        }
+
+        private eErrorCode SaveEmployee(int index)
+        {
+            if (index < 0)
+                return eErrorCode.SUCCESS_OK;
+            return SetPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_EMPL_PERIOD, DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE,
+                Convert.ToInt32(((State)this.clbEmployees.Items[index]).ValueMember), cbEmplPeriod, tbEmplPeriod, DBNull.Value, DBNull.Value);
+        }
+
+        /// <summary>
+        /// Stores the editors into the function left, then shows the rules of the one selected.
+        /// </summary>
+        private void clbFunctions_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            eErrorCode eGeneric = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                if (this.clbFunctions.SelectedIndex != this.m_OldFuncIndex)
+                {
+                    eGeneric = SaveFunction(this.m_OldFuncIndex);
+                    if (!ErrorCode.FAILED(eGeneric))
+                    {
+                        this.m_OldFuncIndex = -1;
+                        int refTable = DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION;
+                        int id = Convert.ToInt32(((State)this.clbFunctions.SelectedItem).ValueMember);
+                        LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_HIRING, refTable, id, cbFuncHiring, tbFuncHiringPeriod);
+                        LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_PERIOD, refTable, id, cbFuncPeriod, tbFuncPeriod);
+                        LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_RETIREMENT, refTable, id, cbFuncDeparture, tbFuncDeparturePeriod);
+                        LoadExpositions(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_EXPOSITION, refTable, id, cbFuncExposition, lbFuncExposition);
+                        this.m_OldFuncIndex = this.clbFunctions.SelectedIndex;
+                    }
+                    else
+                    {
+                        this.clbFunctions.SelectedIndex = this.m_OldFuncIndex;
+                    }
+                }
+                if (!ErrorCode.FAILED(eGeneric))
+                    eGeneric = eErrorCode.SUCCESS_OK;
+            }
+            catch (Exception exception)
+            {
+                eGeneric = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exception, eGeneric, new object[0]);
+            }
+            ErrorCode.GetInstance().ShowErrorMessage(this, eGeneric);
+        }
+
+        private void clbEmployees_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            eErrorCode eGeneric = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                if (this.clbEmployees.SelectedIndex != this.m_OldEmplIndex)
+                {
+                    eGeneric = SaveEmployee(this.m_OldEmplIndex);
+                    if (!ErrorCode.FAILED(eGeneric))
+                    {
+                        this.m_OldEmplIndex = -1;
+                        LoadPeriod(DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_EMPL_PERIOD, DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE,
+                            Convert.ToInt32(((State)this.clbEmployees.SelectedItem).ValueMember), cbEmplPeriod, tbEmplPeriod);
+                        this.m_OldEmplIndex = this.clbEmployees.SelectedIndex;
+                    }
+                    else
+                    {
+                        this.clbEmployees.SelectedIndex = this.m_OldEmplIndex;
+                    }
+                }
+                if (!ErrorCode.FAILED(eGeneric))
+                    eGeneric = eErrorCode.SUCCESS_OK;
+            }
+            catch (Exception exception)
+            {
+                eGeneric = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exception, eGeneric, new object[0]);
+            }
+            ErrorCode.GetInstance().ShowErrorMessage(this, eGeneric);
+        }
+
+        /// <summary>
+        /// Criteria staged but not saved are dropped, so the shared set keeps what the server holds.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            if (base.DialogResult != DialogResult.OK && this.m_DSPeriodicityCriteria != null)
+            {
+                this.m_DSPeriodicityCriteria.RejectChanges();
+            }
+            base.OnClosed(e);
         }
 
         private void buOK_Click(object sender, EventArgs e)

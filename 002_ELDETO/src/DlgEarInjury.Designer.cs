@@ -318,7 +318,7 @@ namespace ELDETO
 		public override eErrorCode EnableControl(bool enabled)
 		{
 			eErrorCode enErrCode = eErrorCode.ERR_UNDEFINED;
-			enErrCode = base.EnableControl(enabled, eControlTypes.BUTTON);
+			enErrCode = base.EnableControl(enabled, Wnd.eControlTypes.BUTTON);
 			enErrCode = eErrorCode.SUCCESS_OK;
 			return enErrCode;
 		}

@@ -27,12 +27,12 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		// This is a fresh list on every call, so ids from an earlier run never carry over. After
 		// an early return it holds only the ids gathered before the failing step.
 		m_DiseaseId = new ArrayList();
-		// Every pressure status other than OPTIMAL adds the same single code.
-		if(PressureDlg.Pressure != ePressure.OPTIMAL) //Not Optimal
+		// Every pressure status chosen (anything but -1, no choice, the optimal state) adds the same single code.
+		if(Convert.ToInt32(PressureDlg.Pressure) != -1) //Not Optimal
 		{
 			// Only the first matching row is used. If the shared table holds the code more than
 			// once, the others are ignored.
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '381.8'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '381.8'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -48,7 +48,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 					// Category and sex go through ToString and then Convert.ToInt32. A DBNull or
 					// non-numeric value in the reference row throws FormatException here instead
 					// of returning an error code.
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 // The whole shared dataset is sent, and this runs whether or not a row was just
                 // copied. Because it is passed by ref, m_staticInstance may be a different object
@@ -63,7 +63,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				// The id is read only after the update and from the static instance as it now
 				// stands. The row added above is not reused, since it may not belong to the
 				// instance handed back.
-				rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '381.8'");
+				rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '381.8'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -73,7 +73,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		// Vertigo and disequilibrium share one code, so checking both still adds a single id.
 		if (cbVertigo.Checked || cbDisequilibrium.Checked) 
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '386.8'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '386.8'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -85,14 +85,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '386.8'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '386.8'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '386.8'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -101,7 +101,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		} 
 		if (ckbMeningitis.Checked) //Meningitis
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '322.'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '322.'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -111,14 +111,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '322.'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '322.'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '322.'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -127,7 +127,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if (ckbHBloodPress.Checked)  //High Blood Pressure
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '401.9'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '401.9'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -137,14 +137,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '401.9'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '401.9'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '401.9'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -153,7 +153,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if (ckbKidneyDisease.Checked) //Kidney Desease
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '593.9'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '593.9'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -163,14 +163,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '593.9'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '593.9'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '593.9'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -181,7 +181,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		{
 			// The filter compares the whole string, so the leading space is part of the value. A
 			// code stored as '17.' would not match.
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 17.'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 17.'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -191,14 +191,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = ' 17.'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 17.'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 17.'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -207,7 +207,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if (ckbAllergies.Checked)  // Allergies
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '995.3'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '995.3'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -217,14 +217,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '995.3'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '995.3'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '995.3'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -233,7 +233,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if (ckbDiabetes.Checked)   // Diabetis
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '250.'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '250.'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -243,14 +243,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '250.'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '250.'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '250.'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -260,7 +260,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		if (ckbMeasles.Checked) //Measles
 		{
 			// The leading space is part of the compared value, as in the tuberculosis block.
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 55.'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 55.'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -270,14 +270,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = ' 55.'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 55.'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 55.'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -287,7 +287,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		if (ckbScarletFever.Checked) // ScarletFever
 		{
 			// The leading space is part of the compared value, as in the tuberculosis block.
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 34.1'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 34.1'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -297,14 +297,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = ' 34.1'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 34.1'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 34.1'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -314,7 +314,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		if (cbArthritis.Checked) //Arthritis
 		{
 			// The leading space is part of the compared value, as in the tuberculosis block.
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 13.4'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 13.4'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -324,14 +324,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = ' 13.4'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 13.4'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 13.4'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -341,7 +341,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		if (cbDepression.Checked) //Depression
 		{
 			// The leading space is part of the compared value, as in the tuberculosis block.
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 79.0'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 79.0'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -351,14 +351,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = ' 79.0'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = ' 79.0'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = ' 79.0'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -367,7 +367,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if (cbHeartDisease.Checked) //Heart desease
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '428.'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '428.'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -377,14 +377,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '428.'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '428.'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '428.'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -393,7 +393,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if (cbHighCholesterol.Checked) // High Cholesterol
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '272.0'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '272.0'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -403,14 +403,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '272.0'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '272.0'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '272.0'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -419,7 +419,7 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		if(cbSmoker.Checked) //Smoking
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '506.4'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '506.4'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -429,14 +429,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '506.4'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '506.4'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '506.4'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -446,9 +446,9 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		// Either ear is enough, and two different findings map to this one code. For example,
 		// acute otitis media in the right ear plus chronic serous otitis media in the left still
 		// adds one id, not two or four.
-		if (OtoscopicExamDlg.REOtoscopicExam == eRotocopic.Acute_otitis_media || OtoscopicExamDlg.LEOtoscopicExam == eRotocopic.Acute_otitis_media || OtoscopicExamDlg.REOtoscopicExam == eRotocopic.Chronic_Serous_Otitis_Media || OtoscopicExamDlg.LEOtoscopicExam == eRotocopic.Chronic_Serous_Otitis_Media) 
+		if (Convert.ToInt32(OtoscopicExamDlg.REOtoscopicExam) == (int)eRotocopic.Acute_otitis_media || Convert.ToInt32(OtoscopicExamDlg.LEOtoscopicExam) == (int)eRotocopic.Acute_otitis_media || Convert.ToInt32(OtoscopicExamDlg.REOtoscopicExam) == (int)eRotocopic.Chronic_Serous_Otitis_Media || Convert.ToInt32(OtoscopicExamDlg.LEOtoscopicExam) == (int)eRotocopic.Chronic_Serous_Otitis_Media) 
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '380.4'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '380.4'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -458,14 +458,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '380.4'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '380.4'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '380.4'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -474,9 +474,9 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 		}
 		// This is checked separately from the block above. A patient with findings from both
 		// groups gets both codes.
-		if (OtoscopicExamDlg.REOtoscopicExam == eRotocopic.Acute_serious_otitis_media || OtoscopicExamDlg.LEOtoscopicExam == eRotocopic.Acute_serious_otitis_media  ) 
+		if (Convert.ToInt32(OtoscopicExamDlg.REOtoscopicExam) == (int)eRotocopic.Acute_serious_otitis_media || Convert.ToInt32(OtoscopicExamDlg.LEOtoscopicExam) == (int)eRotocopic.Acute_serious_otitis_media  ) 
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '380.2'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '380.2'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -486,14 +486,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '380.2'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '380.2'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '380.2'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -501,9 +501,9 @@ public partial class DlgExtensive : Dlg, IEnableControl{
             }
 		}
 		// One ear with this finding is enough. Both ears with it still add the id once.
-		if (OtoscopicExamDlg.REOtoscopicExam == eRotocopic.Tympanosclerotic || OtoscopicExamDlg.LEOtoscopicExam == eRotocopic.Tympanosclerotic ) 
+		if (Convert.ToInt32(OtoscopicExamDlg.REOtoscopicExam) == (int)eRotocopic.Tympanosclerotic || Convert.ToInt32(OtoscopicExamDlg.LEOtoscopicExam) == (int)eRotocopic.Tympanosclerotic ) 
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '696.1'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '696.1'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -513,14 +513,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '696.1'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '696.1'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '696.1'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -528,9 +528,9 @@ public partial class DlgExtensive : Dlg, IEnableControl{
             }
 		}
 		// One ear with this finding is enough. Both ears with it still add the id once.
-		if (OtoscopicExamDlg.REOtoscopicExam == eRotocopic.Externai_otitis || OtoscopicExamDlg.LEOtoscopicExam == eRotocopic.Externai_otitis ) 
+		if (Convert.ToInt32(OtoscopicExamDlg.REOtoscopicExam) == (int)eRotocopic.Externai_otitis || Convert.ToInt32(OtoscopicExamDlg.LEOtoscopicExam) == (int)eRotocopic.Externai_otitis ) 
 		{
-			rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '692.'");
+			rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '692.'");
 			if (rows.Length>0)
 			{
 				m_DiseaseId.Add(rows[0]["fDiseaseId"]);
@@ -540,14 +540,14 @@ public partial class DlgExtensive : Dlg, IEnableControl{
 				rows = m_dataSetDiseaseFile.Disease.Select("fICDCode = '692.'");
 				if (rows.Length>0)
 				{
-					DataSetDisease.m_staticInstance.Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
+					((DataSetDisease)DataSetDisease.m_staticInstance).Disease.AddDiseaseRow(Convert.ToInt32(rows[0]["fDiseaseCategoryId"].ToString()), rows[0]["fPrefix"].ToString(), rows[0]["fICDCode"].ToString(), Convert.ToInt32(rows[0]["fSex"].ToString()), rows[0]["fDescription"].ToString());
 				}
                 ecErCo = m_coreRemoteLib.UpdateDataSet( ref DataSetDisease.m_staticInstance);
                 if (ErrorCode.FAILED(ecErCo)) 
                 {
                     return ecErCo;
                 }
-                rows = DataSetDisease.m_staticInstance.Disease.Select("fICDCode = '692.'");
+                rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '692.'");
 				if (rows.Length>0)
 				{
 					m_DiseaseId.Add(rows[0]["fDiseaseId"]);

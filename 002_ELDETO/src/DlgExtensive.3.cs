@@ -358,7 +358,7 @@ namespace ELDETO
 						if( !ErrorCode.FAILED(err) )
 						{
 							// 1. Early Otologic History
-							rblOtologicInjury   = new ZentalixRadioButtonList();
+							rblOtologicInjury   = new CybRadioButtonList();
 							var rbOtologicInjuryArr = new RadioButton[] { rbInjuryNo, rbInjuryRE, rbInjuryLE, rbInjuryBil, rbInjuryNA };
 							rblOtologicInjury.Init(rbOtologicInjuryArr, STATE_EXTENSIVE, this);
 							// Each list is bound to its own clone of the shared array, so the
@@ -372,7 +372,7 @@ namespace ELDETO
 							// touched reads as no problem rather than as not answered.
 							rbInjuryNo.Checked = true;
 
-							rblOtologicAches   = new ZentalixRadioButtonList();
+							rblOtologicAches   = new CybRadioButtonList();
 							var rbOtologicAchesArr = new RadioButton[] { rbAchesNo, rbAchesRE, rbAchesLE, rbAchesBil, rbAchesNA };
 							rblOtologicAches.Init(rbOtologicAchesArr, STATE_EXTENSIVE, this);
 							rblOtologicAches.DataSource = STATE_EXTENSIVE.Clone();
@@ -380,7 +380,7 @@ namespace ELDETO
 							rblOtologicAches.ValueMember = State.VALUE_MEMBER;
 							rbAchesNo.Checked = true;
 
-							rblOtologicInfection   = new ZentalixRadioButtonList();
+							rblOtologicInfection   = new CybRadioButtonList();
 							var rbOtologicInfectionArr = new RadioButton[] { rbInfectionNo, rbInfectionRE, rbInfectionLE, rbInfectionBil, rbInfectionNA };
 							rblOtologicInfection.Init(rbOtologicInfectionArr, STATE_EXTENSIVE, this);
 							rblOtologicInfection.DataSource = STATE_EXTENSIVE.Clone();
@@ -388,7 +388,7 @@ namespace ELDETO
 							rblOtologicInfection.ValueMember = State.VALUE_MEMBER;
 							rbInfectionNo.Checked = true;
 
-							rblOtologicRunning   = new ZentalixRadioButtonList();
+							rblOtologicRunning   = new CybRadioButtonList();
 							var rbOtologicRunningArr = new RadioButton[] { rbRunningNo, rbRunningRE, rbRunningLE, rbRunningBil, rbRunningNA };
 							rblOtologicRunning.Init(rbOtologicRunningArr, STATE_EXTENSIVE, this);
 							rblOtologicRunning.DataSource = STATE_EXTENSIVE.Clone();
@@ -396,7 +396,7 @@ namespace ELDETO
 							rblOtologicRunning.ValueMember = State.VALUE_MEMBER;
 							rbRunningNo.Checked = true;
 
-							rblOtologicPressure   = new ZentalixRadioButtonList();
+							rblOtologicPressure   = new CybRadioButtonList();
 							var rbOtologicPressureArr = new RadioButton[] { rbPressureNo, rbPressureRE, rbPressureLE, rbPressureBil, rbPressureNA };
 							rblOtologicPressure.Init(rbOtologicPressureArr, STATE_EXTENSIVE, this);
 							rblOtologicPressure.DataSource = STATE_EXTENSIVE.Clone();
@@ -404,7 +404,7 @@ namespace ELDETO
 							rblOtologicPressure.ValueMember = State.VALUE_MEMBER;
 							rbPressureNo.Checked = true;
 
-							rblOtologicRinging   = new ZentalixRadioButtonList();
+							rblOtologicRinging   = new CybRadioButtonList();
 							var rbOtologicRingingArr = new RadioButton[] { rbRingingNo, rbRingingRE, rbRingingLE, rbRingingBil, rbRingingNA };
 							rblOtologicRinging.Init(rbOtologicRingingArr, STATE_EXTENSIVE, this);
 							rblOtologicRinging.DataSource = STATE_EXTENSIVE.Clone();
@@ -412,7 +412,7 @@ namespace ELDETO
 							rblOtologicRinging.ValueMember = State.VALUE_MEMBER;
 							rbRingingNo.Checked = true;
 
-							rblOtologicSurgery   = new ZentalixRadioButtonList();
+							rblOtologicSurgery   = new CybRadioButtonList();
 							var rbOtologicSurgeryArr = new RadioButton[] { rbSurgeryNo, rbSurgeryRE, rbSurgeryLE, rbSurgeryBil, rbSurgeryNA };
 							rblOtologicSurgery.Init(rbOtologicSurgeryArr, STATE_EXTENSIVE, this);
 							rblOtologicSurgery.DataSource = STATE_EXTENSIVE.Clone();

@@ -299,7 +299,7 @@ namespace ELDETO
 			this.m_Enabled = enabled;
 			// The base call is limited to checkbox controls; its result is overwritten below, so
 			// this method always returns SUCCESS_OK.
-			errRet = base.EnableControl(enabled, Wnd.eControlTypes.CT_CHECKBOX);
+			errRet = base.EnableControl(enabled, Wnd.eControlTypes.CHECKEDBOX);
 			// Every sub-dialog field must be assigned before this runs, or a null field throws
 			// here and leaves the remaining sub-dialogs unchanged.
 			this.EarInjuryDlg.EnableControl(enabled);

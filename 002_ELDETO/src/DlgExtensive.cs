@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 namespace ELDETO
 {
@@ -187,12 +188,12 @@ namespace ELDETO
 							Convert.ToInt32(rblOtologicRinging.SelectedValue), //fOtolRinging
 							Convert.ToInt32(rblOtologicSurgery.SelectedValue), //fOtolSurgery
 							false, //fOtolDizziness
-							EarInjuryDlg.HeadTrauma, //fOtolInjuryTrauma
-							EarInjuryDlg.Welding, //fOtolInjuryWelding
-							EarInjuryDlg.Blast, //fOtolInjuryBlast
-							EarInjuryDlg.ForeignBody, //fOtolInjuryForeignBody
-							EarInjuryDlg.Insect, //fOtolInjuryInsect
-							EarInjuryDlg.OtherInjury, //fOtolInjuryOther
+							Convert.ToBoolean(EarInjuryDlg.HeadTrauma), //fOtolInjuryTrauma
+							Convert.ToBoolean(EarInjuryDlg.Welding), //fOtolInjuryWelding
+							Convert.ToBoolean(EarInjuryDlg.Blast), //fOtolInjuryBlast
+							Convert.ToBoolean(EarInjuryDlg.ForeignBody), //fOtolInjuryForeignBody
+							Convert.ToBoolean(EarInjuryDlg.Insect), //fOtolInjuryInsect
+							Convert.ToBoolean(EarInjuryDlg.OtherInjury), //fOtolInjuryOther
 							Convert.ToInt32(PressureDlg.Pressure), //fOtolPresPressure
 							cbVertigo.Checked, //fOtolPresVertigo
 							cbDisequilibrium.Checked, //fOtolPresDisequilibium
@@ -204,31 +205,31 @@ namespace ELDETO
 							Convert.ToInt32(OtologicHistoryDlg.PathoEarDrum), //fOtolPatEarDrum
 							Convert.ToInt32(OtologicHistoryDlg.PathoMastoiditis), //fOtolPatMastoiditis
 							Convert.ToInt32(OtologicHistoryDlg.PathoOtosclerosis), //fOtolPatOtosclerosis
-							OtologicHistoryDlg.PathoOther, //fOtolPatOther
+							Convert.ToBoolean(OtologicHistoryDlg.PathoOther), //fOtolPatOther
 							OtologicHistoryDlg.PathoOtherAddInfo.ToString(), //fOtolPatAddInfo
-							OtologicHistoryDlg.RelativeNone, //fOtolRelNone
-							OtologicHistoryDlg.RelativeNA, //fOtolRelNA
-							OtologicHistoryDlg.RelativeMother, //fOtolRelMother
-							OtologicHistoryDlg.RelativeFather, //fOtolRelFather
-							OtologicHistoryDlg.RelativeSister, //fOtolRelSister
-							OtologicHistoryDlg.RelativeBrother, //fOtolRelBrother
+							Convert.ToBoolean(OtologicHistoryDlg.RelativeNone), //fOtolRelNone
+							Convert.ToBoolean(OtologicHistoryDlg.RelativeNA), //fOtolRelNA
+							Convert.ToBoolean(OtologicHistoryDlg.RelativeMother), //fOtolRelMother
+							Convert.ToBoolean(OtologicHistoryDlg.RelativeFather), //fOtolRelFather
+							Convert.ToBoolean(OtologicHistoryDlg.RelativeSister), //fOtolRelSister
+							Convert.ToBoolean(OtologicHistoryDlg.RelativeBrother), //fOtolRelBrother
 							Convert.ToInt32(OtologicHistoryDlg.SurgeryMyringotomy), //fOtolSurMyringo
 							Convert.ToInt32(OtologicHistoryDlg.SurgeryStapedectom), //fOtolSurStaped
 							Convert.ToInt32(OtologicHistoryDlg.SurgeryInnerConservative), //fOtolSurConserv
 							Convert.ToInt32(OtologicHistoryDlg.SurgeryInnerDestructive), //fOtolSurDestruc
 							Convert.ToInt32(OtologicHistoryDlg.SurgeryMastoidectomy), //fOtolSurMastoid
-							OtologicHistoryDlg.SurgeryOther, //fOtolSurOther
+							Convert.ToBoolean(OtologicHistoryDlg.SurgeryOther), //fOtolSurOther
 							Convert.ToInt32(OtologicHistoryDlg.SurgeryReconstruction), //fOtolSurReconst
 							OtologicHistoryDlg.SurgeryOtherAddInfo.ToString(), //fOtolSurAddInfo
-							OtologicHistoryDlg.SurgeryDateRE, //fOtolSurDateRE
-							OtologicHistoryDlg.SurgeryDateLE, //fOtolSurDateLE
+							Convert.ToDateTime(OtologicHistoryDlg.SurgeryDateRE), //fOtolSurDateRE
+							Convert.ToDateTime(OtologicHistoryDlg.SurgeryDateLE), //fOtolSurDateLE
 							MedicalDiseaseBitMap, //fMedHistorty
 							MedicalAddInfoDlg.AddInfo, //fMedAddInfo
 							Convert.ToInt32(MedicalHistoryDlg.SkullButtonValue), //fMedInjurySkull
-							MedicalHistoryDlg.SkullHospitalization, //fMedInjurySkullHospital
+							Convert.ToBoolean(MedicalHistoryDlg.SkullHospitalization), //fMedInjurySkullHospital
 							MedicalHistoryDlg.SkullAddInfo.ToString(), //fMedInjurySkullAddInfo
 							Convert.ToInt32(MedicalHistoryDlg.ConcussionButtonValue), //fMedInjuryConcus
-							MedicalHistoryDlg.ConcussionHopitalization, //fMedInjuryConcusHiospital
+							Convert.ToBoolean(MedicalHistoryDlg.ConcussionHopitalization), //fMedInjuryConcusHiospital
 							MedicalHistoryDlg.ConcussionAddInfo.ToString(), //fMedInjuryConcusAddInfo
 							NoisyBitMap, //fNoisyActivities
 							NoisyAddinfoDlg.AddInfo, //fNoisyAddInfo
@@ -242,15 +243,15 @@ namespace ELDETO
 							Convert.ToInt32(OtoscopicExamDlg.LEOtoscopicExam), //fOtherOtoLE
 							OtherAddInfoDlg.AddInfo, //fOtherAddInfo
 							Convert.ToInt32(FirearmsDlg.TriggerHand), //fOtherFireTrigger
-							FirearmsDlg.StartDate, //fOtherFireStart
+							Convert.ToDateTime(FirearmsDlg.StartDate), //fOtherFireStart
 							FirearmsDlg.Yearly.ToString(), //fOtherFireYearly
 							FirearmsDlg.Rounds.ToString(), //fOtherFireRounds
 							Convert.ToInt32(FirearmsDlg.HPDFrequency), //fOtherFireHPD
 							Convert.ToInt32(HearingAidDlg.EarSelect), //fOtherHAidSelect
-							HearingAidDlg.DateRE, //fOtherHAidDateRE
-							HearingAidDlg.DateLE, //fOtherHAidDateLE
-							MilitaryServiceDlg.StartDate, //fOtherMilitStart
-							MilitaryServiceDlg.EndDate, //fOtherMilitEnd
+							Convert.ToDateTime(HearingAidDlg.DateRE), //fOtherHAidDateRE
+							Convert.ToDateTime(HearingAidDlg.DateLE), //fOtherHAidDateLE
+							Convert.ToDateTime(MilitaryServiceDlg.StartDate), //fOtherMilitStart
+							Convert.ToDateTime(MilitaryServiceDlg.EndDate), //fOtherMilitEnd
 							Convert.ToInt32(MilitaryServiceDlg.Branch), //fOtherMilitBranch
 							Convert.ToInt32(MilitaryServiceDlg.Exposure), //fOtherMilitExp
 							m_audiogramType); //fAudiogramType 
@@ -591,6 +592,147 @@ namespace ELDETO
 				buNoisyActAdditionalInfo.Enabled = false;
 			}
 		}
+		/// <summary>
+		/// Shows the row's answers in the controls and detail dialogs; the boxes come back from
+		/// the two bit maps through SetCheckBoxes. Without a row the controls keep their state.
+		/// </summary>
+		private void OnQuestExtensiveRowChanged(EventArgs e)
+		{
+			if (m_QuestRow == null)
+				return;
+			rblOtologicInjury.SelectedValue = m_QuestRow["fOtolInjury"];
+			rblOtologicAches.SelectedValue = m_QuestRow["fOtolAches"];
+			rblOtologicInfection.SelectedValue = m_QuestRow["fOtolInfection"];
+			rblOtologicRunning.SelectedValue = m_QuestRow["fOtolRunning"];
+			rblOtologicPressure.SelectedValue = m_QuestRow["fOtolPressure"];
+			rblOtologicRinging.SelectedValue = m_QuestRow["fOtolRinging"];
+			rblOtologicSurgery.SelectedValue = m_QuestRow["fOtolSurgery"];
+			EarInjuryDlg.HeadTrauma = m_QuestRow["fOtolInjuryTrauma"];
+			EarInjuryDlg.Welding = m_QuestRow["fOtolInjuryWelding"];
+			EarInjuryDlg.Blast = m_QuestRow["fOtolInjuryBlast"];
+			EarInjuryDlg.ForeignBody = m_QuestRow["fOtolInjuryForeignBody"];
+			EarInjuryDlg.Insect = m_QuestRow["fOtolInjuryInsect"];
+			EarInjuryDlg.OtherInjury = m_QuestRow["fOtolInjuryOther"];
+			PressureDlg.Pressure = m_QuestRow["fOtolPresPressure"];
+			cbVertigo.Checked = m_QuestRow["fOtolPresVertigo"] is bool && (bool)m_QuestRow["fOtolPresVertigo"];
+			cbDisequilibrium.Checked = m_QuestRow["fOtolPresDisequilibium"] is bool && (bool)m_QuestRow["fOtolPresDisequilibium"];
+			RingingDlg.Ringing = m_QuestRow["fOtolRingRinging"];
+			OtologicHistoryDlg.PathoMumps = m_QuestRow["fOtolPatMumps"];
+			OtologicHistoryDlg.PathoOtitis = m_QuestRow["fOtolPatOtitis"];
+			OtologicHistoryDlg.PathoMeniere = m_QuestRow["fOtolPatMeniere"];
+			OtologicHistoryDlg.PathoLabyrinthitis = m_QuestRow["fOtolPatLabyrint"];
+			OtologicHistoryDlg.PathoEarDrum = m_QuestRow["fOtolPatEarDrum"];
+			OtologicHistoryDlg.PathoMastoiditis = m_QuestRow["fOtolPatMastoiditis"];
+			OtologicHistoryDlg.PathoOtosclerosis = m_QuestRow["fOtolPatOtoscler"];
+			OtologicHistoryDlg.PathoOther = m_QuestRow["fOtolPatOther"];
+			OtologicHistoryDlg.PathoOtherAddInfo = m_QuestRow["fOtolPatAddInfo"];
+			OtologicHistoryDlg.RelativeNone = m_QuestRow["fOtolRelNone"];
+			OtologicHistoryDlg.RelativeNA = m_QuestRow["fOtolRelNA"];
+			OtologicHistoryDlg.RelativeMother = m_QuestRow["fOtolRelMother"];
+			OtologicHistoryDlg.RelativeFather = m_QuestRow["fOtolRelFather"];
+			OtologicHistoryDlg.RelativeSister = m_QuestRow["fOtolRelSister"];
+			OtologicHistoryDlg.RelativeBrother = m_QuestRow["fOtolRelBrothe"];
+			OtologicHistoryDlg.SurgeryMyringotomy = m_QuestRow["fOtolSurMyringo"];
+			OtologicHistoryDlg.SurgeryStapedectom = m_QuestRow["fOtolSurStaped"];
+			OtologicHistoryDlg.SurgeryInnerConservative = m_QuestRow["fOtolSurConserv"];
+			OtologicHistoryDlg.SurgeryInnerDestructive = m_QuestRow["fOtolSurDestruc"];
+			OtologicHistoryDlg.SurgeryMastoidectomy = m_QuestRow["fOtolSurMastoidec"];
+			OtologicHistoryDlg.SurgeryReconstruction = m_QuestRow["fOtolSurReconst"];
+			OtologicHistoryDlg.SurgeryOther = m_QuestRow["fOtolSurOther"];
+			OtologicHistoryDlg.SurgeryOtherAddInfo = m_QuestRow["fOtolSurAddInfo"];
+			OtologicHistoryDlg.SurgeryDateRE = m_QuestRow["fOtolSurDateRE"];
+			OtologicHistoryDlg.SurgeryDateLE = m_QuestRow["fOtolSurDateLE"];
+			MedicalDiseaseBitMap = m_QuestRow["fMedHistorty"] == DBNull.Value ? 0 : Convert.ToInt32(m_QuestRow["fMedHistorty"]);
+			MedicalAddInfoDlg.AddInfo = m_QuestRow["fMedAddInfo"].ToString();
+			MedicalHistoryDlg.SkullButtonValue = m_QuestRow["fMedInjurySkull"];
+			MedicalHistoryDlg.SkullHospitalization = m_QuestRow["fMedInjurySkullHospital"];
+			MedicalHistoryDlg.SkullAddInfo = m_QuestRow["fMedInjurySkullAddInfo"];
+			MedicalHistoryDlg.ConcussionButtonValue = m_QuestRow["fMedInjuryConcus"];
+			MedicalHistoryDlg.ConcussionHopitalization = m_QuestRow["fMedInjuryConcusHiospital"];
+			MedicalHistoryDlg.ConcussionAddInfo = m_QuestRow["fMedInjuryConcusAddInfo"];
+			NoisyBitMap = m_QuestRow["fNoisyActivities"] == DBNull.Value ? 0 : Convert.ToInt32(m_QuestRow["fNoisyActivities"]);
+			NoisyAddinfoDlg.AddInfo = m_QuestRow["fNoisyAddInfo"].ToString();
+			ckbMedication.Checked = m_QuestRow["fOtherMeds"] is bool && (bool)m_QuestRow["fOtherMeds"];
+			ckbFirearms.Checked = m_QuestRow["fOtherFirearms"] is bool && (bool)m_QuestRow["fOtherFirearms"];
+			ckbHearingAid.Checked = m_QuestRow["fOtherHAid"] is bool && (bool)m_QuestRow["fOtherHAid"];
+			ckbMilitaryService.Checked = m_QuestRow["fOtherMilitary"] is bool && (bool)m_QuestRow["fOtherMilitary"];
+			ckbOtoscopicExam.Checked = m_QuestRow["fOtherOtoscopic"] is bool && (bool)m_QuestRow["fOtherOtoscopic"];
+			ckbOtherOther.Checked = m_QuestRow["fOtherOther"] is bool && (bool)m_QuestRow["fOtherOther"];
+			OtoscopicExamDlg.REOtoscopicExam = m_QuestRow["fOtherOtoRE"];
+			OtoscopicExamDlg.LEOtoscopicExam = m_QuestRow["fOtherOtoLE"];
+			OtherAddInfoDlg.AddInfo = m_QuestRow["fOtherAddInfo"].ToString();
+			FirearmsDlg.TriggerHand = m_QuestRow["fOtherFireTrigger"];
+			FirearmsDlg.StartDate = m_QuestRow["fOtherFireStart"];
+			FirearmsDlg.Yearly = m_QuestRow["fOtherFireYearly"];
+			FirearmsDlg.Rounds = m_QuestRow["fOtherFireRounds"];
+			FirearmsDlg.HPDFrequency = m_QuestRow["fOtherFireHPD"];
+			HearingAidDlg.EarSelect = m_QuestRow["fOtherHAidSelect"];
+			HearingAidDlg.DateRE = m_QuestRow["fOtherHAidDateRE"];
+			HearingAidDlg.DateLE = m_QuestRow["fOtherHAidDateLE"];
+			MilitaryServiceDlg.StartDate = m_QuestRow["fOtherMilitStart"];
+			MilitaryServiceDlg.EndDate = m_QuestRow["fOtherMilitEnd"];
+			MilitaryServiceDlg.Branch = m_QuestRow["fOtherMilitBranch"];
+			MilitaryServiceDlg.Exposure = m_QuestRow["fOtherMilitExp"];
+			SetCheckBoxes();
+		}
+
+		private void OnMedsDiseaseIdChanged(EventArgs e)
+		{
+			MedicationDlg.DiseaseList = m_MedsDiseaseId;
+		}
+
+		/// <summary>
+		/// Ticks the disease boxes whose ICD code belongs to one of the listed disease ids.
+		/// </summary>
+		private void OnDiseaseIdChanged(EventArgs e)
+		{
+			if (m_DiseaseId == null)
+				return;
+			CheckBox[] boxes = { ckbMeningitis, ckbHBloodPress, ckbKidneyDisease, ckbTuberculosis, ckbAllergies, ckbDiabetes, ckbMeasles, ckbScarletFever, cbArthritis, cbDepression, cbHeartDisease, cbHighCholesterol, cbSmoker };
+			string[] codes = { MENINGITIS_CODE, HIGHBLOOD_CODE, KIDNEY_CODE, TUBERCULOSIS_CODE, ALLERGIES_CODE, DIABETES_CODE, MEASLES_CODE, SCARLET_CODE, ARTHRITIS_CODE, DEPRESSION_CODE, HEARTDISEASE_CODE, CHOLESTEROL_CODE, SMOKER_CODE };
+			for (int i = 0; i < boxes.Length; i++)
+			{
+				DataRow[] rows = ((DataSetDisease)DataSetDisease.m_staticInstance).Disease.Select("fICDCode = '" + codes[i] + "'");
+				boxes[i].Checked = rows.Length > 0 && m_DiseaseId.Contains(rows[0]["fDiseaseId"]);
+			}
+		}
+
+		/// <summary>
+		/// The detail dialogs below keep their answers between openings, like the ones above.
+		/// </summary>
+		private void ShowDetails(Form details)
+		{
+			eErrorCode errCode = eErrorCode.ERR_UNDEFINED;
+			try
+			{
+				details.ShowDialog();
+				errCode = eErrorCode.SUCCESS_OK;
+			}
+			catch (System.Exception ex)
+			{
+				errCode = eErrorCode.ERR_EXCEPTION;
+				ErrorCode.GetInstance().AddException(ex, errCode);
+			}
+			ErrorCode.GetInstance().ShowErrorMessage(this, errCode);
+		}
+
+		private void buFirearms_Click(object sender, EventArgs e) { ShowDetails(FirearmsDlg); }
+		private void buHearingAid_Click(object sender, EventArgs e) { ShowDetails(HearingAidDlg); }
+		private void buMedication_Click(object sender, EventArgs e) { ShowDetails(MedicationDlg); }
+		private void buMilitaryservice_Click(object sender, EventArgs e) { ShowDetails(MilitaryServiceDlg); }
+		private void buOtoscopicExam_Click(object sender, EventArgs e) { ShowDetails(OtoscopicExamDlg); }
+		private void buNoisyActAdditionalInfo_Click(object sender, EventArgs e) { ShowDetails(NoisyAddinfoDlg); }
+		private void buOtherAdditionalInfo_Click(object sender, EventArgs e) { ShowDetails(OtherAddInfoDlg); }
+
+		/// <summary>
+		/// Each "other" item's details can be opened only while its box is checked.
+		/// </summary>
+		private void ckbFirearms_CheckedChanged(object sender, EventArgs e) { buFirearms.Enabled = ckbFirearms.Checked; }
+		private void ckbHearingAid_CheckedChanged(object sender, EventArgs e) { buHearingAid.Enabled = ckbHearingAid.Checked; }
+		private void ckbMedication_CheckedChanged(object sender, EventArgs e) { buMedication.Enabled = ckbMedication.Checked; }
+		private void ckbMilitaryService_CheckedChanged(object sender, EventArgs e) { buMilitaryservice.Enabled = ckbMilitaryService.Checked; }
+		private void ckbOtoscopicExam_CheckedChanged(object sender, EventArgs e) { buOtoscopicExam.Enabled = ckbOtoscopicExam.Checked; }
+		private void ckbOtherOther_CheckedChanged(object sender, EventArgs e) { buOtherAdditionalInfo.Enabled = ckbOtherOther.Checked; }
 		private CybLabel LabelNo;
 		private CybLabel LabelRE;
 		private CybLabel LabelLE;

@@ -409,11 +409,8 @@ namespace ELDETO
 		public override eErrorCode EnableControl (bool enabled)
 		{
 			eErrorCode errCode = eErrorCode.ERR_UNDEFINED ;
-			// Only dialog, group box and label types are passed to the base method.
-			errCode = base.EnableControl (enabled,
-                                           Wnd.eControlTypes.DIALOG_BOX|
-										   Wnd.eControlTypes.GROUP_BOX|
-										   Wnd.eControlTypes.LABEL) ;
+			// Dialog, group box and label kinds are not toggled by the base method, so it changes nothing here.
+			errCode = base.EnableControl (enabled, (Wnd.eControlTypes)0) ;
 			errCode = eErrorCode.SUCCESS_OK ;
 			return errCode ;
 		}

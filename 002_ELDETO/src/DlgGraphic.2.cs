@@ -424,9 +424,8 @@ namespace ELDETO
                         // fit side by side inside the margins. The translate that follows is
                         // applied in this scaled space.
                         e.Graphics.ScaleTransform(0.832f, 0.945f);
-                        // Right ear graph, drawn at a scale factor of 0.5 for ZedGraph's fonts and
-                        // lines.
-                        zedGraphRE.GraphPane.Draw(e.Graphics, 0.5);
+                        // Right ear graph; ZedGraph scales its fonts and lines from the pane size.
+                        zedGraphRE.GraphPane.Draw(e.Graphics);
                         // This shift happens after ScaleTransform, so it is multiplied by 0.832.
                         // The 1.25 factor compensates: 1.25 × 0.832 ≈ 1.04 of half the margin
                         // width. With an 800-unit width, the left-ear pane starts about 416 units
@@ -435,7 +434,7 @@ namespace ELDETO
                                                       (e.MarginBounds.Width / 2)),
                                                       0);
 
-                        zedGraphLE.GraphPane.Draw(e.Graphics, 0.5);
+                        zedGraphLE.GraphPane.Draw(e.Graphics);
                         // The transform must be cleared before drawing continues. Otherwise all
                         // text below would stay shifted and scaled.
                         e.Graphics.ResetTransform();

@@ -55,49 +55,49 @@ namespace ELDETO
                 }
 
                 // preconfigure graphs
-                this.zedGraphRE.GraphPane.Title = rm.GetString("lbRightEar.Text");
-                this.zedGraphRE.GraphPane.PaneBackColor = Color.LightGray;
-                this.zedGraphRE.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
-                this.zedGraphRE.GraphPane.XAxis.IsShowGrid = true;
-                this.zedGraphRE.GraphPane.XAxis.GridColor = Color.Black;
+                this.zedGraphRE.GraphPane.Title.Text = rm.GetString("lbRightEar.Text");
+                this.zedGraphRE.GraphPane.Fill = new ZedGraph.Fill(Color.LightGray);
+                this.zedGraphRE.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
+                this.zedGraphRE.GraphPane.XAxis.MajorGrid.IsVisible = true;
+                this.zedGraphRE.GraphPane.XAxis.MajorGrid.Color = Color.Black;
                 // The x axis is logarithmic, so Min must stay above zero. The range 0.4 to 10
                 // spans the plotted frequency points.
-                this.zedGraphRE.GraphPane.XAxis.Min = 0.4;
-                this.zedGraphRE.GraphPane.XAxis.Max = 10;
-                this.zedGraphRE.GraphPane.XAxis.IsLog = true;
-                this.zedGraphRE.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
+                this.zedGraphRE.GraphPane.XAxis.Scale.Min = 0.4;
+                this.zedGraphRE.GraphPane.XAxis.Scale.Max = 10;
+                this.zedGraphRE.GraphPane.XAxis.Type = ZedGraph.AxisType.Log;
+                this.zedGraphRE.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
                 // The y axis is reversed, so larger dB values plot lower on the chart. The range
                 // is -15 to 105, with a major step of 10 and a minor step of 5.
-                this.zedGraphRE.GraphPane.YAxis.IsReverse = true;
-                this.zedGraphRE.GraphPane.YAxis.Min = -15;
-                this.zedGraphRE.GraphPane.YAxis.Max = 105;
+                this.zedGraphRE.GraphPane.YAxis.Scale.IsReverse = true;
+                this.zedGraphRE.GraphPane.YAxis.Scale.Min = -15;
+                this.zedGraphRE.GraphPane.YAxis.Scale.Max = 105;
                 // StepAuto is turned off so the fixed 10 dB step is not overridden by ZedGraph's
                 // automatic scaling.
-                this.zedGraphRE.GraphPane.YAxis.StepAuto = false;
-                this.zedGraphRE.GraphPane.YAxis.Step = 10;
-                this.zedGraphRE.GraphPane.YAxis.MinorStep = 5;
-                this.zedGraphRE.GraphPane.YAxis.IsShowGrid = true;
-                this.zedGraphRE.GraphPane.YAxis.GridColor = Color.Black;
+                this.zedGraphRE.GraphPane.YAxis.Scale.MajorStepAuto = false;
+                this.zedGraphRE.GraphPane.YAxis.Scale.MajorStep = 10;
+                this.zedGraphRE.GraphPane.YAxis.Scale.MinorStep = 5;
+                this.zedGraphRE.GraphPane.YAxis.MajorGrid.IsVisible = true;
+                this.zedGraphRE.GraphPane.YAxis.MajorGrid.Color = Color.Black;
 
                 // The left-ear chart is configured exactly like the right one so both charts read
                 // on the same scale.
-                this.zedGraphLE.GraphPane.Title = rm.GetString("lbLeftEar.Text");
-                this.zedGraphLE.GraphPane.PaneBackColor = Color.LightGray;
-                this.zedGraphLE.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
-                this.zedGraphLE.GraphPane.XAxis.IsShowGrid = true;
-                this.zedGraphLE.GraphPane.XAxis.GridColor = Color.Black;
-                this.zedGraphLE.GraphPane.XAxis.Min = 0.4;
-                this.zedGraphLE.GraphPane.XAxis.Max = 10;
-                this.zedGraphLE.GraphPane.XAxis.IsLog = true;
-                this.zedGraphLE.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
-                this.zedGraphLE.GraphPane.YAxis.IsReverse = true;
-                this.zedGraphLE.GraphPane.YAxis.Min = -15;
-                this.zedGraphLE.GraphPane.YAxis.Max = 105;
-                this.zedGraphLE.GraphPane.YAxis.StepAuto = false;
-                this.zedGraphLE.GraphPane.YAxis.Step = 10;
-                this.zedGraphLE.GraphPane.YAxis.MinorStep = 5;
-                this.zedGraphLE.GraphPane.YAxis.IsShowGrid = true;
-                this.zedGraphLE.GraphPane.YAxis.GridColor = Color.Black;
+                this.zedGraphLE.GraphPane.Title.Text = rm.GetString("lbLeftEar.Text");
+                this.zedGraphLE.GraphPane.Fill = new ZedGraph.Fill(Color.LightGray);
+                this.zedGraphLE.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_FREQUENCIES;
+                this.zedGraphLE.GraphPane.XAxis.MajorGrid.IsVisible = true;
+                this.zedGraphLE.GraphPane.XAxis.MajorGrid.Color = Color.Black;
+                this.zedGraphLE.GraphPane.XAxis.Scale.Min = 0.4;
+                this.zedGraphLE.GraphPane.XAxis.Scale.Max = 10;
+                this.zedGraphLE.GraphPane.XAxis.Type = ZedGraph.AxisType.Log;
+                this.zedGraphLE.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_DB;
+                this.zedGraphLE.GraphPane.YAxis.Scale.IsReverse = true;
+                this.zedGraphLE.GraphPane.YAxis.Scale.Min = -15;
+                this.zedGraphLE.GraphPane.YAxis.Scale.Max = 105;
+                this.zedGraphLE.GraphPane.YAxis.Scale.MajorStepAuto = false;
+                this.zedGraphLE.GraphPane.YAxis.Scale.MajorStep = 10;
+                this.zedGraphLE.GraphPane.YAxis.Scale.MinorStep = 5;
+                this.zedGraphLE.GraphPane.YAxis.MajorGrid.IsVisible = true;
+                this.zedGraphLE.GraphPane.YAxis.MajorGrid.Color = Color.Black;
 
                 // Each display step runs only if every earlier one succeeded. The header also sets
                 // m_SSNNumber, m_HealthNumber and m_ExamTime, which later steps may read.
@@ -248,6 +248,23 @@ namespace ELDETO
             return errCode;
         }
         
+        /// <summary>
+        /// A band of centile values per frequency, drawn as a bar from the lowest to the highest
+        /// centile, beside the frequency on the right or on the left.
+        /// </summary>
+        private static void AddBlock(GraphPane pane, string label, double[] x, double[,] y, Color color, bool drawRight)
+        {
+            int n = Math.Min(x.Length, y.GetLength(0));
+            double[] xs = new double[n], low = new double[n], high = new double[n];
+            for (int i = 0; i < n; i++)
+            {
+                xs[i] = x[i] * (drawRight ? 1.04 : 0.96);
+                low[i] = y[i, 0];
+                high[i] = y[i, y.GetLength(1) - 1];
+            }
+            pane.AddHiLowBar(label, xs, high, low, color);
+        }
+
         private eErrorCode DisplayGraphic()
         {
             eErrorCode errCode = eErrorCode.ERR_UNDEFINED;
@@ -255,14 +272,14 @@ namespace ELDETO
             // charts instead of stacking duplicate series.
             this.zedGraphRE.GraphPane.CurveList.Clear();
             this.zedGraphLE.GraphPane.CurveList.Clear();
-            this.zedGraphRE.GraphPane.BlockList.Clear();
-            this.zedGraphLE.GraphPane.BlockList.Clear();
+            this.zedGraphRE.GraphPane.GraphObjList.Clear();
+            this.zedGraphLE.GraphPane.GraphObjList.Clear();
             if (m_CurrentAudiogramRow != null)
             {
-                CurveItem RlineBaseline;
-                CurveItem LlineBaseline;
-                CurveItem RlineProjection;
-                CurveItem LlineProjection;
+                LineItem RlineBaseline;
+                LineItem LlineBaseline;
+                LineItem RlineProjection;
+                LineItem LlineProjection;
                 double[] Rline;
                 double[] Lline;
                 double[] RlineBase;
@@ -278,8 +295,8 @@ namespace ELDETO
                     // The same age-related band array is drawn on both ear charts. It is not
                     // computed per ear.
                     double[,] prebyacusis = m_presbysoucisResult.ToDouble();
-                    this.zedGraphRE.GraphPane.AddBlock(msgRes.RES_AUD_GRAPH_PRESBYACOUSIS, this.XCoord, prebyacusis, Color.Green, false);
-                    this.zedGraphLE.GraphPane.AddBlock(msgRes.RES_AUD_GRAPH_PRESBYACOUSIS, this.XCoord, prebyacusis, Color.Green, false);
+                    AddBlock(this.zedGraphRE.GraphPane, msgRes.RES_AUD_GRAPH_PRESBYACOUSIS, this.XCoord, prebyacusis, Color.Green, false);
+                    AddBlock(this.zedGraphLE.GraphPane, msgRes.RES_AUD_GRAPH_PRESBYACOUSIS, this.XCoord, prebyacusis, Color.Green, false);
                 }
 
                 // show prediction values
@@ -288,8 +305,8 @@ namespace ELDETO
                     double[,] pred = m_predictionResult.ToDouble();
                     // The prediction band is also shared by both ears. It differs from the
                     // presbyacusis band only in colour and the final flag passed to AddBlock.
-                    this.zedGraphRE.GraphPane.AddBlock(msgRes.RES_AUD_GRAPH_PREDICTION, this.XCoord, pred, Color.Red, true);
-                    this.zedGraphLE.GraphPane.AddBlock(msgRes.RES_AUD_GRAPH_PREDICTION, this.XCoord, pred, Color.Red, true);
+                    AddBlock(this.zedGraphRE.GraphPane, msgRes.RES_AUD_GRAPH_PREDICTION, this.XCoord, pred, Color.Red, true);
+                    AddBlock(this.zedGraphLE.GraphPane, msgRes.RES_AUD_GRAPH_PREDICTION, this.XCoord, pred, Color.Red, true);
                 }
 
                 //-------------------

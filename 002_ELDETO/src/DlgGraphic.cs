@@ -212,9 +212,9 @@ namespace ELDETO {
         private bool m_DisplayRetrospective = false;
         private bool m_RetrospectiveIsRightEar = false;
         /// <summary>
-        /// The retrospective fractile stays CENTILE_UNDEFINED until a retrospective is computed.
+        /// The retrospective fractile stays null until a retrospective is computed.
         /// </summary>
-        private eCentile m_RetrospectiveFractile = eCentile.CENTILE_UNDEFINED;
+        private eCentile m_RetrospectiveFractile = null;
         private bool m_DisplayQuestionnaire = false;
         private bool m_DisplayRecommandations = false;
         private bool m_DisplayPatternAnalysis = false;
@@ -240,7 +240,7 @@ namespace ELDETO {
         /// TWA		
 		
         private double m_retrospectiveTWA = 0.0;
-        private eRetrospective     m_retrospective = eRetrospective.RETROSPECTIVE_UNDEFINED;
+        private eRetrospective     m_retrospective = null;
         private bool m_retrospectiveUseRightEar = false;
         private double m_actualTWA = 0.0;
 

@@ -3580,7 +3580,7 @@ namespace ELDETO
                                 bool wReportEnableSSN = false;
                                 string defaultGroupReport = NULL_FORMATS;
                                 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_MEDICAL_ADMINISTRATIVE))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_MED_ADMIN))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State( LORREFENCortiStringRes.GetInstance().RES_GRPT_MEDADMIN, eFormats.MEDADMIN.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)
@@ -3592,7 +3592,7 @@ namespace ELDETO
                                     }
                                 }
 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_INDUSTRIAL_HYGIENE))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_IND_HYGIENE))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State(LORREFENCortiStringRes.GetInstance().RES_GRPT_INDHYG, eFormats.INDHYG.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)
@@ -3601,7 +3601,7 @@ namespace ELDETO
                                     }
                                 }
 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_STS))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_EMP_STS_OSHA))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State(LORREFENCortiStringRes.GetInstance().RES_GRPT_STS, eFormats.STS.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)
@@ -3610,7 +3610,7 @@ namespace ELDETO
                                     }
                                 }
 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_PROFILE))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_HEARING_PROF))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State(LORREFENCortiStringRes.GetInstance().RES_GRPT_PROFILE, eFormats.PROFILE.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)
@@ -3619,7 +3619,7 @@ namespace ELDETO
                                     }
                                 }
 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_GRAPH))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_GRAPH))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State(LORREFENCortiStringRes.GetInstance().RES_GRPT_GRAPH, eFormats.GRAPH.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)
@@ -3628,7 +3628,7 @@ namespace ELDETO
                                     }
                                 }
 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_NITTS))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_NITTS))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State(LORREFENCortiStringRes.GetInstance().RES_GRPT_NITTS, eFormats.AUDNITTS.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)
@@ -3637,7 +3637,7 @@ namespace ELDETO
                                     }
                                 }
 
-                                if (m_userRight.HaveRight(UserRight.eRight.VIEW_REPORT_AUD_CLINICALGROUP))
+                                if (m_userRight.HaveRight(LORREFENCortiUserRight.GP_AUDCLINICAL))
                                 {
                                     STATE_REPORT_FORMAT.Add(new State(LORREFENCortiStringRes.GetInstance().RES_GRPT_AUDCLINICAL, eFormats.AUDCLINICAL.ToString()));
                                     if (defaultGroupReport == NULL_FORMATS)

@@ -371,7 +371,7 @@ namespace ELDETO
             // m_Enabled must be stored before Date_enableChanged runs, because that handler reads
             // it to decide whether any date field may be enabled.
             this.m_Enabled = enabled;
-            err = base.EnableControl(enabled, Wnd.eControlTypes.HEARING_AID_SELECTION);
+            err = base.EnableControl(enabled, Wnd.eControlTypes.RADIOBUTTON);
             // Runs after the base call so the date fields follow the current ear choice rather
             // than the blanket state the base applied.
             this.Date_enableChanged(null, null);

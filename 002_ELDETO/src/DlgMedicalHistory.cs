@@ -568,7 +568,7 @@ namespace ELDETO
         public override eErrorCode EnableControl(bool enabled)
         {
             eErrorCode eRet = eErrorCode.ERR_UNDEFINED;
-            eRet = base.EnableControl(enabled, eControlTypes.CONTROL_TYPE_GROUPBOX); 
+            eRet = base.EnableControl(enabled, (Wnd.eControlTypes)0); 
             DlgAddInfoSkull.EnableControl(enabled);
             DlgAddInfoConcussion.EnableControl(enabled);
             eRet = eErrorCode.SUCCESS_OK;

@@ -233,9 +233,9 @@ namespace ELDETO
 											};
 			
 			objDGDList = new ObjDataGridDef[]{
-										new ObjDataGridDef("fPrefix",StringRes.GetInstance().RES_DIS_PREFIX,"Disease",1,ObjDataGridDef.readOnly.NA,"",10),
-										new ObjDataGridDef("fICDCode",StringRes.GetInstance().RES_DIS_ICDCODE,"Disease",1,ObjDataGridDef.readOnly.NA,"",10),
-										new ObjDataGridDef("fDescription",StringRes.GetInstance().RES_DIS_DESC,"Disease",1,ObjDataGridDef.readOnly.NA,"",150)
+										new ObjDataGridDef("fPrefix",StringRes.GetInstance().RES_DIS_PREFIX,"Disease",1,ObjDataGridDef.readOnly.READ_ONLY,"",10),
+										new ObjDataGridDef("fICDCode",StringRes.GetInstance().RES_DIS_ICDCODE,"Disease",1,ObjDataGridDef.readOnly.READ_ONLY,"",10),
+										new ObjDataGridDef("fDescription",StringRes.GetInstance().RES_DIS_DESC,"Disease",1,ObjDataGridDef.readOnly.READ_ONLY,"",150)
 										};
 
 			// pass reference so modification are visible from object
@@ -301,7 +301,7 @@ namespace ELDETO
 			eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
 
 			// Call parent
-			errorCode = base.EnableControl(enabled,Wnd.eControlTypes.NA);	
+			errorCode = base.EnableControl(enabled,(Wnd.eControlTypes)0);	
 
 			if ( enabled == true ) 
 			{

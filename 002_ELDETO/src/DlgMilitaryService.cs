@@ -377,7 +377,7 @@ namespace ELDETO
 		{
 			eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
 			errorCode = base.EnableControl(enabled,
-				eControlTypes.BUTTON | eControlTypes.TABPAGE);
+				Wnd.eControlTypes.BUTTON);
 			errorCode = eErrorCode.SUCCESS_OK;
 			return(errorCode);
 		}

@@ -9,7 +9,18 @@ namespace ELDETO
     public partial class DlgOtologicHistory : Dlg, IEnableControl
     {
         #region Define Inner Class State
+        /// <summary>
+        /// The ear choices of STATE_EAR_SELECT with their values: L.NA is "no" and L.NOT_DEFINED
+        /// "not answered", the two answers that leave a question out of the summary.
+        /// </summary>
+        public class State : ELDETO.State
+        {
+            public enum L { NA = 1, ON = 2, OS = 3, BILATERAL = 4, NOT_DEFINED = 5 }
 
+            public State(string displayMember, object valueMember) : base(displayMember, valueMember)
+            {
+            }
+        }
         #endregion
 
 

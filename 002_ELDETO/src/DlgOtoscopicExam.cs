@@ -892,7 +892,7 @@ namespace ELDETO
 		{
 			eErrorCode result = eErrorCode.ERR_UNDEFINED;
 			
-			result = base.EnableControl( enabled , Wnd.eControlTypes.EScreen );
+			result = base.EnableControl( enabled , Wnd.eControlTypes.ALL );
 
 			result = eErrorCode.SUCCESS_OK;
 			return result;

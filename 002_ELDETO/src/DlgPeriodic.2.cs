@@ -42,7 +42,7 @@ namespace ELDETO
         {
             eErrorCode err = eErrorCode.ERR_UNDEFINED;
             this.m_Enabled = enabled;
-            err = base.EnableControl(enabled, Wnd.eControlTypes.All);
+            err = base.EnableControl(enabled, Wnd.eControlTypes.ALL);
 
             // The sub-forms are switched one by one after the base call, with the same flag as the
             // main form.

@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 #endregion
@@ -9,6 +10,361 @@ namespace ELDETO
 {
   public partial class DlgPeriodic : Dlg, IEnableControl
   {
+    #region Fields
+
+    private CybCheckBox ckbNoise;
+    private CybCheckBox ckbHPD;
+    private CybCheckBox ckbMedication;
+    private CybCheckBox ckbAlcohol;
+    private CybCheckBox ckbDiseases;
+    private CybCheckBox ckbOtoscopic;
+    private CybButton buOtoscopic;
+    private CybButton buAddInfoEarAches;
+    private CybLabel lbWhereQuestion;
+    private CybGroupBox gbWhereQuestion;
+    private CybRadioButton rbOther;
+    private CybRadioButton rbAtWork;
+    private CybComboBox cbbModel;
+    private CybLabel lbModel;
+    private CybLabel lbNbHours;
+    private CybTextBox tbNbHours;
+    private CybButton buOK;
+    private CybButton buCancel;
+    private CybComboBox cbbDualModel;
+    private CybCheckBox cbDual;
+    private CybGroupBox gbAnswers;
+    private CybLabel lbRE;
+    private CybLabel lbNA;
+    private CybLabel lbBilateral;
+    private CybLabel lbNo;
+    private CybLabel lbLE;
+    private CybGroupBox gbEarAches;
+    private CybRadioButton rbEarAchesNA;
+    private CybRadioButton rbEarAchesBilateral;
+    private CybRadioButton rbEarAchesLE;
+    private CybRadioButton rbEarAchesRE;
+    private CybRadioButton rbEarAchesNo;
+    private CybLabel lbEarAches;
+    private CybGroupBox gbEarInfection;
+    private CybLabel lbEarInfection;
+    private CybRadioButton rbInfectionNA;
+    private CybRadioButton rbInfectionBilateral;
+    private CybRadioButton rbInfectionLE;
+    private CybRadioButton rbInfectionRE;
+    private CybRadioButton rbInfectionNo;
+    private CybLabel lbfor;
+    private CybCheckedListBox clbMedication;
+    private CybGroupBox gbLastHearingTest;
+    private CybButton buAddInfoOtherIncidents;
+    private CybCheckBox cbOthers;
+    private CybCheckBox cbBlastExposure;
+    private CybCheckBox cbHeadTrauma;
+    private CybCheckBox cbEarSurgery;
+    private CybButton buAddInfoEarInfect;
+    private CybButton buAddInfoOtherMeds;
+
+    /// <summary>
+    /// False while the window is read only: OK then keeps the row as it is.
+    /// </summary>
+    private bool m_Enabled;
+    private DlgOtoscopicExam m_OtoscopicExam;
+    private DlgAddInfo m_AddInfoMeds;
+    private DlgAddInfo m_AddInfoAches;
+    private DlgAddInfo m_AddInfoInfections;
+    private DlgAddInfo m_AddInfoIncidents;
+    private DataRow m_QuestRow;
+    private DataTable m_QuestTable;
+    private int m_employeeId = -1;
+    private CybRadioButtonList rblEarAches;
+    private CybRadioButtonList rblEarInfection;
+
+    #endregion
+
+    #region Properties
+
+    /// <summary>
+    /// The AudQuestPeriodic row of the audiogram; null until the questionnaire is answered once.
+    /// </summary>
+    public DataRow QuestPeriodicRow
+    {
+      get { return m_QuestRow; }
+    }
+
+    public bool IsExposed14h { get { return ckbNoise.Checked; } }
+    public bool IsExposedWork { get { return rbAtWork.Checked; } }
+    public int ExposedHours { get { return tbNbHours.Text.Trim() == "" ? 0 : Convert.ToInt32(tbNbHours.Text); } }
+    public bool UseHPD { get { return ckbHPD.Checked; } }
+    public object HPDModel { get { return cbbModel.SelectedValue; } }
+    public bool IsDualHPD { get { return cbDual.Checked; } }
+    public object DualHPDModel { get { return cbbDualModel.SelectedValue; } }
+    public bool UseMedication { get { return ckbMedication.Checked; } }
+    public bool Alcohol { get { return ckbAlcohol.Checked; } }
+    public bool Influenza { get { return ckbDiseases.Checked; } }
+    public bool IsOtoscopicExam { get { return ckbOtoscopic.Checked; } }
+    public object EarAches { get { return rblEarAches.SelectedValue; } }
+    public object EarInfection { get { return rblEarInfection.SelectedValue; } }
+
+    public bool IsMedication(ClbMedications medication)
+    {
+      return clbMedication.GetItemChecked((int)medication);
+    }
+
+    #endregion
+
+    #region Construction, Init
+
+    public DlgPeriodic()
+    {
+      InitializeComponent();
+      m_OtoscopicExam = new DlgOtoscopicExam();
+      m_AddInfoMeds = new DlgAddInfo();
+      m_AddInfoAches = new DlgAddInfo();
+      m_AddInfoInfections = new DlgAddInfo();
+      m_AddInfoIncidents = new DlgAddInfo();
+      rblEarAches = new CybRadioButtonList();
+      rblEarAches.Init(new RadioButton[] { rbEarAchesNo, rbEarAchesRE, rbEarAchesLE, rbEarAchesBilateral, rbEarAchesNA }, STATE_EAR_SELECT, this);
+      rblEarAches.DataSource = STATE_EAR_SELECT.Clone();
+      rblEarAches.DisplayMember = State.DISPLAY_MEMBER;
+      rblEarAches.ValueMember = State.VALUE_MEMBER;
+      rblEarInfection = new CybRadioButtonList();
+      rblEarInfection.Init(new RadioButton[] { rbInfectionNo, rbInfectionRE, rbInfectionLE, rbInfectionBilateral, rbInfectionNA }, STATE_EAR_SELECT, this);
+      rblEarInfection.DataSource = STATE_EAR_SELECT.Clone();
+      rblEarInfection.DisplayMember = State.DISPLAY_MEMBER;
+      rblEarInfection.ValueMember = State.VALUE_MEMBER;
+      cbbModel.DataSource = STATE_HPD_MODEL.Clone();
+      cbbModel.DisplayMember = State.DISPLAY_MEMBER;
+      cbbModel.ValueMember = State.VALUE_MEMBER;
+      cbbDualModel.DataSource = STATE_DUALHPD_MODEL.Clone();
+      cbbDualModel.DisplayMember = State.DISPLAY_MEMBER;
+      cbbDualModel.ValueMember = State.VALUE_MEMBER;
+    }
+
+    /// <summary>
+    /// Shows the answers of questRow, or blank answers for a new questionnaire of the employee;
+    /// OK writes them into questRow, or into a new row of questTable for the audiogram set with
+    /// SetSelectedId.
+    /// </summary>
+    public eErrorCode Init(int employeeId, DataTable questTable, DataRow questRow)
+    {
+      m_employeeId = employeeId;
+      m_QuestTable = questTable;
+      m_QuestRow = questRow;
+      m_AddInfoMeds.Init(LORREFENCortiStringRes.GetInstance().RES_DLG_MECICATION_ADD_INFO);
+      m_AddInfoAches.Init(LORREFENCortiStringRes.GetInstance().RES_DLG_EARACHES_ADD_INFO);
+      m_AddInfoInfections.Init(LORREFENCortiStringRes.GetInstance().RES_DLG_EARINFECTIONS_ADD_INFO);
+      m_AddInfoIncidents.Init(LORREFENCortiStringRes.GetInstance().RES_DLG_INCIDENTS_ADD_INFO);
+      m_OtoscopicExam.Init();
+      if (questRow == null)
+      {
+        ckbNoise.Checked = ckbHPD.Checked = cbDual.Checked = ckbMedication.Checked = false;
+        ckbAlcohol.Checked = ckbDiseases.Checked = ckbOtoscopic.Checked = false;
+        cbEarSurgery.Checked = cbHeadTrauma.Checked = cbBlastExposure.Checked = cbOthers.Checked = false;
+        rbAtWork.Checked = true;
+        tbNbHours.Text = "";
+        for (int i = 0; i < clbMedication.Items.Count; i++)
+          clbMedication.SetItemChecked(i, false);
+        rblEarAches.SelectedValue = 5;
+        rblEarInfection.SelectedValue = 5;
+      }
+      else
+      {
+        ckbNoise.Checked = IsTrue(questRow["fIsExposed14h"]);
+        rbAtWork.Checked = IsTrue(questRow["fIsExposedWork"]);
+        rbOther.Checked = !rbAtWork.Checked;
+        tbNbHours.Text = questRow["fExposedHours"].ToString();
+        ckbHPD.Checked = IsTrue(questRow["fUseHPD"]);
+        if (questRow["fHPDId"] != DBNull.Value)
+          cbbModel.SelectedValue = Convert.ToInt32(questRow["fHPDId"]);
+        cbDual.Checked = IsTrue(questRow["fIsDualHPD"]);
+        if (questRow["fDualHPDId"] != DBNull.Value)
+          cbbDualModel.SelectedValue = Convert.ToInt32(questRow["fDualHPDId"]);
+        ckbMedication.Checked = IsTrue(questRow["fUseMedication"]);
+        string[] meds = { "fMedsArthritis", "fMedsDepression", "fMedsDiabetes", "fMedsHeart", "fMedsHighBlood", "fMedsHighCholesterol", "fMedsOther" };
+        for (int i = 0; i < meds.Length; i++)
+          clbMedication.SetItemChecked(i, IsTrue(questRow[meds[i]]));
+        ckbAlcohol.Checked = IsTrue(questRow["fAlcohol"]);
+        ckbDiseases.Checked = IsTrue(questRow["fInfluenza"]);
+        ckbOtoscopic.Checked = IsTrue(questRow["fIsOtoscopicExam"]);
+        if (questRow["fREOtoExam"] != DBNull.Value)
+          m_OtoscopicExam.REOtoscopicExam = Convert.ToInt32(questRow["fREOtoExam"]);
+        if (questRow["fLEOtoExam"] != DBNull.Value)
+          m_OtoscopicExam.LEOtoscopicExam = Convert.ToInt32(questRow["fLEOtoExam"]);
+        rblEarAches.SelectedValue = questRow["fEarAches"] == DBNull.Value ? 5 : Convert.ToInt32(questRow["fEarAches"]);
+        rblEarInfection.SelectedValue = questRow["fEarInfect"] == DBNull.Value ? 5 : Convert.ToInt32(questRow["fEarInfect"]);
+        cbEarSurgery.Checked = IsTrue(questRow["fLastEarSugery"]);
+        cbHeadTrauma.Checked = IsTrue(questRow["fLastTrauma"]);
+        cbBlastExposure.Checked = IsTrue(questRow["fLastBlast"]);
+        cbOthers.Checked = IsTrue(questRow["fLastOther"]);
+        m_AddInfoAches.AddInfo = questRow["fAddInfoEarAches"].ToString();
+        m_AddInfoInfections.AddInfo = questRow["fAddInfoEarInfect"].ToString();
+        m_AddInfoMeds.AddInfo = questRow["fAddInfoMeds"].ToString();
+        m_AddInfoIncidents.AddInfo = questRow["fAddInfoIncidents"].ToString();
+      }
+      SetDependentControls();
+      return eErrorCode.SUCCESS_OK;
+    }
+
+    private static bool IsTrue(object value)
+    {
+      return value != DBNull.Value && value != null && Convert.ToBoolean(value);
+    }
+
+    /// <summary>
+    /// Each detail follows the answer it belongs to, and only while the dialog may be edited.
+    /// </summary>
+    private void SetDependentControls()
+    {
+      gbWhereQuestion.Enabled = tbNbHours.Enabled = m_Enabled && ckbNoise.Checked;
+      cbbModel.Enabled = m_Enabled && ckbHPD.Checked;
+      cbbDualModel.Enabled = m_Enabled && ckbHPD.Checked && cbDual.Checked;
+      clbMedication.Enabled = m_Enabled && ckbMedication.Checked;
+      buAddInfoOtherMeds.Enabled = ckbMedication.Checked && clbMedication.GetItemChecked((int)ClbMedications.OTHER);
+      buOtoscopic.Enabled = ckbOtoscopic.Checked;
+      buAddInfoEarAches.Enabled = !rbEarAchesNo.Checked && !rbEarAchesNA.Checked;
+      buAddInfoEarInfect.Enabled = !rbInfectionNo.Checked && !rbInfectionNA.Checked;
+      buAddInfoOtherIncidents.Enabled = cbOthers.Checked;
+    }
+
+    #endregion
+
+    #region Handlers
+
+    private void ckbNoise_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void ckbHPD_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void cbDual_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void ckbMedication_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void ckbOtoscopic_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void cbOthers_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void rbEarAchesNo_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void rbEarAchesNA_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void rbInfectionNo_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+    private void rbInfectionNA_CheckedChanged(object sender, EventArgs e) { SetDependentControls(); }
+
+    /// <summary>
+    /// ItemCheck fires before the item changes, so the other-medication note follows NewValue.
+    /// </summary>
+    private void clbMedication_ItemCheck(object sender, ItemCheckEventArgs e)
+    {
+      if (e.Index == (int)ClbMedications.OTHER)
+        buAddInfoOtherMeds.Enabled = e.NewValue == CheckState.Checked;
+    }
+
+    private void buOtoscopic_Click(object sender, EventArgs e) { m_OtoscopicExam.ShowDialog(); }
+    private void buAddInfoEarAches_Click(object sender, EventArgs e) { m_AddInfoAches.ShowDialog(); }
+    private void buAddInfoEarInfect_Click(object sender, EventArgs e) { m_AddInfoInfections.ShowDialog(); }
+    private void buAddInfoOtherMeds_Click(object sender, EventArgs e) { m_AddInfoMeds.ShowDialog(); }
+    private void buAddInfoOtherIncidents_Click(object sender, EventArgs e) { m_AddInfoIncidents.ShowDialog(); }
+
+    private void buCancel_Click(object sender, EventArgs e)
+    {
+      DialogResult = DialogResult.Cancel;
+    }
+
+    /// <summary>
+    /// Writes the answers into the questionnaire row; a new row is added for the audiogram.
+    /// </summary>
+    private void buOK_Click(object sender, EventArgs e)
+    {
+      eErrorCode err = eErrorCode.ERR_UNDEFINED;
+      try
+      {
+        if (m_Enabled)
+        {
+          if (m_QuestRow == null)
+          {
+            m_QuestRow = m_QuestTable.NewRow();
+            m_QuestRow["fEmployeeId"] = m_employeeId;
+            m_QuestRow["fAudAudiogramId"] = GetSelectedId;
+            m_QuestTable.Rows.Add(m_QuestRow);
+          }
+          m_QuestRow["fIsExposed14h"] = IsExposed14h;
+          m_QuestRow["fIsExposedWork"] = IsExposedWork;
+          m_QuestRow["fExposedHours"] = ExposedHours;
+          m_QuestRow["fUseHPD"] = UseHPD;
+          m_QuestRow["fHPDId"] = HPDModel == null ? (object)DBNull.Value : HPDModel;
+          m_QuestRow["fIsDualHPD"] = IsDualHPD;
+          m_QuestRow["fDualHPDId"] = DualHPDModel == null ? (object)DBNull.Value : DualHPDModel;
+          m_QuestRow["fUseMedication"] = UseMedication;
+          m_QuestRow["fMedsArthritis"] = IsMedication(ClbMedications.ARTHRITIS);
+          m_QuestRow["fMedsDepression"] = IsMedication(ClbMedications.DEPRESSION);
+          m_QuestRow["fMedsDiabetes"] = IsMedication(ClbMedications.DIABETES);
+          m_QuestRow["fMedsHeart"] = IsMedication(ClbMedications.HEART);
+          m_QuestRow["fMedsHighBlood"] = IsMedication(ClbMedications.HIGHBLOOD);
+          m_QuestRow["fMedsHighCholesterol"] = IsMedication(ClbMedications.HIGHCHOLESTEROL);
+          m_QuestRow["fMedsOther"] = IsMedication(ClbMedications.OTHER);
+          m_QuestRow["fAlcohol"] = Alcohol;
+          m_QuestRow["fInfluenza"] = Influenza;
+          m_QuestRow["fIsOtoscopicExam"] = IsOtoscopicExam;
+          m_QuestRow["fREOtoExam"] = m_OtoscopicExam.REOtoscopicExam;
+          m_QuestRow["fLEOtoExam"] = m_OtoscopicExam.LEOtoscopicExam;
+          m_QuestRow["fEarAches"] = EarAches;
+          m_QuestRow["fEarInfect"] = EarInfection;
+          m_QuestRow["fLastEarSugery"] = cbEarSurgery.Checked;
+          m_QuestRow["fLastTrauma"] = cbHeadTrauma.Checked;
+          m_QuestRow["fLastBlast"] = cbBlastExposure.Checked;
+          m_QuestRow["fLastOther"] = cbOthers.Checked;
+          m_QuestRow["fAddInfoEarAches"] = m_AddInfoAches.AddInfo;
+          m_QuestRow["fAddInfoEarInfect"] = m_AddInfoInfections.AddInfo;
+          m_QuestRow["fAddInfoMeds"] = m_AddInfoMeds.AddInfo;
+          m_QuestRow["fAddInfoIncidents"] = m_AddInfoIncidents.AddInfo;
+        }
+        err = eErrorCode.SUCCESS_OK;
+      }
+      catch (Exception ex)
+      {
+        err = eErrorCode.ERR_EXCEPTION;
+        ErrorCode.GetInstance().AddException(ex, err);
+      }
+      ErrorCode.GetInstance().ShowErrorMessage(this, err);
+      DialogResult = ErrorCode.SUCCEED(err) ? DialogResult.OK : DialogResult.None;
+    }
+
+    #endregion
+
+    /// <summary>
+    /// The answers as text, one line for each answer given.
+    /// </summary>
+    public override string ToString()
+    {
+      LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+      string st = res.RES_PERIOD_TITLE + " \r\n";
+      if (IsExposed14h)
+        st += "\t" + res.RES_PERIOD_NOISE + " " + ExposedHours + "\r\n";
+      if (UseHPD)
+        st += "\t" + res.RES_PERIOD_HPD + " " + cbbModel.Text + (IsDualHPD ? ", " + res.RES_PERIOD_DUALHPD + " " + cbbDualModel.Text : "") + "\r\n";
+      if (UseMedication)
+      {
+        string[] names = { res.RES_PERIOD_ARTHRITIS, res.RES_PERIOD_DEPRESSION, res.RES_PERIOD_DIABETES, res.RES_PERIOD_HEART, res.RES_PERIOD_HIGHBLOOD, res.RES_PERIOD_HIGHCHOLESTEROL, res.RES_PERIOD_OTHER };
+        st += "\t" + res.RES_PERIOD_MEDICATION;
+        for (int i = 0; i < names.Length; i++)
+          if (IsMedication((ClbMedications)i))
+            st += " " + names[i];
+        st += "\r\n";
+        if (m_AddInfoMeds.AddInfo != "")
+          st += "\t" + m_AddInfoMeds.AddInfo + "\r\n";
+      }
+      if (Alcohol)
+        st += "\t" + res.RES_PERIOD_ALCOHOL + "\r\n";
+      if (Influenza)
+        st += "\t" + res.RES_PERIOD_INFLUENZA + "\r\n";
+      st += EarLine(res.RES_PERIOD_EARACHE, EarAches, m_AddInfoAches.AddInfo);
+      st += EarLine(res.RES_PERIOD_EARINFECT, EarInfection, m_AddInfoInfections.AddInfo);
+      if (IsOtoscopicExam)
+        st += m_OtoscopicExam.ToString();
+      return st;
+    }
+
+    /// <summary>
+    /// An ear answer is written unless it is "no" (1) or "not answered" (5).
+    /// </summary>
+    private static string EarLine(string title, object value, string addInfo)
+    {
+      foreach (State state in STATE_EAR_SELECT)
+        if (state.ValueMember.Equals(value) && (int)value != 1 && (int)value != 5)
+          return "\t" + title + " " + state.DisplayMember + "\r\n" + (addInfo != "" ? "\t" + addInfo + "\r\n" : "");
+      return "";
+    }
+
     #region Methods
 
     /// <summary>

@@ -207,7 +207,7 @@ namespace ELDETO
 		{
 			eErrorCode			theErrorCode = eErrorCode.ERR_UNDEFINED;
 
-			theErrorCode = EnableControl(enabled, eControlTypes.CT_EDIT);
+			theErrorCode = EnableControl(enabled, Wnd.eControlTypes.TEXTBOX);
 
 			theErrorCode = eErrorCode.SUCCESS_OK;
 			return eErrorCode.SUCCESS_OK;

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 
-using LORREFENUserControlLib;
-using LORREFENFrameworkLib;
-using DorveBex;
-using CybComm;
 
 namespace ELDETO
 {

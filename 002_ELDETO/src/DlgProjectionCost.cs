@@ -4,17 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 
-using LORREFENFrameworkLib;
-using LORREFENUserControlLib;
-using LORREFENUserControlVB;
 
-using LanviNex;
-using ZentalixComm;
 
-using LORREFENClientLib;
-using LORREFENCortiStringRes;
-using LORREFENDefaultServerReportLib;
-using LORREFENDefaultClientReportLib;
 
 namespace ELDETO
 {
@@ -146,7 +137,6 @@ namespace ELDETO
 		private ZentalixTextBoxInt tbAgeYear;
 		private System.ComponentModel.Container components = null;
 
-		public static State[] STATE_RETIRETYPE;
 
 
 		public DlgProjectionCost()

@@ -7,14 +7,13 @@ using System.Resources;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Data;
-using ZedGraphV2;
 using OVRemote;
-using OVDialog;
+using ZedGraph;
 
 namespace ELDETO
 {
 
-public class DlgProjectionGraphic : OVDialog.Dlg
+public class DlgProjectionGraphic : Dlg
 {
 	public System.Collections.ArrayList AudiogramIdList { set { this.m_AudiogramIdList = value; } }
 
@@ -104,14 +103,14 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 	private double[] usedFreqRE;
 	private double[] usedFreqLE;
 
-	private OVControl.CybButton buPrint;
-	private OVControl.CybButton buOk;
+	private CybButton buPrint;
+	private CybButton buOk;
 	private System.Windows.Forms.PrintPreviewDialog printDialog;
-	private OVControl.CybButton buDetail;
+	private CybButton buDetail;
 	private System.Windows.Forms.ComboBox cbbYears;
-	private OVControl.CybPanel PanelGraphic;
-	private ZedGraphV2.ZedGraphControl zedGraphEmployee;
-	private ZedGraphV2.ZedGraphControl zedGraphPercent;
+	private CybPanel PanelGraphic;
+	private ZedGraph.ZedGraphControl zedGraphEmployee;
+	private ZedGraph.ZedGraphControl zedGraphPercent;
 
 	/// <summary>
 	/// Required designer variable.
@@ -379,16 +378,16 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 			// if multiple, draw Employee graphe (count employee)
 			if(!m_IsIndividual)
 			{
-				zedGraphEmployee.GraphPane.Title = "";
+				zedGraphEmployee.GraphPane.Title.Text = "";
 				zedGraphEmployee.GraphPane.Legend.FontSpec.Size = 16;
-				zedGraphEmployee.GraphPane.PaneFill.Color = Color.LightGray;
-				zedGraphEmployee.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_PROJECTION;
-				zedGraphEmployee.GraphPane.XAxis.GridColor = System.Drawing.Color.Black;
+				zedGraphEmployee.GraphPane.Fill = new Fill(Color.LightGray);
+				zedGraphEmployee.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_PROJECTION;
+				zedGraphEmployee.GraphPane.XAxis.MajorGrid.Color = System.Drawing.Color.Black;
 				// One year of padding on each side keeps the first and last bars inside the axis.
-				zedGraphEmployee.GraphPane.XAxis.Min = m_BasedYear - 1;
-				zedGraphEmployee.GraphPane.XAxis.Max = m_BasedYear + m_ProjectionYears + 1;
-				zedGraphEmployee.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_COUNTEMPLOYEE;
-				zedGraphEmployee.GraphPane.YAxis.Min = 0;
+				zedGraphEmployee.GraphPane.XAxis.Scale.Min = m_BasedYear - 1;
+				zedGraphEmployee.GraphPane.XAxis.Scale.Max = m_BasedYear + m_ProjectionYears + 1;
+				zedGraphEmployee.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_COUNTEMPLOYEE;
+				zedGraphEmployee.GraphPane.YAxis.Scale.Min = 0;
 				double[] countEmployeeYearArray = (double[])countEmployeeList.ToArray(typeof(double));
 				zedGraphEmployee.GraphPane.AddBar(LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_COUNTEMPLOYEE, XaxeArray, countEmployeeYearArray, System.Drawing.Color.Blue);
 							
@@ -399,7 +398,7 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 				        string str = countEmployeeYearArray[i].ToString();
 				        // The label X uses i + m_BasedYear, which equals XaxeArray[i], so each
 				        // label sits on its bar.
-				        TextItem textItem = new TextItem(str, i + m_BasedYear, (float)countEmployeeYearArray[i]+0);
+				        TextObj textItem = new TextObj(str, i + m_BasedYear, (float)countEmployeeYearArray[i]+0);
 						textItem.Location.CoordinateFrame = CoordType.AxisXYScale;
 		        		textItem.Location.AlignH = AlignH.Left;
 		        		textItem.Location.AlignV = AlignV.Center;
@@ -408,14 +407,14 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 		        		textItem.FontSpec.Size = 16;
 		        		textItem.FontSpec.Fill.IsVisible = false;
 				    	textItem.FontSpec.Angle = 90;
-				    	zedGraphEmployee.GraphPane.GraphItemList.Add(textItem);
+				    	zedGraphEmployee.GraphPane.GraphObjList.Add(textItem);
 				    }
 				}
 					
 				zedGraphEmployee.GraphPane.AxisChange(linePen);
 				// One extra Y step leaves room above the tallest bar for the vertical count
 				// labels.
-				zedGraphEmployee.GraphPane.YAxis.Max = zedGraphEmployee.GraphPane.YAxis.Max + zedGraphEmployee.GraphPane.YAxis.Step;
+				zedGraphEmployee.GraphPane.YAxis.Scale.Max = zedGraphEmployee.GraphPane.YAxis.Scale.Max + zedGraphEmployee.GraphPane.YAxis.Scale.MajorStep;
 			}
 			else // if individual, hidden the employee graph
 			{
@@ -426,15 +425,15 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 			}
 			
 			// Draw cost percent graph
-			zedGraphPercent.GraphPane.Title = GraphicTitle; 
+			zedGraphPercent.GraphPane.Title.Text = GraphicTitle; 
 			zedGraphPercent.GraphPane.Legend.FontSpec.Size = 16;
-			zedGraphPercent.GraphPane.PaneFill.Color = Color.LightGray;
-			zedGraphPercent.GraphPane.BarType = BarType.PercentStack;
-			zedGraphPercent.GraphPane.XAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_PROJECTION;
-			zedGraphPercent.GraphPane.XAxis.Min = m_BasedYear - 1;
-			zedGraphPercent.GraphPane.XAxis.Max = m_BasedYear + m_ProjectionYears + 1;
-			zedGraphPercent.GraphPane.YAxis.Title = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_COSTPERCENT;
-			zedGraphPercent.GraphPane.YAxis.Min = 0;
+			zedGraphPercent.GraphPane.Fill = new Fill(Color.LightGray);
+			zedGraphPercent.GraphPane.BarSettings.Type = BarType.PercentStack;
+			zedGraphPercent.GraphPane.XAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_PROJECTION;
+			zedGraphPercent.GraphPane.XAxis.Scale.Min = m_BasedYear - 1;
+			zedGraphPercent.GraphPane.XAxis.Scale.Max = m_BasedYear + m_ProjectionYears + 1;
+			zedGraphPercent.GraphPane.YAxis.Title.Text = LORREFENCortiStringRes.GetInstance().RES_AUD_GRAPH_COSTPERCENT;
+			zedGraphPercent.GraphPane.YAxis.Scale.Min = 0;
 			
 			double[] CostPercentYearArray = (double[])costPercentList.ToArray(typeof(double));
 			double[] PercentYearArray = (double[])costPercentWithPaidList.ToArray(typeof(double));
@@ -472,7 +471,7 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 			        {
 			            str = CostPercentYearArray[i].ToString() + "%(" + PercentCountYearArray[i] + ")";
 				    }
-			        TextItem textItem = new TextItem(str, i + m_BasedYear, (float)PercentYearArray[i]+0);
+			        TextObj textItem = new TextObj(str, i + m_BasedYear, (float)PercentYearArray[i]+0);
 					textItem.Location.CoordinateFrame = CoordType.AxisXYScale;
 		            textItem.Location.AlignH = AlignH.Left;
 		            textItem.Location.AlignV = AlignV.Center;
@@ -481,15 +480,15 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 		            textItem.FontSpec.Border.IsVisible = false;
 		        	textItem.FontSpec.Fill.IsVisible = false;
 				    textItem.FontSpec.Angle = 90;
-				    zedGraphPercent.GraphPane.GraphItemList.Add(textItem);
+				    zedGraphPercent.GraphPane.GraphObjList.Add(textItem);
 			    }
 			}
 			// The pane's bar type is Overlay when AxisChange runs and when it is drawn.
-			zedGraphPercent.GraphPane.BarType = BarType.Overlay;
+			zedGraphPercent.GraphPane.BarSettings.Type = BarType.Overlay;
 			zedGraphPercent.GraphPane.AxisChange(linePen);
 			linePen.Dispose();
 			// Two extra Y steps leave room for the rotated percent labels above the bars.
-			zedGraphPercent.GraphPane.YAxis.Max = zedGraphPercent.GraphPane.YAxis.Max + zedGraphPercent.GraphPane.YAxis.Step*2;
+			zedGraphPercent.GraphPane.YAxis.Scale.Max = zedGraphPercent.GraphPane.YAxis.Scale.Max + zedGraphPercent.GraphPane.YAxis.Scale.MajorStep*2;
 			errorCode = eErrorCode.SUCCESS_OK;
 		}
 		
@@ -1190,14 +1189,14 @@ public class DlgProjectionGraphic : OVDialog.Dlg
 	private void InitializeComponent()
 	{
 		System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(typeof(DlgProjectionGraphic));
-		this.buPrint = new OVControl.CybButton();
-		this.buOk = new OVControl.CybButton();
+		this.buPrint = new CybButton();
+		this.buOk = new CybButton();
 		this.printDialog = new System.Windows.Forms.PrintPreviewDialog();
-		this.buDetail = new OVControl.CybButton();
+		this.buDetail = new CybButton();
 		this.cbbYears = new System.Windows.Forms.ComboBox();
-		this.PanelGraphic = new OVControl.CybPanel();
-		this.zedGraphEmployee = new ZedGraphV2.ZedGraphControl();
-		this.zedGraphPercent = new ZedGraphV2.ZedGraphControl();
+		this.PanelGraphic = new CybPanel();
+		this.zedGraphEmployee = new ZedGraph.ZedGraphControl();
+		this.zedGraphPercent = new ZedGraph.ZedGraphControl();
 		this.PanelGraphic.SuspendLayout();
 		this.SuspendLayout();
 		// 

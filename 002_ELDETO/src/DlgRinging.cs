@@ -212,7 +212,7 @@ namespace ELDETO
 		public override eErrorCode EnableControl(bool enabled) 
 		{
 			eErrorCode resultCode = eErrorCode.ERR_UNDEFINED;
-			resultCode = base.EnableControl(enabled, Wnd.eControlTypes.CONTROL_DROPDOWNLIST);
+			resultCode = base.EnableControl(enabled, Wnd.eControlTypes.COMBOBOX);
 			// Whatever the base call returns, this method reports success.
 			resultCode = eErrorCode.SUCCESS_OK;
 			return resultCode;			

@@ -6,8 +6,6 @@ using System.Text;
 using System.Data;
 
 using ELDETO;
-using ELDETOForm;
-using LORREFENCortiStringRes;
 
 namespace ELDETO
 {

@@ -94,10 +94,10 @@ namespace ELDETO
                 // Server side items to search the ITable for
                 objDGDList = new ObjDataGridDef[]
 	            {
-		            new ObjDataGridDef("fCompany", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10 ),
-		            new ObjDataGridDef("fProductName", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10 ),
-                    new ObjDataGridDef("fModel", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10 ),
-                    new ObjDataGridDef("fSerialNumber", LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN, 10 )
+		            new ObjDataGridDef("fCompany", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10 ),
+		            new ObjDataGridDef("fProductName", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10 ),
+                    new ObjDataGridDef("fModel", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10 ),
+                    new ObjDataGridDef("fSerialNumber", LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN, 10 )
 	            };
 
                 // search by checklist
@@ -114,9 +114,9 @@ namespace ELDETO
                 // Server side items to search the ITable for
                 objDGDList = new ObjDataGridDef[]
 	            {
-		            new ObjDataGridDef("fCompany", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10 ),
-		            new ObjDataGridDef("fProductName", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10 ),
-                    new ObjDataGridDef("fModel", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10 )
+		            new ObjDataGridDef("fCompany", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN, 10 ),
+		            new ObjDataGridDef("fProductName", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN, 10 ),
+                    new ObjDataGridDef("fModel", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, "Instrument", 1, ObjDataGridDef.readOnly.READ_ONLY,"",LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN, 10 )
       	        };
 
                 // search by checklist

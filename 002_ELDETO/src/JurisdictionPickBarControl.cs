@@ -74,12 +74,12 @@ namespace ELDETO
             // Server side items to search the ITable for
             objDGDList = new ObjDataGridDef[]
 	        {
-		        new ObjDataGridDef("fName", LORREFENCortiStringRes.GetInstance().RES_JUR_NAME, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READONLY,"",20 ),
-                new ObjDataGridDef("fPresbyacusis", LORREFENCortiStringRes.GetInstance().RES_JUR_PRESBYACUSIS, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READONLY,false,5),
-                new ObjDataGridDef("fH1High", LORREFENCortiStringRes.GetInstance().RES_JUR_H1_HIGH, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READONLY,null,5),
-                new ObjDataGridDef("fH2Low", LORREFENCortiStringRes.GetInstance().RES_JUR_H2_LOW, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READONLY,null,5),
-                new ObjDataGridDef("fH2High", LORREFENCortiStringRes.GetInstance().RES_JUR_H2_HIGH, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READONLY,null,5),
-                new ObjDataGridDef("fH3Low", LORREFENCortiStringRes.GetInstance().RES_JUR_H3_LOW, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READONLY,null,5)
+		        new ObjDataGridDef("fName", LORREFENCortiStringRes.GetInstance().RES_JUR_NAME, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READ_ONLY,"",20 ),
+                new ObjDataGridDef("fPresbyacusis", LORREFENCortiStringRes.GetInstance().RES_JUR_PRESBYACUSIS, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READ_ONLY,false,5),
+                new ObjDataGridDef("fH1High", LORREFENCortiStringRes.GetInstance().RES_JUR_H1_HIGH, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READ_ONLY,null,5),
+                new ObjDataGridDef("fH2Low", LORREFENCortiStringRes.GetInstance().RES_JUR_H2_LOW, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READ_ONLY,null,5),
+                new ObjDataGridDef("fH2High", LORREFENCortiStringRes.GetInstance().RES_JUR_H2_HIGH, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READ_ONLY,null,5),
+                new ObjDataGridDef("fH3Low", LORREFENCortiStringRes.GetInstance().RES_JUR_H3_LOW, "AudJurisdiction", 1, ObjDataGridDef.readOnly.READ_ONLY,null,5)
 	        };
 
             // "fAudJurisdictionId" is passed as the row key, and "AudJurisdiction" is the same

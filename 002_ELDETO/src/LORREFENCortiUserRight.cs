@@ -163,11 +163,11 @@ namespace ELDETO
         /// Registers this module's rights table with the base class at startup and reports the
         /// outcome as an error code.
         /// </summary>
-        public override ErrorCode.eErrorCode Init(ref OVRemote.IClientRemote remoteLib, IApplication iApplication)
+        public override eErrorCode Init(ref IClientRemote remoteLib, IApplication iApplication)
         {
             // Starts as undefined so that no path returns success unless the base call actually
             // succeeded.
-            ErrorCode.eErrorCode iFuncRet = ErrorCode.eErrorCode.ERR_UNDEFINED;
+            eErrorCode iFuncRet = eErrorCode.ERR_UNDEFINED;
             // The range passed as MEDICAL_FILE to 199 bounds the keys this module may use, so
             // every key constant here must stay between 100 and 199.
             iFuncRet = base.Init(ref remoteLib, iApplication, RIGHTS, MEDICAL_FILE, 199);
@@ -175,7 +175,7 @@ namespace ELDETO
             // into SUCCESS_OK, so callers only ever see a plain success or the original failure.
             if (!ErrorCode.FAILED(iFuncRet))
             {
-                iFuncRet = ErrorCode.eErrorCode.SUCCESS_OK;
+                iFuncRet = eErrorCode.SUCCESS_OK;
             }
             return iFuncRet;
         }

@@ -122,17 +122,17 @@ namespace ELDETO
             objDGDList = new ObjDataGridDef[]
             {
                 new ObjDataGridDef("fExaminationTime", LORREFENCortiStringRes.GetInstance().RES_MED_EXAM_DATE_COLUMN,
-                    "AudAudiogram", 1, ObjDataGridDef.readOnly.YES, null, LORREFENCortiStringRes.GetInstance().RES_MED_EXAM_DATE_COLUMN, 20),
+                    "AudAudiogram", 1, ObjDataGridDef.readOnly.READ_ONLY, null, LORREFENCortiStringRes.GetInstance().RES_MED_EXAM_DATE_COLUMN, 20),
                 new ObjDataGridDef("fDescription", LORREFENCortiStringRes.GetInstance().RES_MED_FUNCTION_COLUMN,
-                    "Function", 1, ObjDataGridDef.readOnly.YES, null, LORREFENCortiStringRes.GetInstance().RES_MED_FUNCTION_COLUMN, 20, "Parent(" + RELATION_FUNCTION + ").fDescription",true),
+                    "Function", 1, ObjDataGridDef.readOnly.READ_ONLY, null, LORREFENCortiStringRes.GetInstance().RES_MED_FUNCTION_COLUMN, 20, "Parent(" + RELATION_FUNCTION + ").fDescription",true),
                 new ObjDataGridDef("fDescription", LORREFENCortiStringRes.GetInstance().RES_MED_DEPARTMENT_COLUMN,
-                    "Department", 1, ObjDataGridDef.readOnly.YES, null, LORREFENCortiStringRes.GetInstance().RES_MED_DEPARTMENT_COLUMN, 20, "Parent(" + RELATION_DEPARTMENT + ").fDescription",true),
+                    "Department", 1, ObjDataGridDef.readOnly.READ_ONLY, null, LORREFENCortiStringRes.GetInstance().RES_MED_DEPARTMENT_COLUMN, 20, "Parent(" + RELATION_DEPARTMENT + ").fDescription",true),
                 new ObjDataGridDef("fDescription", LORREFENCortiStringRes.GetInstance().RES_MED_EXAMINATION_COLUMN,
-                    "Examination", 1, ObjDataGridDef.readOnly.YES, null, LORREFENCortiStringRes.GetInstance().RES_MED_EXAMINATION_COLUMN, 20, "Parent(" + RELATION_EXAMINATION + ").fDescription",true),
+                    "Examination", 1, ObjDataGridDef.readOnly.READ_ONLY, null, LORREFENCortiStringRes.GetInstance().RES_MED_EXAMINATION_COLUMN, 20, "Parent(" + RELATION_EXAMINATION + ").fDescription",true),
                 new ObjDataGridDef(CLASSIFICATION_RIGHT_COLUMN, LORREFENCortiStringRes.GetInstance().RES_MED_CLS_RIGHT_COLUMN,
-                    CLASSIFICATION_TABLE, 1, ObjDataGridDef.readOnly.YES, null, LORREFENCortiStringRes.GetInstance().RES_MED_CLS_RIGHT_COLUMN, 10, "Parent(" + RELATION_CLS_RIGHT + ").fDescriptionRight",true),
+                    CLASSIFICATION_TABLE, 1, ObjDataGridDef.readOnly.READ_ONLY, null, LORREFENCortiStringRes.GetInstance().RES_MED_CLS_RIGHT_COLUMN, 10, "Parent(" + RELATION_CLS_RIGHT + ").fDescriptionRight",true),
                 new ObjDataGridDef(CLASSIFICATION_LEFT_COLUMN, LORREFENCortiStringRes.GetInstance().RES_MED_CLS_LEFT_COLUMN,
-                    CLASSIFICATION_TABLE, 1, ObjDataGridDef.readOnly.YES, null, LORREFENCortiStringRes.GetInstance().RES_MED_CLS_LEFT_COLUMN, 10, "Parent(" + RELATION_CLS_LEFT + ").fDescriptionLeft",true),
+                    CLASSIFICATION_TABLE, 1, ObjDataGridDef.readOnly.READ_ONLY, null, LORREFENCortiStringRes.GetInstance().RES_MED_CLS_LEFT_COLUMN, 10, "Parent(" + RELATION_CLS_LEFT + ").fDescriptionLeft",true),
             };
             iRet = eErrorCode.SUCCESS_OK;
             return iRet;

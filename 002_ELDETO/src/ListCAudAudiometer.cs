@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ELDETO.Report;
-using ELDETO.Control;
 
 namespace ELDETO
 {
@@ -72,15 +71,15 @@ namespace ELDETO
 
             objDGDList = new ObjDataGridDef[] { 
                 new ObjDataGridDef("fCompany", LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN,
-                    "AudAudiometer", 1, ObjDataGridDef.readOnly.YES, "", 10),
+                    "AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", 10),
                 new ObjDataGridDef("fProductName", LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN,
-                    "AudAudiometer", 1, ObjDataGridDef.readOnly.YES, "", 10),
+                    "AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", 10),
                 new ObjDataGridDef("fModel", LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN,
-                    "AudAudiometer", 1, ObjDataGridDef.readOnly.YES, "", 10),
+                    "AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", 10),
                 new ObjDataGridDef("fSerialNumber", LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN,
-                    "AudAudiometer", 1, ObjDataGridDef.readOnly.YES, "", 10),
+                    "AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, "", 10),
                 new ObjDataGridDef("fImage", LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN,
-                    "AudAudiometer", 1, ObjDataGridDef.readOnly.YES, m_imgEmpty, 7),
+                    "AudAudiometer", 1, ObjDataGridDef.readOnly.READ_ONLY, m_imgEmpty, 7),
             };
 
             iRet = eErrorCode.SUCCESS_OK;

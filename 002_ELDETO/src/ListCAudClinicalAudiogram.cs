@@ -166,18 +166,18 @@ namespace ELDETO
             objDGDList[0] = new ObjDataGridDef("fExaminationTime",
                                                LORREFENCortiStringRes.GetInstance().RES_MED_EXAM_DATE_COLUMN,
                                                "AudClinicalAudiogram", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                LORREFENCortiStringRes.GetInstance().RES_MED_EXAM_DATE_COLUMN, 20);
 
             objDGDList[1] = new ObjDataGridDef(LAST_FIRST_NAME_COLUMN, StringRes.GetInstance().RES_TBL_TECHNICIAN,
                                                "Technician", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                StringRes.GetInstance().RES_TBL_TECHNICIAN, 20, "Parent(" + RELATION_TECHNICIAN + ").LastFirstName", true);
 
             objDGDList[2] = new ObjDataGridDef("fDescription",
                                                LORREFENCortiStringRes.GetInstance().RES_MED_EXAMINATION_COLUMN,
                                                "Examination", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                LORREFENCortiStringRes.GetInstance().RES_MED_EXAMINATION_COLUMN, 20, "Parent(" + RELATION_EXAMINATION + ").fDescription", true);
 
             errorCode = eErrorCode.SUCCESS_OK;

@@ -70,37 +70,37 @@ namespace ELDETO
             objDGDList[0] = new ObjDataGridDef("fName",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_NAME,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, "",
+                                               ObjDataGridDef.readOnly.READ_ONLY, "",
                                                10);
             objDGDList[1] = new ObjDataGridDef("fIsCurrent",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_ISCURRENT,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, false,
+                                               ObjDataGridDef.readOnly.READ_ONLY, false,
                                                10);
             objDGDList[2] = new ObjDataGridDef("fPresbyacusis",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_PRESBYACUSIS,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, false,
+                                               ObjDataGridDef.readOnly.READ_ONLY, false,
                                                5);
             objDGDList[3] = new ObjDataGridDef("fH1High",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_H1_HIGH,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                5);
             objDGDList[4] = new ObjDataGridDef("fH2Low",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_H2_LOW,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                5);
             objDGDList[5] = new ObjDataGridDef("fH2High",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_H2_HIGH,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                5);
             objDGDList[6] = new ObjDataGridDef("fH3Low",
                                                LORREFENCortiStringRes.GetInstance().RES_JUR_H3_LOW,
                                                "AudJurisdiction", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                5);
 
             errorCode = eErrorCode.SUCCESS_OK;

@@ -88,12 +88,12 @@ namespace ELDETO
             objDGDList[0] = new ObjDataGridDef("fDate",
                                                LORREFENCortiStringRes.GetInstance().RES_NM_DATE_COLUMN,
                                                "AudNoiseMeasurement", 1,
-                                               ObjDataGridDef.readOnly.yes, vDefault,
+                                               ObjDataGridDef.readOnly.READ_ONLY, vDefault,
                                                10);
             objDGDList[1] = new ObjDataGridDef("fTWA",
                                                LORREFENCortiStringRes.GetInstance().RES_NM_TWA_COLUMN,
                                                "AudNoiseMeasurement", 1,
-                                               ObjDataGridDef.readOnly.yes, 0,
+                                               ObjDataGridDef.readOnly.READ_ONLY, 0,
                                                10);
             // Three columns named fDescription, each from a different parent table. Each is
             // reached through its own relation, so the table name and relation name together
@@ -101,21 +101,21 @@ namespace ELDETO
             objDGDList[2] = new ObjDataGridDef("fDescription",
                                                LORREFENCortiStringRes.GetInstance().RES_NM_FUNCTION_COLUMN,
                                                "Function", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                "Function",
                                                15, "Parent(" + RELATION_FUNCT + ").fDescription", true);
 
             objDGDList[3] = new ObjDataGridDef("fDescription",
                                                LORREFENCortiStringRes.GetInstance().RES_NM_DEPARTMENT_COLUMN,
                                                "Department", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                "Department",
                                                15, "Parent(" + RELATION_DEPART + ").fDescription", true);
 
             objDGDList[4] = new ObjDataGridDef("fDescription",
                                                LORREFENCortiStringRes.GetInstance().RES_NM_DEMOGRAPHIC_COLUMN,
                                                "Demographic", 1,
-                                               ObjDataGridDef.readOnly.yes, null,
+                                               ObjDataGridDef.readOnly.READ_ONLY, null,
                                                "Demographic",
                                                15, "Parent(" + RELATION_DEMOG + ").fDescription", true);
 

@@ -72,24 +72,24 @@ namespace ELDETO
             objDGDList[0] = new ObjDataGridDef("fCompany",
                                                LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN,
                                                "AudProtector", 1,
-                                               ObjDataGridDef.readOnly.yes, "",
+                                               ObjDataGridDef.readOnly.READ_ONLY, "",
                                                10);
             objDGDList[1] = new ObjDataGridDef("fProductName",
                                                LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN,
                                                "AudProtector", 1,
-                                               ObjDataGridDef.readOnly.yes, "",
+                                               ObjDataGridDef.readOnly.READ_ONLY, "",
                                                10);
             objDGDList[2] = new ObjDataGridDef("fModel",
                                                LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN,
                                                "AudProtector", 1,
-                                               ObjDataGridDef.readOnly.yes, "",
+                                               ObjDataGridDef.readOnly.READ_ONLY, "",
                                                10);
             // Image column, narrower than the text columns. Its default is the placeholder bytes
             // read at instance creation, so the file must be read before the grid is defined.
             objDGDList[3] = new ObjDataGridDef("fImage",
                                                LORREFENCortiStringRes.GetInstance().RES_AUDM_IMAGE_COLUMN,
                                                "AudProtector", 1,
-                                               ObjDataGridDef.readOnly.yes, m_imageEmpty,
+                                               ObjDataGridDef.readOnly.READ_ONLY, m_imageEmpty,
                                                7);
 
             errorCode = eErrorCode.SUCCESS_OK;

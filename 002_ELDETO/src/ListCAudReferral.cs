@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using ELDETO;
 using ELDETO.Report;
-using LORREFENUserControl;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace ELDETO
@@ -115,18 +114,18 @@ namespace ELDETO
 				new ObjDataGridDef(
 					"fReviewed",
 					StringRes.GetInstance().RES_REFERRAL_REVIEWED,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					false,
 						StringRes.GetInstance().RES_REFERRAL_REVIEWED,
 					6),
 				new ObjDataGridDef(
 					"fEmployeeNumber",
 					StringRes.GetInstance().RES_EMP_EMPLOYEE_NUMBER,
-					DataSetEmployee.m_staticInstance.Employee.TableName,
+					((DataSetEmployee)DataSetEmployee.m_staticInstance).Employee.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_EMP_EMPLOYEE_NUMBER,
 					10, "Parent(RelationEmploye).fEmployeeNumber", true),
@@ -134,36 +133,36 @@ namespace ELDETO
 				new ObjDataGridDef(
 					EMPLOYEE_EMPLNAME_COLUMN,
 					StringRes.GetInstance().RES_EMP_FULL_NAME,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_EMP_FULL_NAME,
 					30),
 				new ObjDataGridDef(
 					EMPLOYEE_EMPLAGE_COLUMN,
 					StringRes.GetInstance().RES_EMP_AGE,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_EMP_AGE,
 					4),
 				new ObjDataGridDef(
 					"fIntervalMonths",
 					StringRes.GetInstance().RES_REFERRAL_INTERVAL,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_INTERVAL,
 					4),
 				new ObjDataGridDef(
 					"fExaminationTime",
 					StringRes.GetInstance().RES_REFERRAL_TESTDATE,
-					DataSetAudReferral.m_staticInstance.AudReferral.fAudAudiogramIdColumn.ColumnName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.fAudAudiogramIdColumn.ColumnName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_TESTDATE,
 					8,
@@ -172,27 +171,27 @@ namespace ELDETO
 				new ObjDataGridDef(
 					"fR500",
 					StringRes.GetInstance().RES_REFERRAL_FNR500,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR500,
 					4),
 				new ObjDataGridDef(
 					"fR1000",
 					StringRes.GetInstance().RES_REFERRAL_FNR1000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR1000,
 					4),
 				new ObjDataGridDef(
 					"fR2000",
 					StringRes.GetInstance().RES_REFERRAL_FNR2000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR2000,
 					4),
@@ -200,63 +199,63 @@ namespace ELDETO
 				new ObjDataGridDef(
 					"fR3000",
 					StringRes.GetInstance().RES_REFERRAL_FNR3000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR3000,
 					4),
 				new ObjDataGridDef(
 					"fR4000",
 					StringRes.GetInstance().RES_REFERRAL_FNR4000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR4000,
 					4),
 				new ObjDataGridDef(
 					"fR6000",
 					StringRes.GetInstance().RES_REFERRAL_FNR6000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR6000,
 					4),
 				new ObjDataGridDef(
 					"fR8000",
 					StringRes.GetInstance().RES_REFERRAL_FNR8000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNR8000,
 					4),
 				new ObjDataGridDef(
 					"fL500",
 					StringRes.GetInstance().RES_REFERRAL_FNL500,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL500,
 					4),
 				new ObjDataGridDef(
 					"fL1000",
 					StringRes.GetInstance().RES_REFERRAL_FNL1000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL1000,
 					4),
 				new ObjDataGridDef(
 					"fL2000",
 					StringRes.GetInstance().RES_REFERRAL_FNL2000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL2000,
 					4),
@@ -264,18 +263,18 @@ namespace ELDETO
 				new ObjDataGridDef(
 					"fL3000",
 					StringRes.GetInstance().RES_REFERRAL_FNL3000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL3000,
 					4),
 				new ObjDataGridDef(
 					"fL4000",
 					StringRes.GetInstance().RES_REFERRAL_FNL4000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL4000,
 					4),
@@ -283,18 +282,18 @@ namespace ELDETO
 				new ObjDataGridDef(
 					"fL6000",
 					StringRes.GetInstance().RES_REFERRAL_FNL6000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL6000,
 					4),
 				new ObjDataGridDef(
 					"fL8000",
 					StringRes.GetInstance().RES_REFERRAL_FNL8000,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					StringRes.GetInstance().RES_REFERRAL_FNL8000,
 					4)
@@ -466,14 +465,14 @@ namespace ELDETO
 			dataSetList.Merge(DataSetAudAudiogram.m_staticInstance);
 			// These computed columns exist only in the list copy, never in
 			// DataSetAudReferral.m_staticInstance.
-			dataSetList.Tables[DataSetAudReferral.m_staticInstance.AudReferral.TableName].Columns.Add(
+			dataSetList.Tables[((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName].Columns.Add(
 				EMPLOYEE_EMPLNAME_COLUMN, System.Type.GetType("System.String"));
-			dataSetList.Tables[DataSetAudReferral.m_staticInstance.AudReferral.TableName].Columns.Add(
+			dataSetList.Tables[((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName].Columns.Add(
 				EMPLOYEE_EMPLAGE_COLUMN, System.Type.GetType("System.Int32"));
 			Object lobjEmployeeId = null;
 
 			int liAge = 0;
-			foreach (DataRow leR in dataSetList.Tables[DataSetAudReferral.m_staticInstance.AudReferral.TableName].Rows)
+			foreach (DataRow leR in dataSetList.Tables[((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName].Rows)
 			{
 				lobjEmployeeId = leR["fEmployeeId"];
 				if (lobjEmployeeId.ToString().Equals("26"))
@@ -521,13 +520,13 @@ namespace ELDETO
 			// columns and the referral columns as the children. The names RELATION_EMPLOYEE and
 			// RELATION_AUDIOGRAM are what the grid's "Parent(...)" expressions refer to.
 			DataColumn parentColumn =
-				dataSetList.Tables[DataSetAudReferral.m_staticInstance.AudReferral.TableName].Columns["fEmployeeId"];
+				dataSetList.Tables[((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName].Columns["fEmployeeId"];
 			DataColumn parentaudAuColumn =
-				dataSetList.Tables[DataSetAudReferral.m_staticInstance.AudReferral.TableName].Columns["fAudAudiogramId"];
+				dataSetList.Tables[((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName].Columns["fAudAudiogramId"];
 			DataColumn childColumn =
-				dataSetList.Tables[DataSetEmployee.m_staticInstance.Employee.TableName].Columns["fEmployeeId"];
+				dataSetList.Tables[((DataSetEmployee)DataSetEmployee.m_staticInstance).Employee.TableName].Columns["fEmployeeId"];
 			DataColumn childaudAuColumn =
-				dataSetList.Tables[DataSetAudAudiogram.m_staticInstance.AudAudiogram.TableName].Columns["fAudAudiogramId"];
+				dataSetList.Tables[((DataSetAudAudiogram)DataSetAudAudiogram.m_staticInstance).AudAudiogram.TableName].Columns["fAudAudiogramId"];
 			// With createConstraints false, a referral whose employee or audiogram is absent does
 			// not make Add throw.
 			dataSetList.Relations.Add(RELATION_EMPLOYEE, childColumn, parentColumn, false);
@@ -550,7 +549,7 @@ namespace ELDETO
         // COMMENTS     : Used to get user right category
         // *********************************************************************
 		{
-			return (int) systemAuthority.AUDREFERRAL;
+			return LORREFENCortiUserRight.REFERRAL;
 		}
 
 
@@ -637,8 +636,8 @@ namespace ELDETO
                 }
 				error = m_staticInstance.Init(titles, title, ref remoteLib, iApplication, userRight,
 					ref DataSetAudReferral.m_staticInstance,
-					DataSetAudReferral.m_staticInstance.AudReferral.TableName,
-					DataSetAudReferral.m_staticInstance.AudReferral.fAudReferralIdColumn.ColumnName);
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.TableName,
+					((DataSetAudReferral)DataSetAudReferral.m_staticInstance).AudReferral.fAudReferralIdColumn.ColumnName);
 
 				if (ErrorCode.FAILED(error))
 				{

@@ -72,27 +72,27 @@ namespace ELDETO
 			objDGDList = new ObjDataGridDef[]
 			{
 				new ObjDataGridDef (
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.fLastNameColumn.ColumnName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fLastNameColumn.ColumnName,
 					StringRes.GetInstance().RES_TECH_DS_FLASTNAME,
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.TableName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					20),
 				new ObjDataGridDef (
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.fFirstNameColumn.ColumnName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fFirstNameColumn.ColumnName,
 					StringRes.GetInstance().RES_TECH_DS_FFIRSTNAME,
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.TableName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					20),
 				new ObjDataGridDef (
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.fQualificationsColumn.ColumnName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fQualificationsColumn.ColumnName,
 					StringRes.GetInstance().RES_TECH_DS_FQUALIFICATIONS,
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.TableName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					null,
 					30)
 			};
@@ -178,13 +178,13 @@ namespace ELDETO
 				DataRowView row = (DataRowView) BindingContext[DataSource].Current;
 				selectCurrentRow = "fLastName = '"
 					+ CybExpression.FixString(row
-						[DataSetHCPReviewer.m_staticInstance.HCPReviewer.fLastNameColumn.ColumnName])
+						[((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fLastNameColumn.ColumnName])
 					+ "' AND fFirstName = '"
 					+ CybExpression.FixString(row
-						[DataSetHCPReviewer.m_staticInstance.HCPReviewer.fFirstNameColumn.ColumnName])
+						[((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fFirstNameColumn.ColumnName])
 					+ "' AND fQualifications = '"
 					+ CybExpression.FixString(row
-						[DataSetHCPReviewer.m_staticInstance.HCPReviewer.fQualificationsColumn.ColumnName])
+						[((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fQualificationsColumn.ColumnName])
 					+ "'";
 			}
 
@@ -204,7 +204,7 @@ namespace ELDETO
         // COMMENTS     : Used to get user right category
         // *********************************************************************
 		{
-			return (int) systemAuthority.HCPREVIEWER;
+			return LORREFENCortiUserRight.HCPREVIEWER;
 		}
 
 		/// <summary>
@@ -237,8 +237,8 @@ namespace ELDETO
 
 				error = m_staticInstance.Init(titles, title, ref remoteLib, iApplication, userRight,
 					ref DataSetHCPReviewer.m_staticInstance,
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.TableName,
-					DataSetHCPReviewer.m_staticInstance.HCPReviewer.fHCPReviewerIDColumn.ColumnName);
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.TableName,
+					((DataSetHCPReviewer)DataSetHCPReviewer.m_staticInstance).HCPReviewer.fHCPReviewerIDColumn.ColumnName);
 
 				if (ErrorCode.FAILED(error))
 				{

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ELDETO;
 using ELDETO.Report;
-using LORREFENUserControl;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace ELDETO
@@ -102,35 +101,35 @@ namespace ELDETO
 			objDGDList = new ObjDataGridDef[]
 			{
 				new ObjDataGridDef (
-					DataSetInstrument.m_staticInstance.Instrument.fCompanyColumn.ColumnName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.fCompanyColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN,
-					DataSetInstrument.m_staticInstance.Instrument.TableName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 				new ObjDataGridDef (
-					DataSetInstrument.m_staticInstance.Instrument.fProductNameColumn.ColumnName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.fProductNameColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN,
-					DataSetInstrument.m_staticInstance.Instrument.TableName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 				new ObjDataGridDef (
-					DataSetInstrument.m_staticInstance.Instrument.fModelColumn.ColumnName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.fModelColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN,
-					DataSetInstrument.m_staticInstance.Instrument.TableName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 				new ObjDataGridDef (
-					DataSetInstrument.m_staticInstance.Instrument.fSerialNumberColumn.ColumnName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.fSerialNumberColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN,
-					DataSetInstrument.m_staticInstance.Instrument.TableName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 			};
@@ -210,7 +209,7 @@ namespace ELDETO
         // COMMENTS     : Used to get user right category
         // *********************************************************************
 		{
-			return (int) systemAuthority.INSTRUMENT;
+			return LORREFENCortiUserRight.INSTRUMENT;
 		}
 
 		/// <summary>
@@ -241,8 +240,8 @@ namespace ELDETO
 
 				error = m_staticInstance.Init(titles, title, ref remoteLib, iApplication, userRight,
 					ref DataSetInstrument.m_staticInstance,
-					DataSetInstrument.m_staticInstance.Instrument.TableName,
-					DataSetInstrument.m_staticInstance.Instrument.fInstrumentIdColumn.ColumnName);
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.TableName,
+					((DataSetInstrument)DataSetInstrument.m_staticInstance).Instrument.fInstrumentIdColumn.ColumnName);
 
 				if (ErrorCode.FAILED(error))
 				{

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ELDETO;
 using ELDETO.Report;
-using LORREFENUserControl;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace ELDETO
@@ -101,35 +100,35 @@ namespace ELDETO
 			objDGDList = new ObjDataGridDef[]
 			{
 				new ObjDataGridDef (
-					DataSetMicrophone.m_staticInstance.Microphone.fCompanyColumn.ColumnName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.fCompanyColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_COMPANY_COLUMN,
-					DataSetMicrophone.m_staticInstance.Microphone.TableName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 				new ObjDataGridDef (
-					DataSetMicrophone.m_staticInstance.Microphone.fProductNameColumn.ColumnName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.fProductNameColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_PRODUCT_NAME_COLUMN,
-					DataSetMicrophone.m_staticInstance.Microphone.TableName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 				new ObjDataGridDef (
-					DataSetMicrophone.m_staticInstance.Microphone.fModelColumn.ColumnName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.fModelColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_MODEL_COLUMN,
-					DataSetMicrophone.m_staticInstance.Microphone.TableName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 				new ObjDataGridDef (
-					DataSetMicrophone.m_staticInstance.Microphone.fSerialNumberColumn.ColumnName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.fSerialNumberColumn.ColumnName,
 					LORREFENCortiStringRes.GetInstance().RES_AUDM_SERIALNUMBER_COLUMN,
-					DataSetMicrophone.m_staticInstance.Microphone.TableName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.TableName,
 					1,
-					ObjDataGridDef.readOnly.Yes,
+					ObjDataGridDef.readOnly.READ_ONLY,
 					"",
 					10),
 			};
@@ -206,7 +205,7 @@ namespace ELDETO
         // COMMENTS     : Used to get user right category
         // *********************************************************************
 		{
-			return (int)systemAuthority.MICROPHONE;
+			return LORREFENCortiUserRight.MICROPHONE;
 		}
 
 		/// <summary>
@@ -237,8 +236,8 @@ namespace ELDETO
 
 				error = m_staticInstance.Init(titles, title, ref remoteLib, iApplication, userRight,
 					ref DataSetMicrophone.m_staticInstance,
-					DataSetMicrophone.m_staticInstance.Microphone.TableName,
-					DataSetMicrophone.m_staticInstance.Microphone.fMicrophoneIdColumn.ColumnName);
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.TableName,
+					((DataSetMicrophone)DataSetMicrophone.m_staticInstance).Microphone.fMicrophoneIdColumn.ColumnName);
 
 				if (ErrorCode.FAILED(error))
 				{

@@ -917,6 +917,114 @@ namespace ELDETO
         Cleanup:
             return err;
         }
+        /// <summary>
+        /// Sets each employee's due date from the criteria: every rule that applies to the
+        /// employee (general rules, rules of the current function, rules of the employee) gives a
+        /// date, and the earliest one is kept with its group (fPeriodicityGroup). Rules counted
+        /// from the last test count from hiring when there is no test yet. Then the next agenda
+        /// entry of the audiometry (fSchedDate) is added, and only the late rows (with ShowLate)
+        /// and the rows due between TestDueFrom and TestDueTo stay.
+        /// </summary>
+        private eErrorCode ApplyCriterias(ref DataSet DsTempPeriod, DataSet DSPeriodicityCriteria, DataSet DSEmployee, bool ShowLate, DateTime TestDueFrom, DateTime TestDueTo)
+        {
+            DataTable period = DsTempPeriod.Tables["Periodicity"];
+            if (!period.Columns.Contains("fPeriodicityGroup"))
+                period.Columns.Add("fPeriodicityGroup", typeof(int));
+            if (!period.Columns.Contains("fSchedDate"))
+                period.Columns.Add("fSchedDate", typeof(DateTime));
+            DataTable criteria = DSPeriodicityCriteria.Tables["PeriodicityCriteria"];
+            foreach (DataRow row in period.Select())
+            {
+                int employeeId = Convert.ToInt32(row["fEmployeeId"]);
+                DataRow[] employee = DSEmployee.Tables["Employee"].Select("fEmployeeId = " + employeeId);
+                if (employee.Length == 0)
+                    continue;
+                DateTime lastTest = Convert.ToDateTime(row["fLastTestDate"]);
+                DateTime hiring = employee[0]["fHiringDate"] == DBNull.Value ? lastTest : Convert.ToDateTime(employee[0]["fHiringDate"]);
+                bool tested = lastTest > CybDateTime.MinValue;
+                DateTime from = tested ? lastTest : hiring;
+                DataRow[] audiograms = DataSetAudAudiogram.m_staticInstance.Tables["AudAudiogram"].Select(
+                    "fEmployeeId = " + employeeId + " and fNITTSPreExposureAudId is null", "fExaminationTime DESC");
+                DataRow[] history = DataSetEmployeeHistory.m_staticInstance.Tables["EmployeeHistory"].Select("fEmployeeId = " + employeeId, "fStartDate DESC");
+                object functionId = history.Length > 0 ? history[0]["fFunctionId"] : DBNull.Value;
+                double twa = (audiograms.Length > 0 && audiograms[0]["fTWALex8h"] != DBNull.Value) ? Convert.ToDouble(audiograms[0]["fTWALex8h"]) : 0;
+                int seniority = (DateTime.Today - hiring).Days / 365;
+
+                DateTime dueDate = CybDateTime.MaxValue;
+                object group = DBNull.Value;
+                foreach (DataRow rule in criteria.Select())
+                {
+                    if (rule["fRefTable"] != DBNull.Value
+                        && !(Convert.ToInt32(rule["fRefTable"]) == DataSetPeriodicityCriteria.ePeriodicityRefTables.FUNCTION && rule["fRefId"].Equals(functionId))
+                        && !(Convert.ToInt32(rule["fRefTable"]) == DataSetPeriodicityCriteria.ePeriodicityRefTables.EMPLOYEE && Convert.ToInt32(rule["fRefId"]) == employeeId))
+                        continue;
+                    int days = Convert.ToInt32(rule["fPeriodDays"]);
+                    DateTime due = CybDateTime.MaxValue;
+                    switch (Convert.ToInt32(rule["fGroupId"]))
+                    {
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_HIRING:
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_HIRING:
+                            if (!tested || lastTest < hiring)
+                                due = hiring.AddDays(days);
+                            break;
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_BASELINE:
+                            if (DataSetAudAudiogram.m_staticInstance.Tables["AudAudiogram"].Select("fEmployeeId = " + employeeId + " and (fIsRBaseline = true or fIsLBaseline = true)").Length == 0)
+                                due = from.AddDays(days);
+                            break;
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_STSOSHA:
+                            if (audiograms.Length > 0 && (Convert.ToDouble(audiograms[0]["fRSTSOSHA"]) >= Convert.ToDouble(rule["fMin1"]) || Convert.ToDouble(audiograms[0]["fLSTSOSHA"]) >= Convert.ToDouble(rule["fMin1"])
+                                || Convert.ToDouble(audiograms[0]["fRSTS"]) >= Convert.ToDouble(rule["fMin2"]) || Convert.ToDouble(audiograms[0]["fLSTS"]) >= Convert.ToDouble(rule["fMin2"])))
+                                due = lastTest.AddDays(days);
+                            break;
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_RETIREMENT:
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_RETIREMENT:
+                            if (employee[0]["fDepartureDate"] != DBNull.Value)
+                                due = Convert.ToDateTime(employee[0]["fDepartureDate"]).AddDays(-days);
+                            break;
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_SENIORITY:
+                            if (seniority >= Convert.ToInt32(rule["fMin1"]) && seniority <= Convert.ToInt32(rule["fmax1"])
+                                && twa >= Convert.ToDouble(rule["fMin2"]) && twa <= Convert.ToDouble(rule["fMax2"]))
+                                due = from.AddDays(days);
+                            break;
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_EXPOSITION:
+                        case DataSetPeriodicityCriteria.ePeriodicityGroups.AUD_FUNC_EXPOSITION:
+                            if (twa >= Convert.ToDouble(rule["fMin1"]) && twa <= Convert.ToDouble(rule["fmax1"]))
+                                due = from.AddDays(days);
+                            break;
+                        default:
+                            due = from.AddDays(days);
+                            break;
+                    }
+                    if (due < dueDate)
+                    {
+                        dueDate = due;
+                        group = rule["fGroupId"];
+                    }
+                }
+                row["fDueDate"] = dueDate;
+                row["fPeriodicityGroup"] = group;
+                row["fIsLate"] = dueDate < DateTime.Today;
+                DataRow[] agenda = DataSetAgenda.m_staticInstance.Tables["Agenda"].Select(
+                    "fEmployeeId = " + employeeId + " and fComponent = 2 and fStartDate >= '" + DateTime.Today.ToString("yyyy-MM-dd") + "'", "fStartDate ASC");
+                row["fSchedDate"] = agenda.Length > 0 ? agenda[0]["fStartDate"] : DBNull.Value;
+                bool inPeriod = dueDate >= TestDueFrom && dueDate <= TestDueTo;
+                if (group == DBNull.Value || !(inPeriod || (ShowLate && dueDate < DateTime.Today)))
+                    row.Delete();
+            }
+            DsTempPeriod.AcceptChanges();
+            return eErrorCode.SUCCESS_OK;
+        }
+
+        /// <summary>
+        /// Hands the rows on to the host's set, which the other modules fill too; the group and
+        /// agenda columns come with them.
+        /// </summary>
+        private eErrorCode SetPeriodicity(ref DataSet DSPeriodicity, DataSet DsTempPeriod)
+        {
+            DSPeriodicity.Merge(DsTempPeriod, false, MissingSchemaAction.Add);
+            return eErrorCode.SUCCESS_OK;
+        }
+
         #region New menu
 
         private void miNewAudiogram_Click(object sender, System.EventArgs e)
@@ -1299,7 +1407,7 @@ namespace ELDETO
 			LORREFENCortiErrorCode.GetInstance().Init();
 
 			m_cortiRemoteLib = new ClientRemote();
-			err = m_cortiRemoteLib.Init(m_application.GetIApplicationCursor(), typeof(LORREFENCortiServerRemote));
+			err = m_cortiRemoteLib.Init(m_application.GetIApplicationCursor(), typeof(LORREFENMelrarelServerRemote));
 			if (ErrorCode.FAILED(err))
 			{
 				goto Cleanup;
@@ -1358,13 +1466,13 @@ namespace ELDETO
 			miNewAudiogram.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveAddRight(ELDETO.Right.RIGHT_AUDIOGRAM_UPDATE)
+									&& m_userRight.HaveAddRight(LORREFENCortiUserRight.MEDICAL_FILE)
 									&& canAddMedicalFile
                                     && m_medicalListCustomTypeName == TYPE_AUDIGRAM;
             miNewClinicalAudiogram.Enabled = bLogin
                                     && bloginOnSite
                                     && m_haveLicense
-                                    && m_userRight.HaveAddRight(ELDETO.Right.RIGHT_CLINICAL_AUDIOGRAM)
+                                    && m_userRight.HaveAddRight(LORREFENCortiUserRight.CLINICAL_FILE)
                                     && canAddMedicalFile
                                     && m_medicalListCustomTypeName == TYPE_CLINICAAUDIGRAM;
             // New items check HaveAddRight, while the Goto items below check HaveRight for the
@@ -1372,31 +1480,31 @@ namespace ELDETO
             miNewAudiometer.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveAddRight(ELDETO.Right.RIGHT_AUDIOMETER);
+									&& m_userRight.HaveAddRight(LORREFENCortiUserRight.AUDIOMETER);
 			miNewJurisdiction.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveAddRight(ELDETO.Right.RIGHT_JURISDICTION);
+									&& m_userRight.HaveAddRight(LORREFENCortiUserRight.JURISDICTION);
 			miNewNoiseMeasurement.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveAddRight(ELDETO.Right.RIGHT_NOISE_MEASUREMENT);
+									&& m_userRight.HaveAddRight(LORREFENCortiUserRight.NOISE_MEASUREMENT);
             miNewProtector.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveAddRight(ELDETO.Right.RIGHT_PROTECTORS);
+									&& m_userRight.HaveAddRight(LORREFENCortiUserRight.PROTECTOR);
             miNewHCPReviewer.Enabled = bLogin
                                     && bloginOnSite
                                     && m_haveLicense
-                                    && m_userRight.HaveAddRight(ELDETO.Right.RIGHT_HCPREVIEWERS);
+                                    && m_userRight.HaveAddRight(LORREFENCortiUserRight.HCPREVIEWER);
             miNewInstrument.Enabled = bLogin
                                     && bloginOnSite
                                     && m_haveLicense
-                                    && m_userRight.HaveAddRight(ELDETO.Right.RIGHT_INSTRUMENTS);
+                                    && m_userRight.HaveAddRight(LORREFENCortiUserRight.INSTRUMENT);
             miNewMicrophone.Enabled = bLogin
                                     && bloginOnSite
                                     && m_haveLicense
-                                    && m_userRight.HaveAddRight(ELDETO.Right.RIGHT_MICROPHONES);
+                                    && m_userRight.HaveAddRight(LORREFENCortiUserRight.MICROPHONE);
 
             // The Audiometry submenu itself needs only login, on-site login and license; its
             // children are gated one by one below.
@@ -1404,52 +1512,52 @@ namespace ELDETO
             miGotoAudiometer.Enabled = bLogin
 									&& bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_AUDIOMETER);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.AUDIOMETER);
 			miGotoNoiseMeasurement.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_NOISE_MEASUREMENT);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.NOISE_MEASUREMENT);
             miGotoProtector.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_PROTECTORS);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.PROTECTOR);
 			miGotoJurisdiction.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_JURISDICTION);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.JURISDICTION);
 			miGotoAudiogramUpdate.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_AUDIOGRAM_UPDATE);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.MEDICAL_FILE);
             // Group reports open when the user holds any one of the five report rights.
             miGotoGroupReport.Enabled = bLogin
                                     && bloginOnSite
                                     && m_haveLicense
-                                    && (    m_userRight.HaveRight(ELDETO.Right.RIGHT_AUDIO_GROUP_REPORT)
-                                         || m_userRight.HaveRight(ELDETO.Right.RIGHT_AUDIOGRAM_GROUP_REPORT)
-                                         || m_userRight.HaveRight(ELDETO.Right.RIGHT_QUESTIONNAIRE_EXTENDED_GROUP_REPORT)
-                                         || m_userRight.HaveRight(ELDETO.Right.RIGHT_QUESTIONNAIRE_GROUP_REPORT)
-                                         || m_userRight.HaveRight(ELDETO.Right.RIGHT_SAGA_GROUP_REPORT));
+                                    && (    m_userRight.HaveRight(LORREFENCortiUserRight.GP_MED_ADMIN)
+                                         || m_userRight.HaveRight(LORREFENCortiUserRight.GP_IND_HYGIENE)
+                                         || m_userRight.HaveRight(LORREFENCortiUserRight.GP_HEARING_PROF)
+                                         || m_userRight.HaveRight(LORREFENCortiUserRight.GP_EMP_STS_OSHA)
+                                         || m_userRight.HaveRight(LORREFENCortiUserRight.GP_GRAPH));
             miGotoPeriodCriteria.Enabled = bLogin 
                                     && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_PERIODIC_TEST_CONFIG);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.PERIODICITY_CRITERIA);
             miGotoReferral.Enabled = bLogin 
                                    && bloginOnSite 
 									&& m_haveLicense
-									&& m_userRight.HaveRight(ELDETO.Right.RIGHT_REFERRAL);
+									&& m_userRight.HaveRight(LORREFENCortiUserRight.REFERRAL);
             miGotoHCPReviewer.Enabled = bLogin
                                     && bloginOnSite
                                     && m_haveLicense
-                                    && m_userRight.HaveRight(ELDETO.Right.RIGHT_HCPREVIEWERS);
+                                    && m_userRight.HaveRight(LORREFENCortiUserRight.HCPREVIEWER);
             miGotoInstrument.Enabled = bLogin
                                            && bloginOnSite
                                            && m_haveLicense
-                                           && m_userRight.HaveRight(ELDETO.Right.RIGHT_INSTRUMENTS);
+                                           && m_userRight.HaveRight(LORREFENCortiUserRight.INSTRUMENT);
             miGotoMicrophone.Enabled = bLogin
                                            && bloginOnSite
                                            && m_haveLicense
-                                           && m_userRight.HaveRight(ELDETO.Right.RIGHT_MICROPHONES);
+                                           && m_userRight.HaveRight(LORREFENCortiUserRight.MICROPHONE);
             // These tools are shown only to LORREFEN users, so SetIsLORREFENUser must run before
             // this for the flag to count. They are hidden, not disabled.
             miGraphicalAverageWC.Visible = this.m_IsLORREFENUser;

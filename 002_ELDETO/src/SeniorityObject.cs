@@ -1,4 +1,3 @@
-using BravoVo.Framework.LORREFENTypes;
 
 
 namespace ELDETO

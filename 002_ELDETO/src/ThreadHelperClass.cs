@@ -9,12 +9,12 @@ namespace ELDETO {
   /// </summary>
   public static class ThreadHelperClass {
 
-    delegate void SetBoolCallback(CybWindowsForm form, CybButton bu, bool b);
+    delegate void SetBoolCallback(ZentalixWindowsForm form, CybButton bu, bool b);
 
-    delegate void SetTextCallback(CybWindowsForm form, CybTextBox ctrl, String text);
-    delegate void SetTextCallback2(CybWindowsForm form, CybLabel ctrl, String text);
+    delegate void SetTextCallback(ZentalixWindowsForm form, CybTextBox ctrl, String text);
+    delegate void SetTextCallback2(ZentalixWindowsForm form, CybLabel ctrl, String text);
 
-    public static void SetText(CybWindowsForm form, CybTextBox ctrl, String text) {
+    public static void SetText(ZentalixWindowsForm form, CybTextBox ctrl, String text) {
       // InvokeRequired required comparemethod to true => Invoke
       if (ctrl.InvokeRequired) {
         SetTextCallback call = new SetTextCallback(SetText);
@@ -26,7 +26,7 @@ namespace ELDETO {
       }
     }
 
-    public static void SetText2(CybWindowsForm form, CybLabel ctrl, String text) {
+    public static void SetText2(ZentalixWindowsForm form, CybLabel ctrl, String text) {
       // InvokeRequired required comparemethod to true => Invoke
       if (ctrl.InvokeRequired) {
         SetTextCallback2 call = new SetTextCallback2(SetText2);
@@ -36,7 +36,7 @@ namespace ELDETO {
       }
     }
 
-    public static void SetBool(CybWindowsForm form, CybButton bu, bool b) {
+    public static void SetBool(ZentalixWindowsForm form, CybButton bu, bool b) {
       // InvokeRequired required comparemethod to true => Invoke
       if (bu.InvokeRequired) {
         SetBoolCallback call = new SetBoolCallback(SetBool);

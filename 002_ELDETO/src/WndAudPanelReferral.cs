@@ -310,6 +310,11 @@ namespace ELDETO
         {
             m_staticInstance = null;
         }
+
+        protected override eErrorCode ResetControl()
+        {
+            return this.Execute();
+        }
         
         private void InitializeComponent()
         {

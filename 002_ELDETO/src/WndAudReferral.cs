@@ -491,7 +491,7 @@ namespace ELDETO
 		{
 			eErrorCode eRetCode = eErrorCode.ERR_UNDEFINED;
 
-			eRetCode = EnableControl(enabled, Wnd.eControlTypes.GET_FROM_SECURITY);
+			eRetCode = EnableControl(enabled, Wnd.eControlTypes.ALL);
 			if(!ErrorCode.FAILED(eRetCode))
 				eRetCode = eErrorCode.SUCCESS_OK;
 			return eRetCode;

@@ -633,7 +633,7 @@ namespace ELDETO
 			eErrorCode eError = eErrorCode.ERR_UNDEFINED;
 			// The base class enables text boxes, combo boxes and check boxes as a group. The lines
 			// below must come after this call, or the base call would re-enable those controls.
-			eError = base.EnableControl(enabled, eControlTypes.TEXTBOXES | eControlTypes.COMBOBOXES | eControlTypes.CHECKBOXES);
+			eError = base.EnableControl(enabled, eControlTypes.TEXTBOX | eControlTypes.COMBOBOX | eControlTypes.CHECKEDBOX);
 			// The sub-panels enable their own controls. The base call does not reach them.
 			this.PeriodicDlg.EnableControl(enabled);
 			this.ExtensiveDlg.EnableControl(enabled);	

@@ -89,14 +89,14 @@ namespace ELDETO
 					/*--- Settings the Audiogram where fNITTSPreExposureAudId is not null ---*/
 					strPrimaryKey = "fNITTSPreExposureAudId is not null and ";
 					strPrimaryKey += "fEmployeeId='"+ employeeInfoControl.EmplId.ToString() + "'";
-					Drows = DataSetAudAudiogram.m_staticInstance.AudAudiogram.Select(strPrimaryKey);
+					Drows = ((DataSetAudAudiogram)DataSetAudAudiogram.m_staticInstance).AudAudiogram.Select(strPrimaryKey);
 					foreach(DataRow Drow in Drows)
 					{
 						// Each row pointing to a pre-exposure audiogram takes that audiogram's
 						// levels, so a baseline change is reflected in the tests measured against
 						// it. FindByfAudAudiogramId returns null when the referenced audiogram is
 						// not in the table.
-						DSGenAudAudiogram.AudAudiogramRow AudAudiogramRow=DataSetAudAudiogram.m_staticInstance.AudAudiogram.FindByfAudAudiogramId(Convert.ToInt32(Drow["fNITTSPreExposureAudId"]));
+						DSGenAudAudiogram.AudAudiogramRow AudAudiogramRow=((DataSetAudAudiogram)DataSetAudAudiogram.m_staticInstance).AudAudiogram.FindByfAudAudiogramId(Convert.ToInt32(Drow["fNITTSPreExposureAudId"]));
 						Drow["fRCLS"]=AudAudiogramRow.fRCLS;
 						Drow["fLCLS"]=AudAudiogramRow.fLCLS;
 						Drow["fBilateralCLS"]=AudAudiogramRow.fBilateralCLS;

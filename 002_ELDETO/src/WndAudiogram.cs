@@ -518,6 +518,278 @@ namespace ELDETO
         }
 
 
+        /// <summary>
+        /// Opens the audiograms of one employee: loads the data sets, binds the controls to the
+        /// window's copy of the audiograms, and creates the questionnaire, baseline, statistics
+        /// and report dialogs the buttons show. Saving goes through the toolbar (WndToolBar).
+        /// </summary>
+        public eErrorCode Init(string dllDirectory, ref IClientRemote remoteLib, ref IClientRemote coreRemoteLib, IApplication iApplication, ref UserRight userRight, bool IsLORREFENUser, int employeeId, DataSetDisease dataSetDiseaseFile)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+
+            m_dllDirectory = dllDirectory;
+            m_coreRemoteLib = coreRemoteLib;
+            m_iApplication = iApplication;
+            m_IsLORREFENUser = IsLORREFENUser;
+            m_employeeId = employeeId;
+            m_dataSetDiseaseFile = dataSetDiseaseFile;
+
+            wndtoolbar = new WndToolBar();
+            validation = new Validation();
+            wndDef = new WndDef();
+            report = new Report.RPAudiogram();
+            m_dataSet = new DataSetAudAudiogram();
+            m_dsMedicalUnit = DataSetMedicalUnit.m_staticInstance.Copy();
+            m_dsExamination = DataSetExamination.m_staticInstance.Copy();
+
+            err = base.Init(ref remoteLib, m_dataSet.Tables[tableName].DefaultView, ref userRight, LORREFENCortiUserRight.MEDICAL_FILE, tbccAudio);
+            if (ErrorCode.FAILED(err))
+                return err;
+            m_defaultView.RowFilter = "fEmployeeId = " + employeeId;
+            m_defaultView.Sort = "fExaminationTime ASC";
+
+            err = LoadDataSet(true);
+            if (ErrorCode.FAILED(err))
+                return err;
+
+            // With at most one audiogram, the one shown is the employee's first and so its
+            // baseline, as CancelDS decides.
+            IsFirst = m_defaultView.Count <= 1;
+            m_CurrentEmployeeRow = ((DataSetEmployee)DataSetEmployee.m_staticInstance).Employee.FindByfEmployeeId(employeeId);
+            if (m_CurrentEmployeeRow != null)
+                employeeInfoControl.Init(m_CurrentEmployeeRow);
+            DataRow[] history = DataSetEmployeeHistory.m_staticInstance.Tables["EmployeeHistory"].Select("fEmployeeId = " + employeeId, "fStartDate DESC");
+            CurrentHistoryRow = history.Length > 0 ? (DSGenEmployeeHistory.EmployeeHistoryRow)history[0] : null;
+
+            cbbMedicalUnit.DataSource = m_dsMedicalUnit.Tables["MedicalUnit"];
+            cbbMedicalUnit.DisplayMember = "fDescription";
+            cbbMedicalUnit.ValueMember = "fMedicalUnitId";
+            cbbExamination.DataSource = m_dsExamination.Tables["Examination"];
+            cbbExamination.DisplayMember = "fDescription";
+            cbbExamination.ValueMember = "fExaminationId";
+            cbbTechnician.DataSource = stateTechnician.Technician;
+            cbbTechnician.DisplayMember = LAST_FIRST_NAME_COLUMN;
+            cbbTechnician.ValueMember = "fTechnicianId";
+            foreach (CybComboBox cbb in new CybComboBox[] { cbbRCLS, cbbLCLS, cbbBilateralCLS })
+            {
+                cbb.DataSource = eClassification.STATE_CLASSIFICATION.Clone();
+                cbb.DisplayMember = State.DISPLAY_MEMBER;
+                cbb.ValueMember = State.VALUE_MEMBER;
+            }
+            cbbANSI.DataSource = eCentileRange.STATE_CENTILE_RANGE.Clone();
+            cbbANSI.DisplayMember = State.DISPLAY_MEMBER;
+            cbbANSI.ValueMember = State.VALUE_MEMBER;
+
+            objWndDef = new ObjWndDef[] {
+                new ObjWndDef(dtpExamDate, "Value", "fExaminationTime", DateTime.Now, lbDate.Text),
+                new ObjWndDef(cbbMedicalUnit, "SelectedValue", "fMedicalUnitId", null, lbMedicalUnit.Text),
+                new ObjWndDef(cbbExamination, "SelectedValue", "fExaminationId", null, lbExamination.Text),
+                new ObjWndDef(cbbTechnician, "SelectedValue", "fTechnicianId", null, lbTechnician.Text),
+                new ObjWndDef(pbcAudiometer, "Id", "fAudAudiometerId", null, gbAudiometer.Text),
+                new ObjWndDef(pbcProtector, "Id", "fAudProtectorId", null, gbHPD.Text),
+                new ObjWndDef(tbUsed, "Text", "fProtectorPCTUse", null, lbUsed.Text),
+                new ObjWndDef(dtpSince, "Text", "fProtectorStartDate", DateTime.Now, lbSince.Text),
+                new ObjWndDef(cbSpecial, "Checked", "fSpecialConsiderations", false, cbSpecial.Text),
+                new ObjWndDef(cbValid, "Checked", "fIsValid", true, cbValid.Text),
+                new ObjWndDef(cbREIncluded, "Checked", "fIsRInclude", true, cbREIncluded.Text),
+                new ObjWndDef(cbLEIncluded, "Checked", "fIsLInclude", true, cbLEIncluded.Text),
+                new ObjWndDef(cbREBaseline, "Checked", "fIsRBaseline", false, cbREBaseline.Text),
+                new ObjWndDef(cbLEBaseline, "Checked", "fIsLBaseline", false, cbLEBaseline.Text),
+                new ObjWndDef(tbRE05, "Text", "fNR500"), new ObjWndDef(tbRE1, "Text", "fNR1000"),
+                new ObjWndDef(tbRE2, "Text", "fNR2000"), new ObjWndDef(tbRE3, "Text", "fNR3000"),
+                new ObjWndDef(tbRE4, "Text", "fNR4000"), new ObjWndDef(tbRE6, "Text", "fNR6000"),
+                new ObjWndDef(tbRE8, "Text", "fNR8000"),
+                new ObjWndDef(tbLE05, "Text", "fNL500"), new ObjWndDef(tbLE1, "Text", "fNL1000"),
+                new ObjWndDef(tbLE2, "Text", "fNL2000"), new ObjWndDef(tbLE3, "Text", "fNL3000"),
+                new ObjWndDef(tbLE4, "Text", "fNL4000"), new ObjWndDef(tbLE6, "Text", "fNL6000"),
+                new ObjWndDef(tbLE8, "Text", "fNL8000"),
+                new ObjWndDef(cbbRCLS, "SelectedValue", "fRCLS"),
+                new ObjWndDef(cbbLCLS, "SelectedValue", "fLCLS"),
+                new ObjWndDef(cbbBilateralCLS, "SelectedValue", "fBilateralCLS"),
+                new ObjWndDef(cbbANSI, "SelectedValue", "fCentileRange"),
+                new ObjWndDef(ckbBestIsRightEar, "Checked", "fBestIsRightEar"),
+                new ObjWndDef(ckbIsSymmetric, "Checked", "fIsSymmetric"),
+                new ObjWndDef(lbRECurrentSTS, "Text", "fRSTS"), new ObjWndDef(lbRECurrentSTSOSHA, "Text", "fRSTSOSHA"),
+                new ObjWndDef(lbLECurrentSTS, "Text", "fLSTS"), new ObjWndDef(lbLECurrentSTSOSHA, "Text", "fLSTSOSHA"),
+                new ObjWndDef(lbCurrentTWA, "Text", "fTWALex8h"),
+                new ObjWndDef(lbCurrentAverageTWA, "Text", "FTWAMeasurement"),
+                new ObjWndDef(lbCurrentExposition, "Text", "fYearExposure"),
+                new ObjWndDef(lbRECurrentPattern, "Text", "fRPattern"),
+                new ObjWndDef(lbLECurrentPattern, "Text", "fLPattern"),
+                new ObjWndDef(lbFunction, "Id", "fFunctionId", CurrentHistoryRow == null ? null : (object)CurrentHistoryRow.fFunctionId, lbFunction.Text),
+                new ObjWndDef(lbDepartment, "Id", "fDepartmentId", CurrentHistoryRow == null ? null : (object)CurrentHistoryRow.fDepartmentId, lbDepartment.Text),
+                new ObjWndDef(lbDemography, "Id", "fDemographicId", CurrentHistoryRow == null ? null : (object)CurrentHistoryRow.fDemographicId, lbDemography.Text),
+                new ObjWndDef("fEmployeeId", employeeId) };
+            objValidation = new ObjValidation[] {
+                new ObjValidation("fExaminationTime", ObjValidation.validParam.NOT_NULL, lbDate.Text, dtpExamDate),
+                new ObjValidation("fTechnicianId", ObjValidation.validParam.NOT_NULL, lbTechnician.Text, cbbTechnician) };
+
+            SpecialConsiderationDlg = new DlgAddInfo();
+            SpecialConsiderationDlg.Init(LORREFENCortiStringRes.GetInstance().RES_DLG_CONSIDERATIONS_ADD_INFO);
+            BaselineDlg = new DlgBaseline();
+            NITTSPreexposureDlg = new DlgNITTSPreexposure();
+            PeriodicDlg = new DlgPeriodic();
+            ExtensiveDlg = new DlgExtensive();
+            err = ExtensiveDlg.Init(employeeId, ref m_coreRemoteLib, m_dataSetDiseaseFile, eAudiogramTypeMap.ISAUDIOGRAM);
+            if (ErrorCode.FAILED(err))
+                return err;
+            StatsDlg = new DlgIndividualStats();
+            err = StatsDlg.Init(m_iApplication, false, m_IsLORREFENUser, (DataSetFunction)DataSetFunction.m_staticInstance, (DataSetDepartment)DataSetDepartment.m_staticInstance,
+                                (DataSetTechnician)DataSetTechnician.m_staticInstance, (DataSetAudAudiometer)DataSetAudAudiometer.m_staticInstance, (DataSetAudProtector)DataSetAudProtector.m_staticInstance);
+            if (ErrorCode.FAILED(err))
+                return err;
+            AudiogramRptDlg = new DlgAudiogramRpt();
+
+            err = wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = ParseEmptyTextAsNull(objWndDef);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = validation.Init(objValidation, ref DataSetAudAudiogram.m_staticInstance, tableName, this);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = wndtoolbar.Init(this, this, ref remoteLib, m_iApplication, m_defaultView, ref DataSetAudAudiogram.m_staticInstance, tableName, validation, report, this);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this);
+            if (ErrorCode.FAILED(err))
+                return err;
+
+
+            err = SetLabelTexts();
+            return err;
+        }
+
+        /// <summary>
+        /// An empty box bound to a number or date column stands for no value; a label only shows
+        /// its column and gives the row's value back unchanged.
+        /// </summary>
+        internal static eErrorCode ParseEmptyTextAsNull(ObjWndDef[] objWndDef)
+        {
+            foreach (ObjWndDef def in objWndDef)
+                if (def.control != null)
+                    foreach (Binding binding in def.control.DataBindings)
+                        if (binding.PropertyName == "Text")
+                            binding.Parse += delegate (object sender, ConvertEventArgs e)
+                            {
+                                Binding bound = (Binding)sender;
+                                if (bound.Control is Label)
+                                    e.Value = ((DataRowView)bound.BindingManagerBase.Current)[bound.BindingMemberInfo.BindingField];
+                                else if ("".Equals(e.Value) && e.DesiredType != typeof(string))
+                                    e.Value = DBNull.Value;
+                            };
+            return eErrorCode.SUCCESS_OK;
+        }
+
+        /// <summary>
+        /// The audiogram row itself is sent by the toolbar; the questionnaires answered since the
+        /// last save go to the server here, before it.
+        /// </summary>
+        public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
+        {
+            eErrorCode err = eErrorCode.SUCCESS_OK;
+            if (PeriodicWasEdited)
+                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestPeriodic.m_staticInstance);
+            if (ErrorCode.SUCCEED(err) && ExtensiveWasEdited)
+                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestExtensive.m_staticInstance);
+            if (ErrorCode.SUCCEED(err))
+                PeriodicWasEdited = ExtensiveWasEdited = false;
+            return err;
+        }
+
+        private int CurrentAudiogramId
+        {
+            get { return Convert.ToInt32(((DataRowView)this.BindingContext[m_defaultView].Current).Row["f" + tableName + "Id"]); }
+        }
+
+        /// <summary>
+        /// The periodic questionnaire of the current audiogram; its answers are kept in the shared
+        /// AudQuestPeriodic set and saved with the audiogram.
+        /// </summary>
+        private void buPeriodic_Click(object sender, EventArgs e)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                DataTable quest = DataSetAudQuestPeriodic.m_staticInstance.Tables[tableNamePeriodic];
+                DataRow[] rows = quest.Select("fAudAudiogramId = " + CurrentAudiogramId);
+                PeriodicDlg.SetSelectedId = CurrentAudiogramId;
+                err = PeriodicDlg.Init(m_employeeId, quest, rows.Length > 0 ? rows[0] : null);
+                if (ErrorCode.SUCCEED(err) && PeriodicDlg.ShowDialog() == DialogResult.OK)
+                    PeriodicWasEdited = IsEdit;
+            }
+            catch (Exception exc)
+            {
+                err = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exc, err);
+            }
+            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+        }
+
+        /// <summary>
+        /// The extensive questionnaire of the current audiogram, kept like the periodic one.
+        /// </summary>
+        private void buExtensive_Click(object sender, EventArgs e)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                DataRow[] rows = DataSetAudQuestExtensive.m_staticInstance.Tables[tableNameExtensive].Select("fAudAudiogramId = " + CurrentAudiogramId);
+                ExtensiveDlg.SetSelectedId = CurrentAudiogramId;
+                ExtensiveDlg.QuestExtensiveRow = rows.Length > 0 ? (DSGenAudQuestExtensive.AudQuestExtensiveRow)rows[0] : null;
+                if (ExtensiveDlg.ShowDialog() == DialogResult.OK)
+                    ExtensiveWasEdited = IsEdit;
+                err = eErrorCode.SUCCESS_OK;
+            }
+            catch (Exception exc)
+            {
+                err = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exc, err);
+            }
+            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+        }
+
+        /// <summary>
+        /// Individual statistics of the current audiogram against its baseline; the dialog shows
+        /// the graphic and the probabilities.
+        /// </summary>
+        private void buGraphic_Click(object sender, EventArgs e)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                AudiogramLevelObject audioRE, audioLE, baseRE, baseLE;
+                DateTime baseREDate, baseLEDate;
+                err = SetAudiogramAndBaselineObject(cbValid.Checked, AudiogramLevelObject.UseEstimates, out audioRE, out audioLE, out baseRE, out baseLE, out baseREDate, out baseLEDate);
+                if (ErrorCode.FAILED(err))
+                    goto lblError;
+                GetCurrentJurisdiction(out jurisdiction);
+                DataRowView current = (DataRowView)this.BindingContext[m_defaultView].Current;
+                StatsDlg.DSAudiogram = (DataSetAudAudiogram)DataSetAudAudiogram.m_staticInstance;
+                StatsDlg.CurrentAudiogramId = CurrentAudiogramId;
+                StatsDlg.CurrentEmployeeRow = (DSGenEmployee.EmployeeRow)m_CurrentEmployeeRow;
+                err = StatsDlg.SetParameter(employeeInfoControl.EmplName,
+                                            current["fYearExposure"] == DBNull.Value ? 0 : Convert.ToDouble(current["fYearExposure"]),
+                                            current["fTWALex8h"] == DBNull.Value ? 0 : Convert.ToDouble(current["fTWALex8h"]),
+                                            employeeInfoControl.IsWoman, dtpExamDate.Value, employeeInfoControl.BirthDate,
+                                            cbREIncluded.Checked, cbLEIncluded.Checked, audioRE, audioLE, baseRE, baseLE, jurisdiction,
+                                            current["FTWAMeasurement"] == DBNull.Value ? 0 : Convert.ToDouble(current["FTWAMeasurement"]),
+                                            PeriodicDlg.ToString(), ExtensiveDlg.ToString());
+                if (ErrorCode.FAILED(err))
+                    goto lblError;
+                StatsDlg.ShowDialog();
+                err = eErrorCode.SUCCESS_OK;
+            }
+            catch (Exception exc)
+            {
+                err = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exc, err);
+            }
+        lblError:
+            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+        }
+
         private void buAddInfo_Click(object sender, EventArgs e)
         {
             eErrorCode err = eErrorCode.ERR_UNDEFINED;

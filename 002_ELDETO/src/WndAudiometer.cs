@@ -223,6 +223,8 @@ namespace ELDETO
 
                 picture.Image = Bitmap;
 
+                // The texts go to the row first: Mono shows the row again when fImage is written.
+                wndtoolbar.EndCurrentEdit();
                 DataRowView dv = (DataRowView)BindingContext[m_defaultView].Current;
 
 
@@ -312,13 +314,91 @@ namespace ELDETO
         }
 
         /// <summary>
+        /// Same order as the other reference windows: own copy of the data set, base.Init on its
+        /// view, load, bindings, validation, toolbar, then the catalogue picker from Audiometer.xml.
+        /// </summary>
+        public eErrorCode Init(string dllDirectory, ref IClientRemote remoteLib, ref IClientRemote eldetoRemoteLib, IApplication iApplication, ref UserRight userRight)
+        {
+            eErrorCode eRetError = eErrorCode.ERR_UNDEFINED;
+
+            wndtoolbar = new WndToolBar();
+            validation = new Validation();
+            report = new Report.RPAudiometer();
+            wndDef = new WndDef();
+            this.iApplication = iApplication;
+            this.eldetoRemoteLib = eldetoRemoteLib;
+            currentDirectory = dllDirectory;
+
+            FileStream fs = File.OpenRead(currentDirectory + "\\" + EMPTY_IMAGE);
+            imgEmpty = new byte[fs.Length];
+            fs.Read(imgEmpty, 0, (int)fs.Length);
+            fs.Close();
+
+            m_dsComm = new DataSetComm();
+            m_dataSet = DataSetAudAudiometer.m_staticInstance.Copy();
+            eRetError = base.Init(ref remoteLib, m_dataSet.Tables[tableName].DefaultView, ref userRight, LORREFENCortiUserRight.AUDIOMETER, toolbarChildControl);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+
+            eRetError = LoadDataSet(true);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+
+            objValidation = new ObjValidation[] {
+                new ObjValidation("fCompany",       ObjValidation.validParam.NOT_EMPTY, lbCompany.Text,       tbCompany),
+                new ObjValidation("fProductName",   ObjValidation.validParam.NOT_EMPTY, lbProductName.Text,   tbProductName),
+                new ObjValidation("fSerialNumber",  ObjValidation.validParam.NOT_EMPTY, lbSerialNumber.Text,  tbSerialNumber)
+            };
+
+            objWndDef = new ObjWndDef[] {
+                new ObjWndDef(tbCompany,        "Text", "fCompany",         null, lbCompany.Text),
+                new ObjWndDef(tbProductName,    "Text", "fProductName",     null, lbProductName.Text),
+                new ObjWndDef(tbModel,          "Text", "fModel",           null, lbModel.Text),
+                new ObjWndDef(tbSerialNumber,   "Text", "fSerialNumber",    null, lbSerialNumber.Text),
+                new ObjWndDef(tbNote,           "Text", "fNote",            null, gbNote.Text),
+                new ObjWndDef(dtpCalibration,   "Text", "fCalibrationDate", DateTime.Now.ToString(), lbCalibration.Text),
+                new ObjWndDef(cbbComm,          "SelectedValue", "fCommId", m_dsComm.Tables["Comm"], "fDescription", "fCommId", null, lbComm.Text),
+                new ObjWndDef(cbIAudiometer,    "SelectedValue", "fInterface", DataSetAudAudiometer.STATE_INTERFACE_TYPE, null, lbIAudiometer.Text)
+            };
+            eRetError = wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+
+            // Bound here with its Format handler, so an empty fImage shows the empty picture.
+            Binding pictureBinding = new Binding("Image", m_defaultView, "fImage");
+            pictureBinding.Format += new ConvertEventHandler(this.PictureFormat);
+            picture.DataBindings.Add(pictureBinding);
+
+            eRetError = validation.Init(objValidation, ref DataSetAudAudiometer.m_staticInstance, tableName, this);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+
+            eRetError = wndtoolbar.Init(this, this, ref remoteLib, iApplication, m_defaultView, ref DataSetAudAudiometer.m_staticInstance, tableName, validation, report, this);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+
+            eRetError = toolbarChildControl.Init(userRight, m_userRightCategory, wndtoolbar, this);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+
+            datasetAudiometerFile = new DataSetAudAudiometer();
+            datasetAudiometerFile.ReadXml(currentDirectory + "\\" + AUDIOMETER_FILE);
+            eRetError = pbcAudiometer.Init(this, datasetAudiometerFile, currentDirectory, false);
+            if (ErrorCode.FAILED(eRetError))
+                return eRetError;
+            pbcAudiometer.CloseControl += new EventHandler(this.pbcAudiometer_CloseControl);
+
+            return eErrorCode.SUCCESS_OK;
+        }
+
+        /// <summary>
         /// When the base call succeeds, buDetails is enabled whatever value enabled has.
         /// </summary>
         public override eErrorCode EnableControl(bool enabled)
         {
             eErrorCode eRetError = eErrorCode.ERR_UNDEFINED;
 
-            eRetError = base.EnableControl(enabled, Wnd.eControlTypes.ANY);
+            eRetError = base.EnableControl(enabled, Wnd.eControlTypes.ALL);
 
             if (!ErrorCode.FAILED(eRetError))
             {
@@ -447,7 +527,7 @@ namespace ELDETO
         /// <summary>
         /// Builds a filter on the four columns that identify a record, for example fCompany = 'A'
         /// AND fProductName = 'B' AND fModel = 'C' AND fSerialNumber = 'D'. Each value goes through
-        /// ZentalixExpression.FixString first. With no rows, selectCurrentRow keeps its incoming
+        /// CybExpression.FixString first. With no rows, selectCurrentRow keeps its incoming
         /// value and success is still returned.
         /// </summary>
         public eErrorCode GetCurrentRowString(string ThisControlName, ref string selectCurrentRow)
@@ -455,10 +535,10 @@ namespace ELDETO
             if (BindingContext[m_defaultView].Count > 0)
             {
                 DataRowView drv = (DataRowView)BindingContext[m_defaultView].Current;
-                selectCurrentRow =  "fCompany = '"				+ ZentalixExpression.FixString(drv["fCompany"])			+ "' " +
-                                    "AND fProductName = '"		+ ZentalixExpression.FixString(drv["fProductName"])		+ "' " +
-                                    "AND fModel = '"			+ ZentalixExpression.FixString(drv["fModel"])			+ "' " +
-                                    "AND fSerialNumber = '"		+ ZentalixExpression.FixString(drv["fSerialNumber"])		+ "'";
+                selectCurrentRow =  "fCompany = '"				+ CybExpression.FixString(drv["fCompany"])			+ "' " +
+                                    "AND fProductName = '"		+ CybExpression.FixString(drv["fProductName"])		+ "' " +
+                                    "AND fModel = '"			+ CybExpression.FixString(drv["fModel"])			+ "' " +
+                                    "AND fSerialNumber = '"		+ CybExpression.FixString(drv["fSerialNumber"])		+ "'";
             }
 
             return eErrorCode.SUCCESS_OK;
@@ -490,6 +570,23 @@ namespace ELDETO
             eRetError = eErrorCode.SUCCESS_OK;
             
             return eRetError;
+        }
+
+        /// <summary>
+        /// The picture box is bound one way only (PictureFormat), so a picture changed with
+        /// buChangeImage is written to the row here, as the bytes of an image file.
+        /// </summary>
+        public eErrorCode PreSaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
+        {
+            if (picture.Image != null && BindingContext[m_defaultView].Count > 0)
+            {
+                MemoryStream ImageStream = new MemoryStream();
+                picture.Image.Save(ImageStream, System.Drawing.Imaging.ImageFormat.Png);
+                ((DataRowView)BindingContext[m_defaultView].Current).Row["fImage"] = ImageStream.ToArray();
+                ImageStream.Close();
+            }
+
+            return eErrorCode.SUCCESS_OK;
         }
 
         public eErrorCode PreAddDS(string ThisControlName)

@@ -6,11 +6,7 @@ using System.Runtime.ConstrainedExecution;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 
-using ELDETO.Remote;
 using ELDETO.Report;
-using ELDETO.Framework;
-using ELDETO.GeneralInfo;
-using ELDETO.Validation;
 
 namespace ELDETO
 {
@@ -204,12 +200,12 @@ namespace ELDETO
 
 			//Validation of fields -  set default values
 			this.objValidation = new ObjValidation[] { 
-			new ObjValidation("fName", ObjValidation.validParam.trim, lbName.Text, tbJurisdiction), 
-			new ObjValidation("fPresbyacusis", ObjValidation.validParam.required, ckbPresbyacusis.Text, ckbPresbyacusis), 
-			new ObjValidation("fH1High", ObjValidation.validParam.required, lbH1.Text + " " + lbHigh.Text, tbH1High), 
-			new ObjValidation("fH2Low", ObjValidation.validParam.required, lbH2.Text + " " +lbLow.Text, tbH2Low), 
-			new ObjValidation("fH2High", ObjValidation.validParam.required, lbH2.Text + " " +lbHigh.Text, tbH2High), 
-			new ObjValidation("fH3Low", ObjValidation.validParam.required, lbH3.Text + " " +lbLow.Text, tbH3Low)
+			new ObjValidation("fName", ObjValidation.validParam.NOT_EMPTY, lbName.Text, tbJurisdiction), 
+			new ObjValidation("fPresbyacusis", ObjValidation.validParam.NOT_NULL, ckbPresbyacusis.Text, ckbPresbyacusis), 
+			new ObjValidation("fH1High", ObjValidation.validParam.NOT_NULL, lbH1.Text + " " + lbHigh.Text, tbH1High), 
+			new ObjValidation("fH2Low", ObjValidation.validParam.NOT_NULL, lbH2.Text + " " +lbLow.Text, tbH2Low), 
+			new ObjValidation("fH2High", ObjValidation.validParam.NOT_NULL, lbH2.Text + " " +lbHigh.Text, tbH2High), 
+			new ObjValidation("fH3Low", ObjValidation.validParam.NOT_NULL, lbH3.Text + " " +lbLow.Text, tbH3Low)
 									   };
 			//Input screen
 			this.objWndDef = new ObjWndDef[] { 
@@ -232,13 +228,13 @@ namespace ELDETO
 
 			//Liste (DataGrid) display
 			this.objDGDList = new ObjDataGridDef[] { 
-			new ObjDataGridDef("fName", this.lbName.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, "", 10), 
-			new ObjDataGridDef("fIsCurrent", this.ckbCurrentJurisdiction.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, false, 5),
-			new ObjDataGridDef("fPresbyacusis", this.ckbPresbyacusis.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, false, 5),
-			new ObjDataGridDef("fH1High", this.lbH1.Text + " " + lbHigh.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, null, 5), 
-			new ObjDataGridDef("fH2Low", this.lbH2.Text + " " +lbLow.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, null, 5), 
-			new ObjDataGridDef("fH2High", this.lbH2.Text + " " +lbHigh.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, null, 5), 
-			new ObjDataGridDef("fH3Low", this.lbH3.Text + " " +lbLow.Text, tableName, 1, ObjDataGridDef.readOnly.forbidden, null, 5)
+			new ObjDataGridDef("fName", this.lbName.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, "", 10), 
+			new ObjDataGridDef("fIsCurrent", this.ckbCurrentJurisdiction.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, false, 5),
+			new ObjDataGridDef("fPresbyacusis", this.ckbPresbyacusis.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, false, 5),
+			new ObjDataGridDef("fH1High", this.lbH1.Text + " " + lbHigh.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, null, 5), 
+			new ObjDataGridDef("fH2Low", this.lbH2.Text + " " +lbLow.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, null, 5), 
+			new ObjDataGridDef("fH2High", this.lbH2.Text + " " +lbHigh.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, null, 5), 
+			new ObjDataGridDef("fH3Low", this.lbH3.Text + " " +lbLow.Text, tableName, 1, ObjDataGridDef.readOnly.READ_ONLY, null, 5)
 									  };
 
 			//New DataSet
@@ -305,10 +301,8 @@ namespace ELDETO
 
 			// The base class enables all edit boxes, so the grayed ones are turned off again
 			// afterwards.
-			eErrCode = base.EnableControl(enabled, Wnd.eControlTypes.BUTTON_CANCEL |
-				Wnd.eControlTypes.BUTTON_DELETE | Wnd.eControlTypes.BUTTON_SEARCH |
-				Wnd.eControlTypes.BUTTON_SAVE | Wnd.eControlTypes.TEXTBOX_AUDIT |
-				Wnd.eControlTypes.TEXTBOX_EDIT | Wnd.eControlTypes.OTHER_OBJECT);
+			eErrCode = base.EnableControl(enabled, Wnd.eControlTypes.BUTTON |
+				Wnd.eControlTypes.TEXTBOX | Wnd.eControlTypes.CHECKEDBOX | Wnd.eControlTypes.USER_CONTROL);
 
 			if (!ErrorCode.FAILED(eErrCode))
 			{
@@ -589,7 +583,7 @@ namespace ELDETO
 					}
 				}
 					//update
-				else if (eCommandType == ObjectToolBar.eTypeCommand.SAVE)
+				else if (eCommandType == ObjectToolBar.eTypeCommand.MODIFY)
 				{
 					DataRowView drvCurrent = (DataRowView)this.BindingContext[this.m_defaultView].Current;
 					DataRow[] drs = ((DSGenAudJurisdiction)DataSetAudJurisdiction.m_staticInstance).AudJurisdiction.Select("fIsCurrent = true");

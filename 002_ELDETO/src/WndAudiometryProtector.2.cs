@@ -1,14 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 
-using ELDETOClientConnection;
-using ELDETODomainCommon; 
-using ZentalixInstrumentCommon; 
-using ZentalixServerLib;
-using ZentalixStringFunctions;
-using ZentalixExpressionString;
-using ELDETOClientLib;
-using LORREFENCortiServer; 
 
 namespace ELDETO
 {
@@ -24,9 +16,9 @@ namespace ELDETO
                 // Each value goes through FixString before being placed inside single quotes.
                 // Company, product name and model are joined with AND, so only a row matching all
                 // three is picked.
-                selectCurrentRow = "fCompany = '" + ZentalixExpressionString.ZentalixExpression.FixString(aDrv["fCompany"].ToString()) + "' AND "
-                                            + "fProductName = '" + ZentalixExpressionString.ZentalixExpression.FixString(aDrv["fProductName"].ToString()) + "' AND "
-                                            + "fModel = '" + ZentalixExpressionString.ZentalixExpression.FixString(aDrv["fModel"].ToString()) + "'";
+                selectCurrentRow = "fCompany = '" + CybExpression.FixString(aDrv["fCompany"].ToString()) + "' AND "
+                                            + "fProductName = '" + CybExpression.FixString(aDrv["fProductName"].ToString()) + "' AND "
+                                            + "fModel = '" + CybExpression.FixString(aDrv["fModel"].ToString()) + "'";
             }
 
             return eErrorCode.SUCCESS_OK;

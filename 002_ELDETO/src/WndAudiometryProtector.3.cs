@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using LORREFENControlsVBLib;
-using LORREFENControlsLib;
 
 namespace ELDETO
 {

@@ -1,13 +1,6 @@
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using LORREFENFrameworkLib7;
-using LORREFENFrameworkLib7.GUIDataBinding;
-using LORREFENFrameworkLib7.Main;
-using LORREFENFrameworkLib7.UserData;
-using LORREFENUserControlLib7;
-using LORREFENUserControlLib7.Common;
-using LORREFENUserControlLib7.TextBoxNumeric;
 
 namespace ELDETO
 {

@@ -1,8 +1,4 @@
-using DorveBex;
-using LORREFENFrameworkLib;
 using ELDETO;
-using LanviNex;
-using LORREFENUserControlLib;
 using System.Data;
 using System.Drawing;
 using System.Text;

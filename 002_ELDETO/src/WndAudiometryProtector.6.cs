@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 
 
-using ELDETO.Hearing;
-using ELDETO.Server;
-using ELDETO.Utility;
-using ELDETO.Widget;
 
 
 namespace ELDETO

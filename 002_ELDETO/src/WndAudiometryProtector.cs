@@ -337,7 +337,8 @@ namespace ELDETO
 				// The record row gets its own copy of the picture bytes, so the catalogue row's
 				// array and the shared empty image are never changed through the record. The bytes
 				// are written to the row directly rather than through the picture box's Image
-				// property.
+				// property. The texts go to the row first: Mono shows the row again when fImage is written.
+				wndtoolbar.EndCurrentEdit();
 				DataRowView drv = (DataRowView)this.BindingContext[m_defaultView].Current;
 				drv.Row["fImage"] = bytes;
 
@@ -473,15 +474,15 @@ namespace ELDETO
 				// objValidation
 			objValidation = new ObjValidation[]{
 				new ObjValidation("fCompany",								// Name of the Data row
-				ObjValidation.validParam.VALIDATION_NOT_EMPTY,		// validation type
+				ObjValidation.validParam.NOT_EMPTY,		// validation type
 				this.lbCompany.Text,									// Alias
 				tbCompany),									// Control reference
 				new ObjValidation("fProductName",								// Name of the Data row
-				ObjValidation.validParam.VALIDATION_NOT_EMPTY,		// validation type
+				ObjValidation.validParam.NOT_EMPTY,		// validation type
 				this.lbProductName.Text,									// Alias
 				tbProductName),									// Control reference
 				new ObjValidation("fNRR",								// Name of the Data row
-				ObjValidation.validParam.VALIDATION_NOT_EMPTY,		// validation type
+				ObjValidation.validParam.NOT_EMPTY,		// validation type
 				this.lbNRR.Text,									// Alias
 				tbNRR)									// Control reference
 			
@@ -634,11 +635,6 @@ namespace ELDETO
 				"fStDeviation8000",								// Name of the Data row
 				null,
 				this.lbStandardDev.Text + " " + this.lb8000.Text),
-				new ObjWndDef(pictureProtector,
-				"Image",				// Name of property
-				"fImage",								// Name of the Data row
-				null,
-				""),
 				new ObjWndDef(ckbGrade,
 				"SelectedValue",				// Name of property
 				"fSNRGrade",								// Name of the Data row
@@ -664,28 +660,28 @@ namespace ELDETO
 												 lbCompany.Text,									// Caption
 												 tableName,											// Name of the table
 												 1,			// column type
-												 ObjDataGridDef.readOnly.READ_ONLY_OFF,						// read-only
+												 ObjDataGridDef.readOnly.READ_ONLY,						// read-only
 												 "",												// default value is ""    
 												 25),												// percent
 												 new ObjDataGridDef("fProductName",	// Name of the column
 												 lbProductName.Text,							// Caption
 												 tableName,											// Name of the table
 												 1,			// column type
-												 ObjDataGridDef.readOnly.READ_ONLY_OFF,						// read-only
+												 ObjDataGridDef.readOnly.READ_ONLY,						// read-only
 												 "",												// default value is ""
 												 25),												// percent
 												 new ObjDataGridDef("fModel",		// Name of the column
 												 lbModel.Text,									// Caption
 												 tableName,											// Name of the table
 												 1,			// column type
-												 ObjDataGridDef.readOnly.READ_ONLY_OFF,						// read-only
+												 ObjDataGridDef.readOnly.READ_ONLY,						// read-only
 												 "",												// default value is ""
 												 25),												// percent
 												 new ObjDataGridDef("fImage",						// Name of the column
 												 gbImage.Text,									// Caption
 												 tableName,											// Name of the table
 												 1,			// column type
-												 ObjDataGridDef.readOnly.READ_ONLY_OFF,						// read-only
+												 ObjDataGridDef.readOnly.READ_ONLY,						// read-only
 												 this.imgEmpty,									// default value is the empty image
 												 7)												// percent
 											 };
@@ -716,9 +712,11 @@ namespace ELDETO
 			if (ErrorCode.FAILED(errorReturn))
 				return errorReturn;
 
-			// We need to do this because ObjWndDef does not activate the 
-			// conversion
-			pictureProtector.DataBindings["Image"].Format += new ConvertEventHandler(this.PictureFormat);
+			// Bound here with its conversion, which ObjWndDef does not attach before the first
+			// value is shown, so an empty fImage shows the empty picture
+			Binding pictureBinding = new Binding("Image", m_defaultView, "fImage");
+			pictureBinding.Format += new ConvertEventHandler(this.PictureFormat);
+			pictureProtector.DataBindings.Add(pictureBinding);
 
 			// Init of Validation
 			errorReturn = validation.Init(objValidation, 
@@ -763,7 +761,7 @@ namespace ELDETO
 		public override eErrorCode EnableControl(bool enabled)
 		{
 			eErrorCode retVal = eErrorCode.ERR_UNDEFINED;
-			retVal = base.EnableControl(enabled, eControlTypes.INNER_CONTROL);
+			retVal = base.EnableControl(enabled, eControlTypes.ALL);
 			if (ErrorCode.FAILED(retVal))
 				return retVal;
 			return eErrorCode.SUCCESS_OK;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
@@ -24,7 +25,7 @@ namespace ELDETO
 
             // The base call covers only the control kinds in this mask. The two sub-dialogs are
             // toggled below with the same flag.
-            ret = base.EnableControl(enabled, eControlTypes.BINARY_COMBOBOX | eControlTypes.DATE_TIME_PICKER | eControlTypes.RADIO_BUTTON | eControlTypes.TEXT_BOX | eControlTypes.MASKED_TEXT_BOX | eControlTypes.MULTI_LINE_TEXT_BOX | eControlTypes.LABEL_CONTROL);
+            ret = base.EnableControl(enabled, eControlTypes.COMBOBOX | eControlTypes.DATETIMEPICKER | eControlTypes.RADIOBUTTON | eControlTypes.TEXTBOX);
             PeriodicDlg.EnableControl(enabled);
             ExtensiveDlg.EnableControl(enabled);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.Odbc;
@@ -252,6 +253,290 @@ namespace ELDETO
             }
             ErrorCode.GetInstance().ShowErrorMessage(this, error);
         }
+        /// <summary>
+        /// Opens the clinical audiograms of one employee, as WndAudiogram.Init does for the
+        /// screening audiograms: data sets, bindings, toolbar and the dialogs the buttons show.
+        /// </summary>
+        public eErrorCode Init(string dllDirectory, ref IClientRemote remoteLib, ref IClientRemote coreRemoteLib, IApplication iApplication, ref UserRight userRight, bool IsLORREFENUser, int employeeId, DataSetDisease dataSetDiseaseFile)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+
+            m_dllDirectory = dllDirectory;
+            m_coreRemoteLib = coreRemoteLib;
+            m_iApplication = iApplication;
+            m_employeeId = employeeId;
+            m_dataSetDiseaseFile = dataSetDiseaseFile;
+
+            wndtoolbar = new WndToolBar();
+            validation = new Validation();
+            wndDef = new WndDef();
+            report = new Report.RPClinicalAudiogram();
+            m_dataSet = new DataSetAudClinicalAudiogram();
+            m_dsMedicalUnit = DataSetMedicalUnit.m_staticInstance.Copy();
+            m_dsExamination = DataSetExamination.m_staticInstance.Copy();
+
+            err = base.Init(ref remoteLib, m_dataSet.Tables[tableName].DefaultView, ref userRight, LORREFENCortiUserRight.CLINICAL_FILE, tbccAudio);
+            if (ErrorCode.FAILED(err))
+                return err;
+            m_defaultView.RowFilter = "fEmployeeId = " + employeeId;
+            m_defaultView.Sort = "fExaminationTime ASC";
+
+            err = LoadDataSet(true);
+            if (ErrorCode.FAILED(err))
+                return err;
+
+            m_CurrentEmployeeRow = ((DataSetEmployee)DataSetEmployee.m_staticInstance).Employee.FindByfEmployeeId(employeeId);
+            if (m_CurrentEmployeeRow != null)
+                employeeInfoControl.Init(m_CurrentEmployeeRow);
+            DataRow[] history = DataSetEmployeeHistory.m_staticInstance.Tables["EmployeeHistory"].Select("fEmployeeId = " + employeeId, "fStartDate DESC");
+            CurrentHistoryRow = history.Length > 0 ? (DSGenEmployeeHistory.EmployeeHistoryRow)history[0] : null;
+
+            cbbMedicalUnit.DataSource = m_dsMedicalUnit.Tables["MedicalUnit"];
+            cbbMedicalUnit.DisplayMember = "fDescription";
+            cbbMedicalUnit.ValueMember = "fMedicalUnitId";
+            cbbExamination.DataSource = m_dsExamination.Tables["Examination"];
+            cbbExamination.DisplayMember = "fDescription";
+            cbbExamination.ValueMember = "fExaminationId";
+            cbbTechnician.DataSource = stateTechnician.Technician;
+            cbbTechnician.DisplayMember = LAST_FIRST_NAME_COLUMN;
+            cbbTechnician.ValueMember = "fTechnicianId";
+
+            // Values 0, 1 and 2 follow the button order, as DlgClinicalGraphic reads them.
+            LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+            State[] validResponse = { new State(res.RES_VALIDRESPONSE_GOOD, (byte)0), new State(res.RES_VALIDRESPONSE_MEDIUM, (byte)1), new State(res.RES_VALIDRESPONSE_BAD, (byte)2) };
+            State[] category = { new State(res.RES_CLIAUDCATEGORY_CON, (byte)0), new State(res.RES_CLIAUDCATEGORY_MIX, (byte)1), new State(res.RES_CLIAUDCATEGORY_NS, (byte)2) };
+            crblValidResponse = new CybRadioButtonList();
+            crblrCategory = new CybRadioButtonList();
+            crbllCategory = new CybRadioButtonList();
+            crblValidResponse.Init(new RadioButton[] { rbGood, rbMedium, rbBad }, validResponse, this);
+            crblrCategory.Init(new RadioButton[] { rbRCond, rbRMixed, rbRNS }, category, this);
+            crbllCategory.Init(new RadioButton[] { rbLCond, rbLMixed, rbLNS }, category, this);
+            foreach (CybRadioButtonList list in new CybRadioButtonList[] { crblValidResponse, crblrCategory, crbllCategory })
+            {
+                list.DataSource = (list == crblValidResponse ? validResponse : category).Clone();
+                list.DisplayMember = State.DISPLAY_MEMBER;
+                list.ValueMember = State.VALUE_MEMBER;
+            }
+
+            objWndDef = new ObjWndDef[] {
+                new ObjWndDef(dtpExamDate, "Value", "fExaminationTime", DateTime.Now, lbDate.Text),
+                new ObjWndDef(cbbMedicalUnit, "SelectedValue", "fMedicalUnitId", null, lbMedicalUnit.Text),
+                new ObjWndDef(cbbExamination, "SelectedValue", "fExaminationId", null, lbExamination.Text),
+                new ObjWndDef(cbbTechnician, "SelectedValue", "fTechnicianId", null, lbTechnician.Text),
+                new ObjWndDef(pbcAudiometer, "Id", "fAudAudiometerId", null, gbAudiometer.Text),
+                new ObjWndDef(crblValidResponse, "SelectedValue", "fValidReponse", (byte)0, gbValidResponse.Text),
+                new ObjWndDef(crblrCategory, "SelectedValue", "fRCategory", (byte)0, gbRCategory.Text),
+                new ObjWndDef(crbllCategory, "SelectedValue", "fLCategory", (byte)0, gbLCategory.Text),
+                new ObjWndDef(tbInterpretation, "Text", "fInterpretaton", null, gbInterpretation.Text),
+                new ObjWndDef(tbRecommendation, "Text", "fRecommendation", null, gbRecommendation.Text),
+                new ObjWndDef(lbFunction, "Id", "fFunctionId", CurrentHistoryRow == null ? null : (object)CurrentHistoryRow.fFunctionId, null),
+                new ObjWndDef(lbDepartment, "Id", "fDepartmentId", CurrentHistoryRow == null ? null : (object)CurrentHistoryRow.fDepartmentId, null),
+                new ObjWndDef(lbDemography, "Id", "fDemographicId", CurrentHistoryRow == null ? null : (object)CurrentHistoryRow.fDemographicId, null),
+                new ObjWndDef("fEmployeeId", employeeId),
+                new ObjWndDef(tbARE0125, "Text", "fANR125"),
+                new ObjWndDef(tbARE025, "Text", "fANR250"),
+                new ObjWndDef(tbARE05, "Text", "fANR500"),
+                new ObjWndDef(tbARE1, "Text", "fANR1000"),
+                new ObjWndDef(tbARE2, "Text", "fANR2000"),
+                new ObjWndDef(tbARE3, "Text", "fANR3000"),
+                new ObjWndDef(tbARE4, "Text", "fANR4000"),
+                new ObjWndDef(tbARE6, "Text", "fANR6000"),
+                new ObjWndDef(tbARE8, "Text", "fANR8000"),
+                new ObjWndDef(tbBRE0125, "Text", "fBNR125"),
+                new ObjWndDef(tbBRE025, "Text", "fBNR250"),
+                new ObjWndDef(tbBRE05, "Text", "fBNR500"),
+                new ObjWndDef(tbBRE1, "Text", "fBNR1000"),
+                new ObjWndDef(tbBRE2, "Text", "fBNR2000"),
+                new ObjWndDef(tbBRE3, "Text", "fBNR3000"),
+                new ObjWndDef(tbBRE4, "Text", "fBNR4000"),
+                new ObjWndDef(tbAREMasked, "Text", "fANRMasked"),
+                new ObjWndDef(tbBREMasked, "Text", "fBNRMasked"),
+                new ObjWndDef(tbAREThreshold, "Text", "fANRThreshold"),
+                new ObjWndDef(tbBREThreshold, "Text", "fBNRThreshold"),
+                new ObjWndDef(tbALE0125, "Text", "fANL125"),
+                new ObjWndDef(tbALE025, "Text", "fANL250"),
+                new ObjWndDef(tbALE05, "Text", "fANL500"),
+                new ObjWndDef(tbALE1, "Text", "fANL1000"),
+                new ObjWndDef(tbALE2, "Text", "fANL2000"),
+                new ObjWndDef(tbALE3, "Text", "fANL3000"),
+                new ObjWndDef(tbALE4, "Text", "fANL4000"),
+                new ObjWndDef(tbALE6, "Text", "fANL6000"),
+                new ObjWndDef(tbALE8, "Text", "fANL8000"),
+                new ObjWndDef(tbBLE0125, "Text", "fBNL125"),
+                new ObjWndDef(tbBLE025, "Text", "fBNL250"),
+                new ObjWndDef(tbBLE05, "Text", "fBNL500"),
+                new ObjWndDef(tbBLE1, "Text", "fBNL1000"),
+                new ObjWndDef(tbBLE2, "Text", "fBNL2000"),
+                new ObjWndDef(tbBLE3, "Text", "fBNL3000"),
+                new ObjWndDef(tbBLE4, "Text", "fBNL4000"),
+                new ObjWndDef(tbALEMasked, "Text", "fANLMasked"),
+                new ObjWndDef(tbBLEMasked, "Text", "fBNLMasked"),
+                new ObjWndDef(tbALEThreshold, "Text", "fANLThreshold"),
+                new ObjWndDef(tbBLEThreshold, "Text", "fBNLThreshold"),
+                new ObjWndDef(tbSMSRTR, "Text", "fRSRT"),
+                new ObjWndDef(tbSMSTR, "Text", "fRST"),
+                new ObjWndDef(tbSMSpondeesR, "Text", "fRSpondees"),
+                new ObjWndDef(tbSMComfLR, "Text", "fRComfortLevel"),
+                new ObjWndDef(tbSMDComfLR, "Text", "fDRComfortLevel"),
+                new ObjWndDef(tbSMDConservLR, "Text", "fDRConservLevel"),
+                new ObjWndDef(tbSMDNoiseR, "Text", "fDRInNoise"),
+                new ObjWndDef(tbSMDOtherR, "Text", "fDROther"),
+                new ObjWndDef(tbSMSRTL, "Text", "fLSRT"),
+                new ObjWndDef(tbSMSTL, "Text", "fLST"),
+                new ObjWndDef(tbSMSpondeesL, "Text", "fLSpondees"),
+                new ObjWndDef(tbSMComfLL, "Text", "fLComfortLevel"),
+                new ObjWndDef(tbSMDComfLL, "Text", "fDLComfortLevel"),
+                new ObjWndDef(tbSMDConservLL, "Text", "fDLConservLevel"),
+                new ObjWndDef(tbSMDNoiseL, "Text", "fDLInNoise"),
+                new ObjWndDef(tbSMDOtherL, "Text", "fDLOther"),
+                new ObjWndDef(tbWeberMin025, "Text", "fWMIN250"),
+                new ObjWndDef(tbWeberMax025, "Text", "fWMAX250"),
+                new ObjWndDef(tbWeberMin05, "Text", "fWMIN500"),
+                new ObjWndDef(tbWeberMax05, "Text", "fWMAX500"),
+                new ObjWndDef(tbWeberMin1, "Text", "fWMIN1000"),
+                new ObjWndDef(tbWeberMax1, "Text", "fWMAX1000"),
+                new ObjWndDef(tbWeberMin2, "Text", "fWMIN2000"),
+                new ObjWndDef(tbWeberMax2, "Text", "fWMAX2000"),
+                new ObjWndDef(tbWeberMin4, "Text", "fWMIN4000"),
+                new ObjWndDef(tbWeberMax4, "Text", "fWMAX4000") };
+            objValidation = new ObjValidation[] {
+                new ObjValidation("fExaminationTime", ObjValidation.validParam.NOT_NULL, lbDate.Text, dtpExamDate),
+                new ObjValidation("fTechnicianId", ObjValidation.validParam.NOT_NULL, lbTechnician.Text, cbbTechnician) };
+
+            PeriodicDlg = new DlgPeriodic();
+            ExtensiveDlg = new DlgExtensive();
+            err = ExtensiveDlg.Init(employeeId, ref m_coreRemoteLib, m_dataSetDiseaseFile, eAudiogramTypeMap.ISCLINICALAUDIOGRAM);
+            if (ErrorCode.FAILED(err))
+                return err;
+            ClinicalGraphicDlg = new DlgClinicalGraphic();
+            err = ClinicalGraphicDlg.Init(m_iApplication, null, this, (DataSetFunction)DataSetFunction.m_staticInstance, (DataSetDepartment)DataSetDepartment.m_staticInstance,
+                                          (DataSetTechnician)DataSetTechnician.m_staticInstance, (DataSetAudAudiometer)DataSetAudAudiometer.m_staticInstance);
+            if (ErrorCode.FAILED(err))
+                return err;
+            ClinicalAudiogramRptDlg = new DlgClinicalAudiogramRpt();
+
+            err = wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = WndAudiogram.ParseEmptyTextAsNull(objWndDef);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = validation.Init(objValidation, ref DataSetAudClinicalAudiogram.m_staticInstance, tableName, this);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = wndtoolbar.Init(this, this, ref remoteLib, m_iApplication, m_defaultView, ref DataSetAudClinicalAudiogram.m_staticInstance, tableName, validation, report, this);
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this);
+            if (ErrorCode.FAILED(err))
+                return err;
+
+            return SetLabelTexts();
+        }
+
+        /// <summary>
+        /// The clinical audiogram row is sent by the toolbar; the questionnaires answered since the
+        /// last save go to the server here, before it.
+        /// </summary>
+        public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
+        {
+            eErrorCode err = eErrorCode.SUCCESS_OK;
+            if (PeriodicWasEdited)
+                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestPeriodic.m_staticInstance);
+            if (ErrorCode.SUCCEED(err) && ExtensiveWasEdited)
+                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestExtensive.m_staticInstance);
+            if (ErrorCode.SUCCEED(err))
+                PeriodicWasEdited = ExtensiveWasEdited = false;
+            return err;
+        }
+
+        private int CurrentClinicalAudiogramId
+        {
+            get { return Convert.ToInt32(((DataRowView)this.BindingContext[m_defaultView].Current).Row["f" + tableName + "Id"]); }
+        }
+
+        /// <summary>
+        /// The questionnaires hang on the audiogram id, as for the screening audiograms.
+        /// </summary>
+        private void buPeriodic_Click(object sender, EventArgs e)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                DataTable quest = DataSetAudQuestPeriodic.m_staticInstance.Tables[tableNamePeriodic];
+                DataRow[] rows = quest.Select("fAudAudiogramId = " + CurrentClinicalAudiogramId);
+                PeriodicDlg.SetSelectedId = CurrentClinicalAudiogramId;
+                err = PeriodicDlg.Init(m_employeeId, quest, rows.Length > 0 ? rows[0] : null);
+                if (ErrorCode.SUCCEED(err) && PeriodicDlg.ShowDialog() == DialogResult.OK)
+                    PeriodicWasEdited = IsEdit;
+            }
+            catch (Exception exc)
+            {
+                err = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exc, err);
+            }
+            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+        }
+
+        private void buExtensive_Click(object sender, EventArgs e)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                DataRow[] rows = DataSetAudQuestExtensive.m_staticInstance.Tables[tableNameExtensive].Select("fAudAudiogramId = " + CurrentClinicalAudiogramId);
+                ExtensiveDlg.SetSelectedId = CurrentClinicalAudiogramId;
+                ExtensiveDlg.QuestExtensiveRow = rows.Length > 0 ? (DSGenAudQuestExtensive.AudQuestExtensiveRow)rows[0] : null;
+                if (ExtensiveDlg.ShowDialog() == DialogResult.OK)
+                    ExtensiveWasEdited = IsEdit;
+                err = eErrorCode.SUCCESS_OK;
+            }
+            catch (Exception exc)
+            {
+                err = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exc, err);
+            }
+            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+        }
+
+        /// <summary>
+        /// The graphic of the current clinical audiogram, with its masking and threshold marks.
+        /// </summary>
+        private void buGraphic_Click(object sender, EventArgs e)
+        {
+            eErrorCode err = eErrorCode.ERR_UNDEFINED;
+            try
+            {
+                ClinicalAudiogramLevelObject airRight, airLeft, boneRight, boneLeft;
+                err = SetClinicalAudiogramLevelObject(out airRight, out airLeft, out boneRight, out boneLeft);
+                if (ErrorCode.FAILED(err))
+                    goto lblError;
+                ArrayList weberMin = new ArrayList(new object[] { tbWeberMin025.Text, tbWeberMin05.Text, tbWeberMin1.Text, tbWeberMin2.Text, tbWeberMin4.Text });
+                ArrayList weberMax = new ArrayList(new object[] { tbWeberMax025.Text, tbWeberMax05.Text, tbWeberMax1.Text, tbWeberMax2.Text, tbWeberMax4.Text });
+                ArrayList smRight = new ArrayList(new object[] { tbSMSRTR.Text, tbSMSpondeesR.Text, tbSMComfLR.Text, tbSMSTR.Text, tbSMDComfLR.Text, tbSMDConservLR.Text, tbSMDNoiseR.Text, tbSMDOtherR.Text });
+                ArrayList smLeft = new ArrayList(new object[] { tbSMSRTL.Text, tbSMSpondeesL.Text, tbSMComfLL.Text, tbSMSTL.Text, tbSMDComfLL.Text, tbSMDConservLL.Text, tbSMDNoiseL.Text, tbSMDOtherL.Text });
+                ClinicalGraphicDlg.DSClinicalAudiogram = (DataSetAudClinicalAudiogram)DataSetAudClinicalAudiogram.m_staticInstance;
+                ClinicalGraphicDlg.CurrentClinicalAudiogramId = CurrentClinicalAudiogramId;
+                ClinicalGraphicDlg.CurrentEmployeeRow = (DSGenEmployee.EmployeeRow)m_CurrentEmployeeRow;
+                ClinicalGraphicDlg.Recommendation = tbRecommendation.Text;
+                ClinicalGraphicDlg.Interpretation = tbInterpretation.Text;
+                err = ClinicalGraphicDlg.SetVariables(AREMaskedValue, ALEMaskedValue, BREMaskedValue, BLEMaskedValue, AREThreshold, ALEThreshold, BREThreshold, BLEThreshold,
+                                                      airRight, airLeft, boneRight, boneLeft, weberMin, weberMax, smRight, smLeft,
+                                                      Convert.ToInt32(crblValidResponse.SelectedValue), Convert.ToInt32(crblrCategory.SelectedValue), Convert.ToInt32(crbllCategory.SelectedValue),
+                                                      PeriodicDlg.ToString(), ExtensiveDlg.ToString());
+                if (ErrorCode.FAILED(err))
+                    goto lblError;
+                ClinicalGraphicDlg.ShowDialog();
+                err = eErrorCode.SUCCESS_OK;
+            }
+            catch (Exception exc)
+            {
+                err = eErrorCode.ERR_EXCEPTION;
+                ErrorCode.GetInstance().AddException(exc, err);
+            }
+        lblError:
+            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+        }
+
         private eErrorCode LoadDataSet(bool fillOnlyWhenFirstTime)
         {
             eErrorCode error = eErrorCode.ERR_UNDEFINED;
@@ -259,8 +544,8 @@ namespace ELDETO
             // The computed name column is taken off the shared technician set before it is
             // reloaded, so that the load and the later merge do not carry an expression column
             // into either copy.
-            if (DataSetTechnician.m_staticInstance.Technician.Columns.Contains(LAST_FIRST_NAME_COLUMN))
-                DataSetTechnician.m_staticInstance.Technician.Columns.Remove(LAST_FIRST_NAME_COLUMN);
+            if (((DataSetTechnician)DataSetTechnician.m_staticInstance).Technician.Columns.Contains(LAST_FIRST_NAME_COLUMN))
+                ((DataSetTechnician)DataSetTechnician.m_staticInstance).Technician.Columns.Remove(LAST_FIRST_NAME_COLUMN);
             // The loads are chained and each one runs only if the one before succeeded. The first
             // failing code is returned, and the local copies below are left untouched in that
             // case.
@@ -323,7 +608,7 @@ namespace ELDETO
             bool isDemographicConsistent = false;
             DSGenEmployeeHistory.EmployeeHistoryRow EmployeeHistoryRow = null;
 
-            if (DataSetEmployeeHistory.m_staticInstance.EmployeeHistory.Count > 0)
+            if (((DataSetEmployeeHistory)DataSetEmployeeHistory.m_staticInstance).EmployeeHistory.Count > 0)
             {
                 // The exam date must fall inside the history period, bounds included, and the row
                 // must belong to the current employee. The dates are compared as short date
@@ -331,7 +616,7 @@ namespace ELDETO
                 strFilter = "fStartDate <= '" + dtpExamDate.Value.ToShortDateString() + "' AND ";
                 strFilter += "fEndDate >= '" + dtpExamDate.Value.ToShortDateString() + "' AND ";
                 strFilter += "fEmployeeId = " + m_employeeId.ToString();
-                employeeRows = DataSetEmployeeHistory.m_staticInstance.EmployeeHistory.Select(strFilter);
+                employeeRows = ((DataSetEmployeeHistory)DataSetEmployeeHistory.m_staticInstance).EmployeeHistory.Select(strFilter);
                 if (employeeRows.Length > 0)
                     EmployeeHistoryRow = ((DSGenEmployeeHistory.EmployeeHistoryRow)employeeRows[0]);
             }
@@ -586,7 +871,7 @@ namespace ELDETO
                 // The ids are unboxed directly to int, so each one must hold a boxed Int32; any
                 // other numeric type throws an InvalidCastException here.
                 functionId = (int)lbFunction.Id;
-                FunctionRow = DataSetFunction.m_staticInstance.Function.FindByfFunctionId(functionId);
+                FunctionRow = ((DataSetFunction)DataSetFunction.m_staticInstance).Function.FindByfFunctionId(functionId);
                 // An id that has no matching row gives an empty text instead of an error.
                 if (FunctionRow != null)
                     lbFunction.Text = FunctionRow["fDescription"].ToString();
@@ -594,14 +879,14 @@ namespace ELDETO
                     lbFunction.Text = "";
 
                 departmentId = (int)lbDepartment.Id;
-                DepartmentRow = DataSetDepartment.m_staticInstance.Department.FindByfDepartmentId(departmentId);
+                DepartmentRow = ((DataSetDepartment)DataSetDepartment.m_staticInstance).Department.FindByfDepartmentId(departmentId);
                 if (DepartmentRow != null)
                     lbDepartment.Text = DepartmentRow["fDescription"].ToString();
                 else
                     lbDepartment.Text = "";
 
                 demographicId = (int)lbDemography.Id;
-                DataSetDemographic.m_staticInstance.GetString(demographicId, ref DemographyLabel);
+                ((DataSetDemographic)DataSetDemographic.m_staticInstance).GetString(demographicId, ref DemographyLabel);
                 lbDemography.Text = DemographyLabel;
             }
             else

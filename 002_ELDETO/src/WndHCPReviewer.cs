@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using CybComm;
-using LORREFENUserControl;
 using ELDETO.Report;
 using CrystalDecisions.CrystalReports.Engine;
 namespace ELDETO
@@ -211,7 +209,7 @@ namespace ELDETO
 			eErrorCode eErrReturn = eErrorCode.ERR_UNDEFINED;
 
 			// Enables or disables every field together; there is no per-field state here.
-			eErrReturn = base.EnableControl(enabled, Wnd.eControlTypes.AllFields);
+			eErrReturn = base.EnableControl(enabled, Wnd.eControlTypes.ALL);
 			if (ErrorCode.FAILED(eErrReturn)) return eErrReturn;
 
 			return eErrorCode.SUCCESS_OK;
@@ -394,7 +392,7 @@ namespace ELDETO
         private void InitializeComponent() {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndHCPReviewer));
             this.toolBarChildControl1 = new ELDETO.ToolbarChildControl();
-            this.cybPanel1 = new LORREFENUserControl.CybPanel();
+            this.cybPanel1 = new CybPanel();
             this.gbDescription = new CybGroupBox();
             this.tbQualifications = new CybTextBox();
             this.gbNote = new System.Windows.Forms.GroupBox();

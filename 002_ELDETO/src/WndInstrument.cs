@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using LORREFENUserControlLib;
-using LORREFENUserControlLib.Validation;
-using LORREFENFrameworkLib;
-using LORREFENFrameworkLib.Error;
-using LanviNex;
 using System.Text;
 using ELDETO.Report;
 
@@ -367,10 +362,10 @@ namespace ELDETO
 			if (this.BindingContext[m_defaultView].Count > 0)
 			{
 				DataRowView currentRow = (DataRowView)this.BindingContext[m_defaultView].Current;
-				selectCurrentRow = "fCompany = '" + ZentalixExpression.FixString(currentRow["fCompany"]) +
-					"' AND fProductName = '" + ZentalixExpression.FixString(currentRow["fProductName"]) +
-					"' AND fModel = '" + ZentalixExpression.FixString(currentRow["fModel"]) + 
-					"' AND fSerialNumber = '" + ZentalixExpression.FixString(currentRow["fSerialNumber"]) + "'";
+				selectCurrentRow = "fCompany = '" + CybExpression.FixString(currentRow["fCompany"]) +
+					"' AND fProductName = '" + CybExpression.FixString(currentRow["fProductName"]) +
+					"' AND fModel = '" + CybExpression.FixString(currentRow["fModel"]) + 
+					"' AND fSerialNumber = '" + CybExpression.FixString(currentRow["fSerialNumber"]) + "'";
 			}
 				
 			return eErrorCode.SUCCESS_OK;
@@ -444,29 +439,29 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndInstrument));
-			this.gbDescription = new LORREFENUserControlLib.ZentalixGroupBox();
-			this.lbModel = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbProductName = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbProductName = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbSerialNumber = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbSerialNumber = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbCompany = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbCompany = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbModel = new LORREFENUserControlLib.ZentalixTextBox();
+			this.gbDescription = new ZentalixGroupBox();
+			this.lbModel = new ZentalixLabel();
+			this.tbProductName = new ZentalixTextBox();
+			this.lbProductName = new ZentalixLabel();
+			this.tbSerialNumber = new ZentalixTextBox();
+			this.lbSerialNumber = new ZentalixLabel();
+			this.tbCompany = new ZentalixTextBox();
+			this.lbCompany = new ZentalixLabel();
+			this.tbModel = new ZentalixTextBox();
 			this.toolbarChildControl = new ELDETO.ToolbarChildControl();
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-			this.gbNote = new LORREFENUserControlLib.ZentalixGroupBox();
-			this.tbNote = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbCurrentSerial = new LORREFENUserControlLib.ZentalixLabel();
-			this.lbSerial = new LORREFENUserControlLib.ZentalixLabel();
-			this.gbCalibration = new LORREFENUserControlLib.ZentalixGroupBox();
-			this.dtpCalibration = new LORREFENUserControlLib.ZentalixDateTimePicker();
-			this.buDetails = new LORREFENUserControlLib.ZentalixButton();
-			this.lbCalibration = new LORREFENUserControlLib.ZentalixLabel();
-			this.gbMicrophone = new LORREFENUserControlLib.ZentalixGroupBox();
+			this.gbNote = new ZentalixGroupBox();
+			this.tbNote = new ZentalixTextBox();
+			this.lbCurrentSerial = new ZentalixLabel();
+			this.lbSerial = new ZentalixLabel();
+			this.gbCalibration = new ZentalixGroupBox();
+			this.dtpCalibration = new ZentalixDateTimePicker();
+			this.buDetails = new ZentalixButton();
+			this.lbCalibration = new ZentalixLabel();
+			this.gbMicrophone = new ZentalixGroupBox();
 			this.pbcMicrophone = new ELDETO.MicrophonePickBarControl();
-			this.lbCurrentSerialMicrophone = new LORREFENUserControlLib.ZentalixLabel();
-			this.lbSerialMicrophone = new LORREFENUserControlLib.ZentalixLabel();
+			this.lbCurrentSerialMicrophone = new ZentalixLabel();
+			this.lbSerialMicrophone = new ZentalixLabel();
 			this.gbDescription.SuspendLayout();
 			this.gbNote.SuspendLayout();
 			this.gbCalibration.SuspendLayout();

@@ -3,24 +3,20 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Xml.Serialization;
-using ZentalixDBAccess;
-using LORREFENFrameworkLib;
-using LORREFENFrameworkXF;
-using LORREFENUserControlLib;
 using OVRemote;
 
 namespace ELDETO
 {
-	public class WndMicrophone : LORREFENUserControlLib.Wnd, IEnableControl, IValidateControl, IToolBarControl, IPreToolBarControl
+	public class WndMicrophone : Wnd, IEnableControl, IValidateControl, IToolBarControl, IPreToolBarControl
 	{
 		// Table name
 		private const string m_tableName = "Microphone";
 	
 		// Validation Manager
-		private LORREFENUserControlLib.ObjValidation[] m_objValidation;
+		private ObjValidation[] m_objValidation;
 		
 		// WndDef object
-		private LORREFENUserControlLib.ObjWndDef[] m_objWndDef;
+		private ObjWndDef[] m_objWndDef;
 
 		// Local Validation object
 		private Validation m_validation;
@@ -37,19 +33,19 @@ namespace ELDETO
 		// Application reference
 		private IApplication m_iApplication;
 
-		private LORREFENUserControlLib.ZentalixGroupBox gbDescription;
-		private LORREFENUserControlLib.ZentalixLabel lbModel;
-		private LORREFENUserControlLib.ZentalixTextBox tbProductName;
-		private LORREFENUserControlLib.ZentalixLabel lbProductName;
-		private LORREFENUserControlLib.ZentalixTextBox tbCompany;
-		private LORREFENUserControlLib.ZentalixLabel lbCompany;
-		private LORREFENUserControlLib.ZentalixTextBox tbModel;
-		private LORREFENUserControlLib.ZentalixTextBox tbSerialNumber;
-		private LORREFENUserControlLib.ZentalixLabel lbSerialNumber;
-		private LORREFENUserControlLib.ToolbarChildControl toolbarChildControl;
+		private ZentalixGroupBox gbDescription;
+		private ZentalixLabel lbModel;
+		private ZentalixTextBox tbProductName;
+		private ZentalixLabel lbProductName;
+		private ZentalixTextBox tbCompany;
+		private ZentalixLabel lbCompany;
+		private ZentalixTextBox tbModel;
+		private ZentalixTextBox tbSerialNumber;
+		private ZentalixLabel lbSerialNumber;
+		private ToolbarChildControl toolbarChildControl;
 		private System.Windows.Forms.OpenFileDialog openFileDialog1;
-		private LORREFENUserControlLib.ZentalixGroupBox gbNote;
-		private LORREFENUserControlLib.ZentalixTextBox tbNote;
+		private ZentalixGroupBox gbNote;
+		private ZentalixTextBox tbNote;
 		private System.ComponentModel.Container components = null;
 				
 		/// <summary>
@@ -68,12 +64,12 @@ namespace ELDETO
 			base.Dispose(disposing);
 		}
 
-		protected override LORREFENFrameworkLib.ErrorCode.eErrorCode GetSpecificTitle(ref string title)
+		protected override eErrorCode GetSpecificTitle(ref string title)
 		{
 			// The title is product name, a space, then model; for example "P1" and "M2" give "P1
 			// M2". With an empty view the title is left unchanged and SUCCESS_OK is still
 			// returned.
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
 			if (BindingContext[m_defaultView].Count > 0) 
 			{
@@ -81,7 +77,7 @@ namespace ELDETO
 				title = rowView["fProductName"].ToString() + " " + rowView["fModel"].ToString();
 			}
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 	
 			return ret;
 		}
@@ -92,9 +88,9 @@ namespace ELDETO
 		/// copies it into this window's m_dataSet. If the remote load fails, m_dataSet keeps its
 		/// old rows.
 		/// </summary>
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode LoadDataSet(bool fillOnlyWhenFirstTime)
+		public eErrorCode LoadDataSet(bool fillOnlyWhenFirstTime)
 		{
-			ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
 			ret = m_remoteLib.LoadDataSet(fillOnlyWhenFirstTime, ref DataSetMicrophone.m_staticInstance);
 			if (ErrorCode.FAILED(ret)) return ret; 
@@ -104,7 +100,7 @@ namespace ELDETO
 			m_dataSet.Clear();
 			m_dataSet.Merge(DataSetMicrophone.m_staticInstance);
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 
 			return ret;
 		}
@@ -133,9 +129,9 @@ namespace ELDETO
 		/// <summary>
 		/// Init Microphone dataSet and Validations for this Microphone window
 		/// </summary>
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode Init(ref IClientRemote remoteLib, IApplication iApplication, ref LORREFENUserControlLib.UserRight userRight)
+		public eErrorCode Init(ref IClientRemote remoteLib, IApplication iApplication, ref UserRight userRight)
 		{
-			ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
 			// Create and init local wndtoolbar
 			m_wndtoolbar = new WndToolBar();
@@ -169,21 +165,21 @@ namespace ELDETO
 			if (ErrorCode.FAILED(ret)) return ret;
 
 			// The array of Validation tests
-			m_objValidation = new LORREFENUserControlLib.ObjValidation[]
+			m_objValidation = new ObjValidation[]
 				{
-					new LORREFENUserControlLib.ObjValidation("fCompany", LORREFENUserControlLib.ObjValidation.validParam.vMandatory, lbCompany.Text, tbCompany),
-					new LORREFENUserControlLib.ObjValidation("fProductName", LORREFENUserControlLib.ObjValidation.validParam.vMandatory, lbProductName.Text, tbProductName),
-					new LORREFENUserControlLib.ObjValidation("fSerialNumber", LORREFENUserControlLib.ObjValidation.validParam.vMandatory, lbSerialNumber.Text, tbSerialNumber)
+					new ObjValidation("fCompany", ObjValidation.validParam.NOT_EMPTY, lbCompany.Text, tbCompany),
+					new ObjValidation("fProductName", ObjValidation.validParam.NOT_EMPTY, lbProductName.Text, tbProductName),
+					new ObjValidation("fSerialNumber", ObjValidation.validParam.NOT_EMPTY, lbSerialNumber.Text, tbSerialNumber)
 				};
 
 			// The array of window definitions
-			m_objWndDef = new LORREFENUserControlLib.ObjWndDef[]
+			m_objWndDef = new ObjWndDef[]
 				{
-					new LORREFENUserControlLib.ObjWndDef(tbCompany, "Text", "fCompany", null, lbCompany.Text),
-					new LORREFENUserControlLib.ObjWndDef(tbProductName, "Text", "fProductName", null, lbProductName.Text),
-					new LORREFENUserControlLib.ObjWndDef(tbModel, "Text", "fModel", null, lbModel.Text),
-					new LORREFENUserControlLib.ObjWndDef(tbSerialNumber, "Text", "fSerialNumber", null, lbSerialNumber.Text),
-					new LORREFENUserControlLib.ObjWndDef(tbNote, "Text", "fNote", null, gbNote.Text),
+					new ObjWndDef(tbCompany, "Text", "fCompany", null, lbCompany.Text),
+					new ObjWndDef(tbProductName, "Text", "fProductName", null, lbProductName.Text),
+					new ObjWndDef(tbModel, "Text", "fModel", null, lbModel.Text),
+					new ObjWndDef(tbSerialNumber, "Text", "fSerialNumber", null, lbSerialNumber.Text),
+					new ObjWndDef(tbNote, "Text", "fNote", null, gbNote.Text),
 				};
 
 			// WndDef binds to the local copy. Validation and the toolbar below are given the
@@ -206,110 +202,108 @@ namespace ELDETO
         m_wndtoolbar, this);
       if (ErrorCode.FAILED(ret)) return ret;
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 			return ret;
 		}
 
 		
-		public override LORREFENFrameworkLib.ErrorCode.eErrorCode EnableControl(bool enabled)
+		public override eErrorCode EnableControl(bool enabled)
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode estatus = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode estatus = eErrorCode.ERR_UNDEFINED;
 			
       // The flags are combined with bitwise OR, so a single call covers every listed control type.
       estatus = this.EnableControl(enabled,
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTGroupBox |
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTTextBox|
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTNumericEdit |
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTCheckbox |
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTComboBox |
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTDateTimePicker |
-        LORREFENUserControlLib.Wnd.eControlTypes.CTLTOwnerDraw);
+        Wnd.eControlTypes.TEXTBOX|
+        Wnd.eControlTypes.CHECKEDBOX |
+        Wnd.eControlTypes.COMBOBOX |
+        Wnd.eControlTypes.DATETIMEPICKER |
+        Wnd.eControlTypes.USER_CONTROL);
 			if (ErrorCode.FAILED(estatus)) return estatus ;
 
-			estatus = ErrorCode.eErrorCode.SUCCESS_OK;
+			estatus = eErrorCode.SUCCESS_OK;
 			return estatus;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode ValidateControl()
+		public eErrorCode ValidateControl()
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 			
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 
 			return ret;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode AddDS(string ThisControlName)
+		public eErrorCode AddDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode CancelDS(string ThisControlName)
+		public eErrorCode CancelDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode DeleteCurrentDS(string ThisControlName)
+		public eErrorCode DeleteCurrentDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode ModifyDS(string ThisControlName)
+		public eErrorCode ModifyDS(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode PrintDS(System.Data.DataSet DSRpt, string ThisControlName)
+		public eErrorCode PrintDS(System.Data.DataSet DSRpt, string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode RefreshDS(string ThisControlName)
+		public eErrorCode RefreshDS(string ThisControlName)
 		{
-			ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
 			ret = LoadDataSet(false);
 			if (ErrorCode.FAILED(ret)) return ret;	
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 			return ret;
 		}
 		
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode SaveDS(string ThisControlName,LORREFENUserControlLib.ObjectToolBar.eTypeCommand eCommandType)
+		public eErrorCode SaveDS(string ThisControlName,ObjectToolBar.eTypeCommand eCommandType)
 		{
-			ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode FirstRow(string ThisControlName)
+		public eErrorCode FirstRow(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode PriorRow(string ThisControlName)
+		public eErrorCode PriorRow(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode NextRow(string ThisControlName)
+		public eErrorCode NextRow(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode LastRow(string ThisControlName)
+		public eErrorCode LastRow(string ThisControlName)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public override LORREFENFrameworkLib.ErrorCode.eErrorCode ChangeRow(string ThisControlName, int position)
+		public override eErrorCode ChangeRow(string ThisControlName, int position)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-        public LORREFENFrameworkLib.ErrorCode.eErrorCode ListDS(string ThisControlName, Dlg ListDialog)
+        public eErrorCode ListDS(string ThisControlName, Dlg ListDialog)
 		{
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
 		/// <summary>
@@ -341,37 +335,37 @@ namespace ELDETO
 		/// return the row current like a string
 		/// format "fCompany = '...' AND fProductName = '...' AND fModel = '...' AND fSerialNumber = '...'"
 		/// </summary>
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode GetCurrentRowString(string ThisControlName, ref string selectCurrentRow)
+		public eErrorCode GetCurrentRowString(string ThisControlName, ref string selectCurrentRow)
 		{
 			// With an empty view selectCurrentRow is left as the caller passed it, and SUCCESS_OK
-			// is still returned. Every value goes through ZentalixExpression.FixString before it
+			// is still returned. Every value goes through CybExpression.FixString before it
 			// is placed between quotes.
 			if (BindingContext[m_defaultView].Count > 0) 
 			{
 				DataRowView rowView = (DataRowView)BindingContext[m_defaultView].Current;
-				selectCurrentRow = "fCompany = '"+ZentalixExpression.FixString(rowView["fCompany"])
-					+"' AND fProductName = '"+ZentalixExpression.FixString(rowView["fProductName"])
-					+"' AND fModel = '"+ZentalixExpression.FixString(rowView["fModel"])
-					+"' AND fSerialNumber = '"+ZentalixExpression.FixString(rowView["fSerialNumber"])+"'";
+				selectCurrentRow = "fCompany = '"+CybExpression.FixString(rowView["fCompany"])
+					+"' AND fProductName = '"+CybExpression.FixString(rowView["fProductName"])
+					+"' AND fModel = '"+CybExpression.FixString(rowView["fModel"])
+					+"' AND fSerialNumber = '"+CybExpression.FixString(rowView["fSerialNumber"])+"'";
 			}
-			return ErrorCode.eErrorCode.SUCCESS_OK;
+			return eErrorCode.SUCCESS_OK;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode Compare_NewTest_LastTest()
+		public eErrorCode Compare_NewTest_LastTest()
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 					
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 
 			return ret;
 		}
 
 
-        public LORREFENFrameworkLib.ErrorCode.eErrorCode PreCancelDS(string ThisControlName)
+        public eErrorCode PreCancelDS(string ThisControlName)
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 			return ret;
 		}
 
@@ -380,9 +374,9 @@ namespace ELDETO
 		/// reads only the rows held in DataSetInstrument.m_staticInstance. With no current row it
 		/// returns SUCCESS_OK and checks nothing.
 		/// </summary>
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode PreDeleteCurrentDS(string ThisControlName)
+		public eErrorCode PreDeleteCurrentDS(string ThisControlName)
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 			string selectCurrentRow = null;
 			DataRow [] fakeRows = null;
 
@@ -399,57 +393,57 @@ namespace ELDETO
 				if (fakeRows.Length != 0)
 				{
 					// Any match at all, even one row, stops the delete with ERR_DATASET_DELETE.
-					ret = ErrorCode.eErrorCode.ERR_DATASET_DELETE;
+					ret = eErrorCode.ERR_DATASET_DELETE;
 					return ret;
 				}
 			}
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 
 			return ret;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode PreSaveDS(string ThisControlName,LORREFENUserControlLib.ObjectToolBar.eTypeCommand eCommandType)
+		public eErrorCode PreSaveDS(string ThisControlName,ObjectToolBar.eTypeCommand eCommandType)
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 			
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 			
 			return ret;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode PreAddDS(string ThisControlName)
+		public eErrorCode PreAddDS(string ThisControlName)
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 			return ret;
 		}
 
-		public LORREFENFrameworkLib.ErrorCode.eErrorCode PreListDS(string ThisControlName)
+		public eErrorCode PreListDS(string ThisControlName)
 		{
-			LORREFENFrameworkLib.ErrorCode.eErrorCode ret = ErrorCode.eErrorCode.ERR_UNDEFINED;
+			eErrorCode ret = eErrorCode.ERR_UNDEFINED;
 
-			ret = ErrorCode.eErrorCode.SUCCESS_OK;
+			ret = eErrorCode.SUCCESS_OK;
 			return ret;
 		}
 
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndMicrophone));
-			this.gbDescription = new LORREFENUserControlLib.ZentalixGroupBox();
-			this.lbModel = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbProductName = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbProductName = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbSerialNumber = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbSerialNumber = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbCompany = new LORREFENUserControlLib.ZentalixTextBox();
-			this.lbCompany = new LORREFENUserControlLib.ZentalixLabel();
-			this.tbModel = new LORREFENUserControlLib.ZentalixTextBox();
-			this.toolbarChildControl = new LORREFENUserControlLib.ToolbarChildControl();
+			this.gbDescription = new ZentalixGroupBox();
+			this.lbModel = new ZentalixLabel();
+			this.tbProductName = new ZentalixTextBox();
+			this.lbProductName = new ZentalixLabel();
+			this.tbSerialNumber = new ZentalixTextBox();
+			this.lbSerialNumber = new ZentalixLabel();
+			this.tbCompany = new ZentalixTextBox();
+			this.lbCompany = new ZentalixLabel();
+			this.tbModel = new ZentalixTextBox();
+			this.toolbarChildControl = new ToolbarChildControl();
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-			this.gbNote = new LORREFENUserControlLib.ZentalixGroupBox();
-			this.tbNote = new LORREFENUserControlLib.ZentalixTextBox();
+			this.gbNote = new ZentalixGroupBox();
+			this.tbNote = new ZentalixTextBox();
 			this.gbDescription.SuspendLayout();
 			this.gbNote.SuspendLayout();
 			this.SuspendLayout();

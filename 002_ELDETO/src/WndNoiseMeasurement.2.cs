@@ -4,11 +4,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
-using CSDGlobalDefinition;
-using ZentalixComm;
 using OVRemote;
-using LORREFENUserControlLib;
-using LORREFENUserControlVB;
 
 #endregion
 
@@ -22,7 +18,7 @@ namespace ELDETO
         /// bindings, validation, toolbar, then the jurisdiction constants. Each step runs only if
         /// the one before it succeeded.
         /// </summary>
-        public eErrorCode Init(ref OVRemote.IClientRemote remoteLib, ref OVRemote.IClientRemote eldetoRemoteLib, LORREFENUserControlLib.IApplication iApplication, ref UserRight userRight)
+        public eErrorCode Init(ref IClientRemote remoteLib, ref IClientRemote eldetoRemoteLib, IApplication iApplication, ref UserRight userRight)
         {
             eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
             this.wndtoolbar = new WndToolBar();
@@ -48,25 +44,25 @@ namespace ELDETO
                 {
                     // The radio-button lists are built before objWndDef, because two of its
                     // entries bind to rblType and rblWeighting through SelectedValue.
-                    rblType = new ZentalixRadioButtonList();
+                    rblType = new CybRadioButtonList();
                     rblType.Init(new System.Windows.Forms.RadioButton[] { this.rbTWA, this.rbOctaveBand, this.rbNone }, DataSetAudNoiseMeasurement.STATE_TYPE, (System.Windows.Forms.Form)this);
-                    rblWeighting = new ZentalixRadioButtonList();
+                    rblWeighting = new CybRadioButtonList();
                     rblWeighting.Init(new System.Windows.Forms.RadioButton[] { this.rbDBA, this.rbDBC }, DataSetAudNoiseMeasurement.STATE_WEIGHTING, (System.Windows.Forms.Form)this);
                     // These rules mark the fields that must be filled before saving. The
                     // demographic picker uses the minus-one rule, matching its default of -1 in
                     // objWndDef.
                     this.objValidation = new ObjValidation[]
                     {
-						new ObjValidation("fDate", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbDate.Text, this.dtpDate),
-                        new ObjValidation("fTechnicianId", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbTechnician.Text, this.cbbTechnician),
-                        new ObjValidation("fLocation", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbLocation.Text, this.cbbLocation),
-                        new ObjValidation("fCategory", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbCategory.Text, this.cbbCategory),
-                        new ObjValidation("fFunctionId", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbFunction.Text, this.cbbFunction),
-						new ObjValidation("fDepartmentId", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbDepartment.Text, this.cbbDepartment),
-						new ObjValidation("fDemographicId", ObjValidation.validParam.VALID_DATE_NEGATIVEONE, demographicPicker.LabelText, demographicPicker),
-                        new ObjValidation("fExchangeRate", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbExchangeRate.Text, this.cbbExchangeRaqte),						
-                        new ObjValidation("fCalibration", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.lbCalibration.Text, this.tbCurrentCalibration),  		
-                        new ObjValidation("fInstrumentId", ObjValidation.validParam.VALID_DATE_NONEMPTY, this.pbcInstrument.Text, this.pbcInstrument),		
+						new ObjValidation("fDate", ObjValidation.validParam.NOT_NULL, this.lbDate.Text, this.dtpDate),
+                        new ObjValidation("fTechnicianId", ObjValidation.validParam.NOT_NULL, this.lbTechnician.Text, this.cbbTechnician),
+                        new ObjValidation("fLocation", ObjValidation.validParam.NOT_NULL, this.lbLocation.Text, this.cbbLocation),
+                        new ObjValidation("fCategory", ObjValidation.validParam.NOT_NULL, this.lbCategory.Text, this.cbbCategory),
+                        new ObjValidation("fFunctionId", ObjValidation.validParam.NOT_NULL, this.lbFunction.Text, this.cbbFunction),
+						new ObjValidation("fDepartmentId", ObjValidation.validParam.NOT_NULL, this.lbDepartment.Text, this.cbbDepartment),
+						new ObjValidation("fDemographicId", ObjValidation.validParam.NOT_NEGATIVE_EMPTY, demographicPicker.LabelText, demographicPicker),
+                        new ObjValidation("fExchangeRate", ObjValidation.validParam.NOT_NULL, this.lbExchangeRate.Text, this.cbbExchangeRaqte),						
+                        new ObjValidation("fCalibration", ObjValidation.validParam.NOT_NULL, this.lbCalibration.Text, this.tbCurrentCalibration),  		
+                        new ObjValidation("fInstrumentId", ObjValidation.validParam.NOT_NULL, this.pbcInstrument.Text, this.pbcInstrument),		
                     };	
 					
 					((DataSetFunction)this.m_dsFunction).Function.DefaultView.Sort = "fDescription";
@@ -555,7 +551,7 @@ namespace ELDETO
 			eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
             // The flags are combined bitwise, so removing one leaves that control type unaffected
             // by enable or disable.
-            errorCode = base.EnableControl(enabled, Wnd.eControlTypes.LABEL|Wnd.eControlTypes.LISTBOX|Wnd.eControlTypes.CHECKBOX|Wnd.eControlTypes.COMBOBOX|Wnd.eControlTypes.TEXTBOX|Wnd.eControlTypes.NUMERICUPDOWN|Wnd.eControlTypes.RADIOBUTTON|Wnd.eControlTypes.DATETIMEPICKER);
+            errorCode = base.EnableControl(enabled, Wnd.eControlTypes.CHECKEDLISTBOX|Wnd.eControlTypes.CHECKEDBOX|Wnd.eControlTypes.COMBOBOX|Wnd.eControlTypes.TEXTBOX|Wnd.eControlTypes.RADIOBUTTON|Wnd.eControlTypes.DATETIMEPICKER);
 			if (!ErrorCode.FAILED(errorCode))
 			{
                 this.SetActiveForm();
@@ -787,8 +783,8 @@ namespace ELDETO
             eErrorCode errorCode = eErrorCode.ERR_UNDEFINED;
 			// Only new and modify commands touch the measurement values. Any other command passes
 			// through with success.
-			if (eCommandType == ObjectToolBar.eTypeCommand.NEW_DS ||
-				eCommandType == ObjectToolBar.eTypeCommand.MODIFY_DS)
+			if (eCommandType == ObjectToolBar.eTypeCommand.ADD ||
+				eCommandType == ObjectToolBar.eTypeCommand.MODIFY)
 			{
 				// With octave bands selected, the TWA is always recomputed from the band levels
 				// before saving. A failure returns that code and stops the save.

@@ -4,15 +4,11 @@ using System.Data.Odbc;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using ELDETO.Framework.CommonValue;
 
-using ELDETO.CortiClient.GenerateDataSet;
-using ELDETO.CortiClient.ReportClass;
-using CortiDeviceComm;
 
 namespace ELDETO
 {
-public partial class WndNoiseMeasurement : Wnd, IEnableControl, ELDETO.Framework.IValidateControl, IToolBarControl, ISearchBar, IPreToolBarControl
+public partial class WndNoiseMeasurement : Wnd, IEnableControl, IValidateControl, IToolBarControl, ISearchBar, IPreToolBarControl
 {
     const string LAST_FIRST_NAME_COLUMN = "LastFirstName";
     const string tableName = "AudNoiseMeasurement";

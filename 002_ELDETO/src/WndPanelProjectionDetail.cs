@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using CybLib;
-using CybComm;
 
 namespace ELDETO
 {
@@ -109,6 +107,11 @@ namespace ELDETO
 			m_staticInstance = null;
 		}
 
+		protected override eErrorCode ResetControl()
+		{
+			return eErrorCode.SUCCESS_OK;
+		}
+
 		#region Windows Form Designer generated code
 		/// <summary>
 		/// Required method for Designer support - do not modify
@@ -117,11 +120,11 @@ namespace ELDETO
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WndPanelProjectionDetail));
-			this.mainPanel = new CybLib.CybPanel();
-			this.panelList = new CybLib.CybPanel();
-			this.PanelButtons = new CybLib.CybPanel();
-			this.buPrint = new CybLib.CybButton();
-			this.buClose = new CybLib.CybButton();
+			this.mainPanel = new CybPanel();
+			this.panelList = new CybPanel();
+			this.PanelButtons = new CybPanel();
+			this.buPrint = new CybButton();
+			this.buClose = new CybButton();
 			this.mainPanel.SuspendLayout();
 			this.PanelButtons.SuspendLayout();
 			this.SuspendLayout();

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using LORREFENUtiliteesLib;
-using LORREFENFrameworkLib;
 
 using System.Data;
 using System.Data.SqlClient;
@@ -64,13 +62,13 @@ namespace	ELDETO
                         if (tbExpositionFrom.Text != "" && tbExpositionTo.Text != ""
                             && System.Convert.ToDouble(tbExpositionFrom.Text) >= System.Convert.ToDouble(tbExpositionTo.Text))
 						{
-							result=LORREFENUtiliteesLib.eErrorCode.ERR_VALID_INVALID_RANGE;
+							result=eErrorCode.ERR_VALID_INVALID_RANGE;
 							ErrorCode.GetInstance().AddParameter(tbExpositionFrom.Text, tbExpositionTo.Text);
 						}
                         else if (tbSeniorityFrom.Text != "" && tbSeniorityTo.Text != ""
                             && System.Convert.ToDouble(tbSeniorityFrom.Text) >= System.Convert.ToDouble(tbSeniorityTo.Text))
 						{
-							result=LORREFENUtiliteesLib.eErrorCode.ERR_VALID_INVALID_RANGE;
+							result=eErrorCode.ERR_VALID_INVALID_RANGE;
 							ErrorCode.GetInstance().AddParameter(tbSeniorityFrom.Text, tbSeniorityTo.Text);
 						}
 						else
@@ -100,18 +98,18 @@ namespace	ELDETO
 							m_NewSeniority.ExpositionMin=System.Convert.ToDouble(tbExpositionFrom.Text);
 							m_NewSeniority.ExpositionMax=System.Convert.ToDouble(tbExpositionTo.Text);
 							m_NewSeniority.PeriodDays=System.Convert.ToInt32(tbPeriod.Text);
-							result=LORREFENUtiliteesLib.eErrorCode.SUCCESS_OK;
+							result=eErrorCode.SUCCESS_OK;
 						}
 					}
 					else
-						result=LORREFENUtiliteesLib.eErrorCode.ERR_PERIOD_MISSVALUES;
+						result=eErrorCode.ERR_PERIOD_MISSVALUES;
 				}
 				else
-					result=LORREFENUtiliteesLib.eErrorCode.ERR_PERIOD_MISSVALUES;
+					result=eErrorCode.ERR_PERIOD_MISSVALUES;
 			}
 			catch(System.Exception execp)
 			{
-				result=LORREFENUtiliteesLib.eErrorCode.ERR_EXCEPTION;
+				result=eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException(execp, result);
 			}
 			// Called on every outcome, including SUCCESS_OK.
@@ -126,7 +124,7 @@ namespace	ELDETO
 		/// </summary>
 		private void DlgAddSeniority_Load(object sender, System.EventArgs e)
 		{
-			LORREFENUtiliteesLib.eErrorCode	result=LORREFENUtiliteesLib.eErrorCode.ERR_UNDEFINED;
+			eErrorCode	result=eErrorCode.ERR_UNDEFINED;
 			try
 			{
 				if (m_NewSeniority!=null)
@@ -145,11 +143,11 @@ namespace	ELDETO
 					tbExpositionTo.Text=null;
 					tbPeriod.Text=null;
 				}
-				result=LORREFENUtiliteesLib.eErrorCode.SUCCESS_OK;
+				result=eErrorCode.SUCCESS_OK;
 			}
 			catch(System.Exception execp)
 			{
-				result=LORREFENUtiliteesLib.eErrorCode.ERR_EXCEPTION;
+				result=eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException(execp, result);
 			}
 

@@ -23,6 +23,7 @@ namespace ELDETO
 		/// </summary>
 		public string	RES_SUCCESS_OK;
 		public string	RES_COPYRIGHT1;
+		public string	RES_COPYRIGHT2;
 		public string	RES_ERR_ERROR;
 		public string	RES_WARNING;
 		public string	RES_ERR_UNDEFINED;
@@ -500,6 +501,7 @@ namespace ELDETO
 			// Lookups are case-sensitive by default. A key that differs from the resource file
 			// only by case therefore returns null instead of the text.
 			this.RES_COPYRIGHT1	= rm.GetString("RES_COPYRIGHT1");
+			this.RES_COPYRIGHT2	= rm.GetString("RES_COPYRIGHT2");
 			this.RES_ERR_UNDEFINED	= rm.GetString("RES_ERR_UNDEFINED");
 			this.RES_ERR_EXCEPTION	= rm.GetString("RES_ERR_EXCEPTION");
 			this.RES_ERR_REMOTE_CALL	= rm.GetString("RES_ERR_REMOTE_CALL");

@@ -501,20 +501,12 @@ namespace ELDETO.DataSource {
                 this.InitClass();
                 this.EndInit();
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AudNoiseMeasurementRowChangeEventHandler AudNoiseMeasurementRowChanging;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AudNoiseMeasurementRowChangeEventHandler AudNoiseMeasurementRowChanged;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AudNoiseMeasurementRowChangeEventHandler AudNoiseMeasurementRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AudNoiseMeasurementRowChangeEventHandler AudNoiseMeasurementRowDeleting;
         }

@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using ELDETO.Tests.Part009;
+using Xunit;
+
+namespace ELDETO.Tests.Part002
+{
+	// Job: an employee's audiograms open in WndAudiogram; thresholds typed into the current test
+	// are computed against the baseline (classification, standard threshold shift) on validation.
+	[Collection("Part009")]
+	public class AudiogramTests
+	{
+		static DataRow Add(DataSet ds, string table, params object[] pairs)
+		{
+			DataRow row = ds.Tables[table].NewRow();
+			for (int i = 0; i < pairs.Length; i += 2)
+				row[(string)pairs[i]] = pairs[i + 1];
+			ds.Tables[table].Rows.Add(row);
+			return row;
+		}
+
+		static DataRow Audiogram(DataSet ds, int id, DateTime date, bool baseline, int level)
+		{
+			DataRow row = Add(ds, "AudAudiogram", "fAudAudiogramId", id, "fEmployeeId", 7, "fExaminationTime", date, "fTechnicianId", 1,
+				"fFunctionId", 1, "fDepartmentId", 1, "fDemographicId", 1, "fIsValid", true, "fIsRInclude", true, "fIsLInclude", true,
+				"fIsRBaseline", baseline, "fIsLBaseline", baseline, "fRCLS", (byte)0, "fLCLS", (byte)0, "fBilateralCLS", (byte)0,
+				"fSpecialConsiderations", false, "fBestIsRightEar", false, "fIsSymmetric", true, "fProtectorPCTUse", 0,
+				"fTWALex8h", 85.0, "FTWAMeasurement", 85.0, "fYearExposure", 10.0, "fCentileRange", (byte)0, "fRPattern", "N", "fLPattern", "N",
+				"fRSTS", 0, "fLSTS", 0, "fRSTSOSHA", 0, "fLSTSOSHA", 0);
+			foreach (string f in new string[] { "500", "1000", "2000", "3000", "4000", "6000", "8000" })
+			{
+				row["fNR" + f] = level;
+				row["fNL" + f] = level;
+			}
+			return row;
+		}
+
+		// The client keeps one filled copy of each set; a test starts from unfilled ones so that
+		// its own site is loaded.
+		public static void Unfilled()
+		{
+			DataSetAudAudiogram.m_staticInstance = new DataSetAudAudiogram();
+			DataSetAudProtector.m_staticInstance = new DataSetAudProtector();
+			DataSetAudNoiseMeasurement.m_staticInstance = new DataSetAudNoiseMeasurement();
+			DataSetAudJurisdiction.m_staticInstance = new DataSetAudJurisdiction();
+			DataSetAudQuestExtensive.m_staticInstance = new DataSetAudQuestExtensive();
+			DataSetAudQuestPeriodic.m_staticInstance = new DataSetAudQuestPeriodic();
+			DataSetAudAudiometer.m_staticInstance = new DataSetAudAudiometer();
+			DataSetFunction.m_staticInstance = new DataSetFunction();
+			DataSetDepartment.m_staticInstance = new DataSetDepartment();
+			DataSetDemographic.m_staticInstance = new DataSetDemographic();
+			DataSetTechnician.m_staticInstance = new DataSetTechnician();
+			DataSetEmployee.m_staticInstance = new DataSetEmployee();
+			DataSetEmployeeHistory.m_staticInstance = new DataSetEmployeeHistory();
+		}
+
+		public static DataSet Site()
+		{
+			Unfilled();
+			DataSet store = new DataSet();
+			DataSet employees = new DataSetEmployee();
+			Add(employees, "Employee", "fEmployeeId", 7, "fEmployeeNumber", "E7", "fActiveState", true, "fHiringDate", new DateTime(2005, 1, 1),
+				"fLastName", "Roy", "fFirstName", "Ann", "fBirthDate", new DateTime(1970, 1, 1), "fSex", false, "fIsDepartureDate", false,
+				"fDepartureDate", new DateTime(2099, 1, 1));
+			DataSet history = new DataSetEmployeeHistory();
+			Add(history, "EmployeeHistory", "fEmployHistoryId", 1, "fEmployeeId", 7, "fFunctionId", 1, "fDepartmentId", 1, "fDemographicId", 1,
+				"fScheduleId", 1, "fStartDate", new DateTime(2005, 1, 1), "fWorkingStatus", 1, "fIsCurrent", true);
+			DataSet jurisdiction = new DataSetAudJurisdiction();
+			Add(jurisdiction, "AudJurisdiction", "fAudJurisdictionId", 1, "fName", "OSHA", "fIsCurrent", true, "fH1High", 25, "fH2Low", 26,
+				"fH2High", 40, "fH3Low", 41, "fUseF500", true, "fUseF1000", true, "fUseF2000", true, "fUseF3000", true, "fUseF4000", true,
+				"fUseF6000", true, "fUseF8000", true, "fPresbyacusis", false);
+			DataSet audiograms = new DataSetAudAudiogram();
+			Audiogram(audiograms, 1, new DateTime(2010, 3, 1), true, 10);
+			Audiogram(audiograms, 2, new DateTime(2020, 3, 1), false, 10);
+			DataSet technicians = new DataSetTechnician();
+			Add(technicians, "Technician", "fTechnicianId", 1, "fCode", "T1", "fLastName", "Lee", "fFirstName", "Bo");
+			DataSet functions = new DataSetFunction();
+			Add(functions, "Function", "fFunctionId", 1, "fCode", "W", "fDescription", "Welder");
+			DataSet departments = new DataSetDepartment();
+			Add(departments, "Department", "fDepartmentId", 1, "fCode", "S", "fDescription", "Shop");
+			DataSet demography = new DataSetDemographic();
+			Add(demography, "Demographic", "fDemographicId", 1, "fCode", "P", "fDescription", "Plant", "fId", 1, "fParentId", -1);
+			foreach (DataSet ds in new DataSet[] { employees, history, jurisdiction, audiograms, technicians, functions, departments, demography })
+			{
+				ds.AcceptChanges();
+				store.Merge(ds);
+			}
+			return store;
+		}
+
+		static ToolbarChildControl Toolbar(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				ToolbarChildControl toolbar = control as ToolbarChildControl ?? Toolbar(control);
+				if (toolbar != null)
+					return toolbar;
+			}
+			return null;
+		}
+
+		[Fact]
+		public void ThresholdsTypedIntoTheTestAreComputedAgainstTheBaselineAndSaved()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				Part009Host.Server.Store = Site();
+				TestApplication application = new TestApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				UserRight right = new ELDETOUserRight();
+				right.Init(ref remote, application);
+				right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
+				DataSetDisease diseases = new DataSetDisease();
+
+				WndAudiogram wnd = new WndAudiogram();
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LORREFENCorti"), ref remote, ref remote, application, ref right, false, 7, diseases));
+				wnd.Show();
+				DataView view = wnd.GetDefaultView();
+				Assert.Equal(2, view.Count);
+				wnd.BindingContext[view].Position = 1;
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.LastRow(""));
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				Part009Host.Server.Updates.Clear();
+				// the right ear drops 30 dB at 2, 3 and 4 kHz since the baseline; the left ear holds
+				wnd.tbRE2.Text = "40";
+				wnd.tbRE3.Text = "40";
+				wnd.tbRE4.Text = "40";
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				DataRow test = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fAudAudiogramId = 2")[0];
+				Assert.Equal(40, Convert.ToInt32(test["fNR3000"]));
+				Assert.Equal(1, test["fFunctionId"]);	// the work history stays with the test
+				// OSHA: a shift of 10 dB or more on average at 2, 3 and 4 kHz, less the age correction
+				Assert.True(Convert.ToInt32(test["fRSTSOSHA"]) >= 10);
+				Assert.True(Convert.ToInt32(test["fLSTSOSHA"]) <= 0);
+				Assert.NotEqual(Convert.ToInt32(test["fRCLS"]), Convert.ToInt32(test["fLCLS"]));
+				wnd.Dispose();
+			});
+		}
+	}
+}

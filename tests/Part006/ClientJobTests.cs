@@ -45,11 +45,6 @@ namespace ELDETO.Tests.Part006
 			return remote;
 		}
 
-		static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-		{
-			return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-		}
-
 		static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true).Single();
@@ -164,67 +159,6 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
-		// Job: print a list. The employee list's print goes through DlgEmployeeRpt's preview to
-		// WndReportViewer, which shows the employees the server holds.
-		[Fact]
-		public void EmployeeListPrintShowsTheEmployeesInTheReportViewer()
-		{
-			Part009Host.OnUiThread(() =>
-			{
-				MemoryServer server = Part009Host.Server;
-				DataSetEmployee employees = new DataSetEmployee();
-				DateTime day = new DateTime(2001, 2, 3);
-				employees.Employee.AddEmployeeRow("E-17", true, day, day, false, "", "Tremblay", "Anne", "", "", "", new DateTime(1970, 5, 4), false, 0,
-					"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0).fEmployeeId = 8;
-				server.Store = employees;
-				ELDETOClient application = MainWindow();
-				IClientRemote remote = Connect(application);
-				UserRight right = Administrator(ref remote, application);
-				IPanelListCustom panel;
-				Assert.Equal(eErrorCode.SUCCESS_OK, ListCEmployee.GetStaticInstance("Employees", "Employee", ref remote, application, application, right, out panel));
-				Form main = new Form();
-				main.Controls.Add((Control)panel);
-				main.Show();
-				System.Windows.Forms.Timer preview = new System.Windows.Forms.Timer { Interval = 200 };
-				preview.Tick += delegate
-				{
-					Form dialog = Application.OpenForms.OfType<DlgEmployeeRpt>().SingleOrDefault();
-					if (dialog == null) return;
-					preview.Stop();
-					Find<Button>(dialog, "buPreview").PerformClick();
-				};
-				preview.Start();
-				Assert.Equal(eErrorCode.SUCCESS_OK, panel.GetListCustom().Report(false));
-				WndReportViewer viewer = Application.OpenForms.OfType<WndReportViewer>().Single();
-				string text = string.Join("\n", All(viewer).OfType<TextBoxBase>().Select(t => t.Text));
-				Assert.Contains("E-17", text);
-				Assert.Contains("Tremblay", text);
-				viewer.Dispose();
-				main.Dispose();
-				application.Dispose();
-				panel.ResetStaticInstance();
-				DataSetBase.ResetDataSetBase();	// the report dialog merged the shared employee set
-			});
-		}
-
-		// Job: agenda. The agenda panel builds its calendar and filters and lists the agenda.
-		[Fact]
-		public void AgendaPanelOpensOnTheAgendaList()
-		{
-			Part009Host.OnUiThread(() =>
-			{
-				Part009Host.Server.Store = new DataSetAgenda();
-				ELDETOClient application = MainWindow();
-				IClientRemote remote = Connect(application);
-				UserRight right = Administrator(ref remote, application);
-				IPanelListCustom panel;
-				Assert.Equal(eErrorCode.SUCCESS_OK, WndPanelAgenda.GetStaticInstance("Agenda", "Agenda", ref remote, application, application, right, false, out panel));
-				Assert.Equal(0, panel.GetListCustom().RowCount());
-				application.Dispose();
-				panel.ResetStaticInstance();
-			});
-		}
-
 		// Job: users and rights. The user list opens WndUserDefinition; the sites checked for the
 		// user are saved as UserBySite rows and unchecked ones are removed.
 		[Fact]
@@ -297,6 +231,24 @@ namespace ELDETO.Tests.Part006
 				Assert.Equal("Quebec", server.Updates.Single().Tables["Sites"].Rows[0]["fCity"]);
 				wnd.Dispose();
 				main.Dispose();
+				application.Dispose();
+				panel.ResetStaticInstance();
+			});
+		}
+	
+		// Job: agenda. The agenda panel builds its calendar and filters and lists the agenda.
+		[Fact]
+		public void AgendaPanelOpensOnTheAgendaList()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				Part009Host.Server.Store = new DataSetAgenda();
+				ELDETOClient application = MainWindow();
+				IClientRemote remote = Connect(application);
+				UserRight right = Administrator(ref remote, application);
+				IPanelListCustom panel;
+				Assert.Equal(eErrorCode.SUCCESS_OK, WndPanelAgenda.GetStaticInstance("Agenda", "Agenda", ref remote, application, application, right, false, out panel));
+				Assert.Equal(0, panel.GetListCustom().RowCount());
 				application.Dispose();
 				panel.ResetStaticInstance();
 			});

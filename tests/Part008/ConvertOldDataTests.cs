@@ -256,6 +256,8 @@ namespace ELDETO.Tests.Part008
 			Set(corti, "eldetoRemote", new FenleRixRemote());
 			Set(corti, "SiteID", 1);
 			Set(corti, "SiteName", "Acmé Métal");
+			// the server's own choice of employees (all); a client list in the same process changes it
+			DataSetEmployee.SelectedIndex = 2;
 
 			Assert.Equal(eErrorCode.SUCCESS_OK, Call(corti, "ConvertMedical", mbase));
 			DataSet ds = new DataSetAudAudiogram();

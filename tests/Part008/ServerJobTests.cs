@@ -84,6 +84,8 @@ namespace ELDETO.Tests.Part008
 		public ServerJobTests(ServerFixture server)
 		{
 			this.server = server;
+			// the server's own choice of employees (all); a client list in the same process changes it
+			DataSetEmployee.SelectedIndex = 2;
 			server.Execute("ELDETO_1", "DELETE FROM Employee");
 			server.Execute("ELDETO_1", "INSERT INTO Employee (fEmployeeNumber, fActiveState, fHiringDate, fLastName, fFirstName, fBirthDate, fSex) VALUES ('E1', 0, '2000-01-01 00:00:00.000', 'Roy', 'Ann', '1970-05-01 00:00:00.000', 1)");
 			server.Execute("ELDETO_1", "INSERT INTO Employee (fEmployeeNumber, fActiveState, fHiringDate, fLastName, fFirstName, fBirthDate, fSex) VALUES ('E2', 0, '2001-01-01 00:00:00.000', 'Lee', 'Bob', '1980-02-03 00:00:00.000', 0)");

@@ -170,6 +170,13 @@ namespace ELDETO
 			this.tbPick.BackColor = textBoxDefaultColor;
 		}
 
+		// The text the picker shows: the picked row's text.
+		public override string Text
+		{
+			get { return tbPick != null ? tbPick.Text : base.Text; }
+			set { base.Text = value; }
+		}
+
 		private void RefreshText()
 		{
 			tbPick.Text = GetTextBoxString(GetCurrentDataRow());

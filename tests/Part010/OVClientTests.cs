@@ -31,7 +31,10 @@ namespace ELDETO.Tests.Part010
 			{
 				Directory.CreateDirectory(Path.Combine(Folder, "export"));
 				File.WriteAllText(Path.Combine(Folder, "thresholds.txt"), "RE 10 15 20 25 30 45 50\nLE 5 0 -5 35 60 70 75\n");
-				Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
+				// (an earlier case may have read the registry already: its store stays, and the program started inherits it)
+				if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
+					Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
+				Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "LocalMachine", "software", "belnonex", "ovremote1.0"));
 				using (RegistryKey key = Registry.LocalMachine.CreateSubKey(OVCommon.OVRemoteRegRoot32))
 				{
 					key.SetValue("SharePath", Path.Combine(Folder, "share.txt"));

@@ -453,6 +453,90 @@ namespace ELDETO.Tests.Part002
 		}
 
 		[Fact]
+		public void ReferralOfAnInvalidTestIsReviewedSavedAndPrinted()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet rows = new DataSet();
+				DataSetEmployee employees = new DataSetEmployee();
+				DataRow employee = employees.Tables["Employee"].NewRow();
+				object[] person = { "fEmployeeId", 1, "fEmployeeNumber", "E1", "fActiveState", true, "fHiringDate", new DateTime(2000, 1, 1),
+					"fLastName", "Doe", "fFirstName", "Jo", "fBirthDate", new DateTime(1970, 1, 1), "fSex", false, "fIsDepartureDate", false, "fDepartureDate", DateTime.MaxValue };
+				for (int i = 0; i < person.Length; i += 2)
+					employee[(string)person[i]] = person[i + 1];
+				employees.Tables["Employee"].Rows.Add(employee);
+				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+				DataRow audiogram = audiograms.Tables["AudAudiogram"].NewRow();
+				audiogram["fAudAudiogramId"] = 3;
+				audiogram["fEmployeeId"] = 1;
+				audiogram["fExaminationTime"] = new DateTime(2020, 6, 1);
+				audiogram["fIsValid"] = false;
+				audiograms.Tables["AudAudiogram"].Rows.Add(audiogram);
+				DataSetHCPReviewer reviewers = new DataSetHCPReviewer();
+				DataRow reviewer = reviewers.Tables["HCPReviewer"].NewRow();
+				reviewer["fHCPReviewerID"] = 8;
+				reviewer["fLastName"] = "Roy";
+				reviewer["fFirstName"] = "Al";
+				reviewer["fQualifications"] = "MD";
+				reviewers.Tables["HCPReviewer"].Rows.Add(reviewer);
+				foreach (DataSet set in new DataSet[] { employees, audiograms, reviewers })
+				{
+					set.AcceptChanges();
+					rows.Merge(set);
+				}
+				Part009Host.Server.Store = rows;
+				Part009Host.Server.Updates.Clear();
+				RefDataApplication application = new RefDataApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				// the print dialog asks which review groups to print: all of them
+				Timer preview = new Timer();
+				preview.Interval = 100;
+				preview.Tick += (s, e) => { foreach (DlgAudReferralRpt open in Application.OpenForms.OfType<DlgAudReferralRpt>().ToArray()) Field<Button>(open, "buPreview").PerformClick(); };
+				try
+				{
+					Assert.Equal(eErrorCode.SUCCESS_OK, remote.LoadDataSet(false, ref DataSetAudAudiogram.m_staticInstance, ref DataSetEmployee.m_staticInstance));
+					if (WndAudPanelReferral.GetStaticInstance() != null)
+						WndAudPanelReferral.GetStaticInstance().ResetStaticInstance();
+					Reset(ListCAudReferral.GetStaticInstance());
+					IPanelListCustom panel;
+					Assert.Equal(eErrorCode.SUCCESS_OK, WndAudPanelReferral.GetStaticInstance(PlugInDirectory, false, "Referrals", "Referral",
+						ref remote, ref remote, application, Administrator(remote, application), out panel));
+					Form main = new Form();
+					main.Controls.Add(panel.GetMainControl());
+					main.Show();
+					// the invalid test is referred in its review group and saved at once
+					Field<ComboBox>(panel, "cbbMandatoryReview").SelectedValue = DataSetAudReferral.eMandatoryGroups.TEST_NOT_VALID;
+					DataRow referred = Part009Host.Server.Store.Tables["AudReferral"].Rows.Cast<DataRow>().Single();
+					Assert.Equal(DataSetAudReferral.eMandatoryGroups.TEST_NOT_VALID, Convert.ToInt32(referred["fReviewGroup"]));
+
+					ListCustom list = (ListCustom)panel.GetListCustom();
+					Assert.Equal(1, list.RowCount());
+					Assert.Equal(eErrorCode.SUCCESS_OK, list.Open());
+					Wnd wnd = application.Windows.Last();
+					Field<ComboBox>(wnd, "cbReviewedby").SelectedValue = 8;
+					Field<CheckBox>(wnd, "cbReviewed").Checked = true;
+					ToolbarChildControl toolbar = Field<ToolbarChildControl>(wnd, "toolBarChildControl1");
+					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+					DataRow reviewed = Part009Host.Server.Updates.Last().Tables["AudReferral"].Rows.Cast<DataRow>().Single();
+					Assert.Equal(8, reviewed["fHCPReviewerID"]);
+					Assert.True((bool)reviewed["fReviewed"]);
+
+					preview.Start();
+					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.PrintRecord());
+					Assert.StartsWith("RPAudReferral", application.Printed);
+					Assert.Contains("Doe", application.Printed);
+					wnd.Dispose();
+					main.Dispose();
+				}
+				finally
+				{
+					preview.Dispose();
+					Release(DataSetAudReferral.m_staticInstance, DataSetAudAudiogram.m_staticInstance, DataSetEmployee.m_staticInstance, DataSetHCPReviewer.m_staticInstance);
+				}
+			});
+		}
+
+		[Fact]
 		public void ProtectorPickedFromTheCatalogueIsSavedAndPrinted()
 		{
 			Part009Host.OnUiThread(() =>

@@ -201,7 +201,8 @@ namespace ELDETO.Tests.Part006
 				panel.ResetStaticInstance();
 			});
 		}
-			// Job: sites. The site list opens WndSite on the company; its changed city is saved on the
+
+		// Job: sites. The site list opens WndSite on the company; its changed city is saved on the
 		// server in the Sites table.
 		[Fact]
 		public void SiteListOpensWndSiteThatSavesTheSite()

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -18,6 +19,7 @@ namespace ELDETO.Tests.Part008
 	public class ServerFixture : IDisposable
 	{
 		public readonly FenleRixRemote Remote;
+		public readonly ServerAdapter Adapter = new ServerAdapter();
 		public readonly DatabaseUtility Database = new DatabaseUtility();
 		readonly Process process;
 		readonly string dataFolder = Path.Combine(Path.GetTempPath(), "srv008" + Guid.NewGuid().ToString("N"));
@@ -45,12 +47,11 @@ namespace ELDETO.Tests.Part008
 			// the site stands in the configuration database already: adding one goes through the licence
 			Execute(null, "INSERT INTO Sites (fName) VALUES ('Acme')");
 			Assert.Equal(eErrorCode.SUCCESS_OK, Database.UpdateSiteDatabase());
-			ServerAdapter adapter = new ServerAdapter();
-			Assert.Equal(eErrorCode.SUCCESS_OK, adapter.Init(Database.ConnectionString));
+			Assert.Equal(eErrorCode.SUCCESS_OK, Adapter.Init(Database.ConnectionString));
 			License license = new License();
 			Assert.Equal(eErrorCode.SUCCESS_OK, license.Init(config.LicenseName, "{92194FC5-3978-40e1-AE16-1BCF41ADCCAA}"));
 
-			FenleRixRemote.SetServerAdapter = adapter;
+			FenleRixRemote.SetServerAdapter = Adapter;
 			FenleRixRemote.SetDatabaseUtility = Database;
 			FenleRixRemote.SetODBCParadoxAdapter = new ODBCParadoxAdapter();
 			FenleRixRemote.SetLicense = license;
@@ -97,7 +98,7 @@ namespace ELDETO.Tests.Part008
 		}
 
 		[Fact]
-		public void EmployeesAreFilledChangedAndDeletedAndAddingOneIsRefusedWithoutLicence()
+		public void EmployeesAreFilledChangedAndDeletedAndAddingOneIsRefusedWithoutLicenceAndStoredPastIt()
 		{
 			DataSet data = new DataSetEmployee();
 			Assert.Equal(eErrorCode.SUCCESS_OK, server.Remote.FillDataSet(ref data, 1));
@@ -113,6 +114,21 @@ namespace ELDETO.Tests.Part008
 			employees.Employee.AddEmployeeRow("E3", false, new DateTime(2002, 1, 1), DateTime.MaxValue, false, null, "Diaz", "Eve", null, null, null, new DateTime(1990, 1, 1), true, 0, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, 0);
 			AssertLicenceRefusal(server.Remote.UpdateDataSet(ref data, 1));
 			Assert.Equal(1, server.Execute("ELDETO_1", "SELECT COUNT(*) FROM Employee"));
+
+			// past that check, Update stores the row through the server's employee adapter, which reads its id back
+			Assert.Equal(eErrorCode.SUCCESS_OK, ((IDataSet)employees).Init(server.Adapter, server.Database, null));
+			SqlDataAdapter adapter = employees.GetAdaptor();
+			adapter.InsertCommand.Connection.Open();
+			try
+			{
+				adapter.InsertCommand.Connection.ChangeDatabase("ELDETO_1");
+				adapter.Update(employees);
+			}
+			finally
+			{
+				adapter.InsertCommand.Connection.Close();
+			}
+			Assert.Equal(employees.Employee.Select("fEmployeeNumber = 'E3'")[0]["fEmployeeId"], server.Execute("ELDETO_1", "SELECT fEmployeeId FROM Employee WHERE fLastName = 'Diaz'"));
 		}
 
 		[Fact]

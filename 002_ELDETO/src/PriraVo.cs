@@ -928,10 +928,6 @@ namespace ELDETO
         private eErrorCode ApplyCriterias(ref DataSet DsTempPeriod, DataSet DSPeriodicityCriteria, DataSet DSEmployee, bool ShowLate, DateTime TestDueFrom, DateTime TestDueTo)
         {
             DataTable period = DsTempPeriod.Tables["Periodicity"];
-            if (!period.Columns.Contains("fPeriodicityGroup"))
-                period.Columns.Add("fPeriodicityGroup", typeof(int));
-            if (!period.Columns.Contains("fSchedDate"))
-                period.Columns.Add("fSchedDate", typeof(DateTime));
             DataTable criteria = DSPeriodicityCriteria.Tables["PeriodicityCriteria"];
             foreach (DataRow row in period.Select())
             {

@@ -365,15 +365,16 @@ namespace ELDETO
 			{
                 this.Visible = false;
 				m_Application.SetWaitCursor();
-				// The path is upper-cased and always given a trailing backslash, so ValidateField
-				// can append "SECUR" directly and the converters receive the same normalized form.
+				// The path is always given a trailing separator, so ValidateField can append
+				// "SECUR" directly and the converters receive the same normalized form. Its case is
+				// kept: file names are case-sensitive under Mono.
 				// An empty box stays empty and then fails validation.
-				systemDir= this.tbBrowse.Text.ToUpper();
+				systemDir= this.tbBrowse.Text;
 
 				if(systemDir.Length > 0)
 				{
-					if(systemDir[systemDir.Length-1].ToString() != @"\" )
-						systemDir = systemDir + @"\";
+					if(systemDir[systemDir.Length-1] != Path.DirectorySeparatorChar )
+						systemDir = systemDir + Path.DirectorySeparatorChar;
 				}
 
 				errCode =this.ValidateField();

@@ -217,7 +217,8 @@ namespace ELDETO
 			// RELATION_EMPLOYEE again on a rebuild would throw a duplicate-name error.
 			dataSetList.Reset();
 			dataSetList.Clear();
-			m_DSRpt.Reset();
+			// The report copy only loses its rows: the open WndPeriodicity windows are bound to
+			// its tables.
 			m_DSRpt.Clear();
 			// The shared periodicity set is emptied so each client's rows are appended to a fresh
 			// set rather than to the previous rebuild's rows.

@@ -184,6 +184,8 @@ namespace ELDETO {
                 base.Columns.Add(this.columnfDueDate);
                 this.columnfIsLate = new global::System.Data.DataColumn(STR_FISLATE_COLUMN, typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfIsLate);
+                base.Columns.Add(new global::System.Data.DataColumn("fPeriodicityGroup", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("fSchedDate", typeof(System.DateTime), null, global::System.Data.MappingType.Element));
                 this.columnfEmployeeId.AllowDBNull = false;
             }
 

@@ -71,7 +71,11 @@ namespace Restore
 			}
 
             // Table : User
-            UpdateUserTable(path);
+            if (File.Exists(path + "\\BJASSUSer.xml"))
+            {
+                // The backup holds users only when some are linked to the site.
+                UpdateUserTable(path);
+            }
             // The Sites update relies on the site name that InsertCompanyIntoSites stores.
             UpdateSitesTable(path);
             // The links must come after UpdateUserTable, because they map old user ids through

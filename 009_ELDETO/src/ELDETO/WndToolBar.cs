@@ -263,13 +263,25 @@ namespace ELDETO
 			try
 			{
 				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
-				// the column's type refuses (an empty number) is not written, as on .NET.
+				// the column's type refuses (an empty number) is not written, as on .NET; a label
+				// only shows its value, and a row given back its own values stays unchanged.
+				DataRow row = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
+				bool unchanged = row != null && row.RowState == DataRowState.Unchanged;
 				foreach (Binding binding in Manager.Bindings)
 				{
+					if (binding.Control is Label) continue;
 					try { binding.WriteValue(); }
 					catch (ArgumentException) { }
 				}
 				Manager.EndCurrentEdit();
+				if (unchanged && row.RowState == DataRowState.Modified)
+				{
+					bool same = true;
+					foreach (DataColumn column in row.Table.Columns)
+						same &= row[column].Equals(row[column, DataRowVersion.Original]);
+					if (same)
+						row.RejectChanges();
+				}
 			}
 			catch (Exception e)
 			{

@@ -38,6 +38,8 @@ namespace ELDETO
 		public DlgQuery()
 		{
 			InitializeComponent();
+			// Mono fills a combo box from its DataSource only once the form has a binding context.
+			this.BindingContext = new BindingContext();
 		}
 
 		public int ClassNormal { get { return Convert.ToInt32(cbbNormal.SelectedValue); } }

@@ -96,7 +96,7 @@ namespace ELDETO
         }
 
         /// <summary>
-        /// The given levels without the missing ones; xCoord receives their frequencies in Hz.
+        /// The given levels without the missing ones; xCoord receives their frequencies in kHz.
         /// </summary>
         public double[] ToDoubleSpecific8(double[] values, ref double[] xCoord)
         {
@@ -106,7 +106,7 @@ namespace ELDETO
             {
                 if (values[i] != AudFormula.NULL_VALUE)
                 {
-                    x.Add(hertz[i]);
+                    x.Add(hertz[i] / 1000);
                     y.Add(values[i]);
                 }
             }

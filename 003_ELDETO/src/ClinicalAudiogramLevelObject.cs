@@ -37,7 +37,7 @@ namespace ELDETO
         }
 
         /// <summary>
-        /// The levels that are not missing; xCoord receives their frequencies in Hz.
+        /// The levels that are not missing; xCoord receives their frequencies in kHz.
         /// </summary>
         public double[] ToDoubleSpecific(out double[] xCoord)
         {
@@ -47,7 +47,7 @@ namespace ELDETO
             {
                 if (this[i + 2] != AudFormula.NULL_VALUE)
                 {
-                    x.Add(hertz[i]);
+                    x.Add(hertz[i] / 1000);
                     y.Add(this[i + 2]);
                 }
             }

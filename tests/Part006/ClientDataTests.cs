@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using ELDETO.Tests.Part008;
 using ELDETO.Tests.Part009;
 using Xunit;
+using static ELDETO.Tests.Part006.ClientJobTests;
 
 namespace ELDETO.Tests.Part006
 {
@@ -123,11 +124,6 @@ namespace ELDETO.Tests.Part006
 		static IClientRemote Remote
 		{
 			get { return (IClientRemote)typeof(ELDETOClient).GetField("m_remoteLib", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null); }
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true).Single();
 		}
 
 		// The modal dialogs a job opens run their own message loop: a timer on the same thread acts

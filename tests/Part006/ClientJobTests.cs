@@ -15,7 +15,7 @@ namespace ELDETO.Tests.Part006
 	[Collection("Part009")]
 	public class ClientJobTests
 	{
-		static UserRight Administrator(ref IClientRemote remote, IApplication application)
+		internal static UserRight Administrator(ref IClientRemote remote, IApplication application)
 		{
 			UserRight right = new ELDETOUserRight();
 			right.Init(ref remote, application);
@@ -25,7 +25,7 @@ namespace ELDETO.Tests.Part006
 
 		// The main window as Init and the login build it: the shared data sets emptied, their
 		// choices in the current language, its menus and toolbar.
-		static ELDETOClient MainWindow()
+		internal static ELDETOClient MainWindow()
 		{
 			DataSetBase.ResetDataSetBase();
 			DataSetBase.ChangeResourceLanguage();
@@ -37,7 +37,7 @@ namespace ELDETO.Tests.Part006
 		}
 
 		// The client's link as Init and the login make it, to the in-memory server.
-		static IClientRemote Connect(ELDETOClient application)
+		internal static IClientRemote Connect(ELDETOClient application)
 		{
 			IClientRemote remote = new ClientRemote();
 			Assert.Equal(eErrorCode.SUCCESS_OK, remote.Init(application, typeof(MemoryServer)));
@@ -45,7 +45,7 @@ namespace ELDETO.Tests.Part006
 			return remote;
 		}
 
-		static T Find<T>(Control parent, string name) where T : Control
+		internal static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true).Single();
 		}

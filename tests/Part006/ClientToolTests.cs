@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ELDETO.Tests.Part009;
 using Xunit;
+using static ELDETO.Tests.Part006.ClientJobTests;
 
 namespace ELDETO.Tests.Part006
 {
@@ -42,11 +43,6 @@ namespace ELDETO.Tests.Part006
 		static object Field(object target, string name)
 		{
 			return target.GetType().GetField(name, Own).GetValue(target);
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true).Single();
 		}
 
 		// Answers the dialog of type T once it shows.

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ELDETO.Tests.Part009;
 using Xunit;
+using static ELDETO.Tests.Part006.ClientJobTests;
 
 namespace ELDETO.Tests.Part006
 {
@@ -14,38 +15,6 @@ namespace ELDETO.Tests.Part006
 	public class ReferenceListTests
 	{
 		delegate eErrorCode ListOpener(ref IClientRemote remote, ELDETOClient application, UserRight right, out IPanelListCustom panel);
-
-		static UserRight Administrator(ref IClientRemote remote, IApplication application)
-		{
-			UserRight right = new ELDETOUserRight();
-			right.Init(ref remote, application);
-			right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
-			return right;
-		}
-
-		static ELDETOClient MainWindow()
-		{
-			DataSetBase.ResetDataSetBase();
-			DataSetBase.ChangeResourceLanguage();
-			ELDETOClient client = new ELDETOClient();
-			typeof(ELDETOClient).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, null);
-			Assert.Equal(eErrorCode.SUCCESS_OK, client.InitToolBar());
-			Assert.NotEqual(IntPtr.Zero, client.Handle);
-			return client;
-		}
-
-		static IClientRemote Connect(ELDETOClient application)
-		{
-			IClientRemote remote = new ClientRemote();
-			Assert.Equal(eErrorCode.SUCCESS_OK, remote.Init(application, typeof(MemoryServer)));
-			Assert.Equal(eErrorCode.SUCCESS_OK, remote.RegisterRemote(eServerType.ON_THIS_COMPUTER, "localhost", Part009Host.TcpPort));
-			return remote;
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true).Single();
-		}
 
 		static ToolbarChildControl Toolbar(Control parent)
 		{

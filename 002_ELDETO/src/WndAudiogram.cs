@@ -682,19 +682,24 @@ namespace ELDETO
             return eErrorCode.SUCCESS_OK;
         }
 
-        /// <summary>
-        /// The audiogram row itself is sent by the toolbar; the questionnaires answered since the
-        /// last save go to the server here, before it.
-        /// </summary>
         public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
         {
+            return SaveQuestionnaires(m_remoteLib, ref PeriodicWasEdited, ref ExtensiveWasEdited);
+        }
+
+        /// <summary>
+        /// The audiogram row itself is sent by the toolbar; the questionnaires answered since the
+        /// last save go to the server here, before it. Shared with WndClinicalAudiogram.
+        /// </summary>
+        internal static eErrorCode SaveQuestionnaires(IClientRemote remoteLib, ref bool periodicWasEdited, ref bool extensiveWasEdited)
+        {
             eErrorCode err = eErrorCode.SUCCESS_OK;
-            if (PeriodicWasEdited)
-                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestPeriodic.m_staticInstance);
-            if (ErrorCode.SUCCEED(err) && ExtensiveWasEdited)
-                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestExtensive.m_staticInstance);
+            if (periodicWasEdited)
+                err = remoteLib.UpdateDataSet(ref DataSetAudQuestPeriodic.m_staticInstance);
+            if (ErrorCode.SUCCEED(err) && extensiveWasEdited)
+                err = remoteLib.UpdateDataSet(ref DataSetAudQuestExtensive.m_staticInstance);
             if (ErrorCode.SUCCEED(err))
-                PeriodicWasEdited = ExtensiveWasEdited = false;
+                periodicWasEdited = extensiveWasEdited = false;
             return err;
         }
 
@@ -703,43 +708,59 @@ namespace ELDETO
             get { return Convert.ToInt32(((DataRowView)this.BindingContext[m_defaultView].Current).Row["f" + tableName + "Id"]); }
         }
 
-        /// <summary>
-        /// The periodic questionnaire of the current audiogram; its answers are kept in the shared
-        /// AudQuestPeriodic set and saved with the audiogram.
-        /// </summary>
         private void buPeriodic_Click(object sender, EventArgs e)
         {
+            if (ShowPeriodic(this, PeriodicDlg, m_employeeId, () => CurrentAudiogramId))
+                PeriodicWasEdited = IsEdit;
+        }
+
+        private void buExtensive_Click(object sender, EventArgs e)
+        {
+            if (ShowExtensive(this, ExtensiveDlg, () => CurrentAudiogramId))
+                ExtensiveWasEdited = IsEdit;
+        }
+
+        /// <summary>
+        /// The periodic questionnaire of the current audiogram (or clinical audiogram); its
+        /// answers are kept in the shared AudQuestPeriodic set and saved with the audiogram.
+        /// True when the dialog is closed with OK.
+        /// </summary>
+        internal static bool ShowPeriodic(Form owner, DlgPeriodic dlg, int employeeId, Func<int> audiogramId)
+        {
+            bool ok = false;
             eErrorCode err = eErrorCode.ERR_UNDEFINED;
             try
             {
+                int id = audiogramId();
                 DataTable quest = DataSetAudQuestPeriodic.m_staticInstance.Tables[tableNamePeriodic];
-                DataRow[] rows = quest.Select("fAudAudiogramId = " + CurrentAudiogramId);
-                PeriodicDlg.SetSelectedId = CurrentAudiogramId;
-                err = PeriodicDlg.Init(m_employeeId, quest, rows.Length > 0 ? rows[0] : null);
-                if (ErrorCode.SUCCEED(err) && PeriodicDlg.ShowDialog() == DialogResult.OK)
-                    PeriodicWasEdited = IsEdit;
+                DataRow[] rows = quest.Select("fAudAudiogramId = " + id);
+                dlg.SetSelectedId = id;
+                err = dlg.Init(employeeId, quest, rows.Length > 0 ? rows[0] : null);
+                ok = ErrorCode.SUCCEED(err) && dlg.ShowDialog() == DialogResult.OK;
             }
             catch (Exception exc)
             {
                 err = eErrorCode.ERR_EXCEPTION;
                 ErrorCode.GetInstance().AddException(exc, err);
             }
-            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+            ErrorCode.GetInstance().ShowErrorMessage(owner, err);
+            return ok;
         }
 
         /// <summary>
         /// The extensive questionnaire of the current audiogram, kept like the periodic one.
         /// </summary>
-        private void buExtensive_Click(object sender, EventArgs e)
+        internal static bool ShowExtensive(Form owner, DlgExtensive dlg, Func<int> audiogramId)
         {
+            bool ok = false;
             eErrorCode err = eErrorCode.ERR_UNDEFINED;
             try
             {
-                DataRow[] rows = DataSetAudQuestExtensive.m_staticInstance.Tables[tableNameExtensive].Select("fAudAudiogramId = " + CurrentAudiogramId);
-                ExtensiveDlg.SetSelectedId = CurrentAudiogramId;
-                ExtensiveDlg.QuestExtensiveRow = rows.Length > 0 ? (DSGenAudQuestExtensive.AudQuestExtensiveRow)rows[0] : null;
-                if (ExtensiveDlg.ShowDialog() == DialogResult.OK)
-                    ExtensiveWasEdited = IsEdit;
+                int id = audiogramId();
+                DataRow[] rows = DataSetAudQuestExtensive.m_staticInstance.Tables[tableNameExtensive].Select("fAudAudiogramId = " + id);
+                dlg.SetSelectedId = id;
+                dlg.QuestExtensiveRow = rows.Length > 0 ? (DSGenAudQuestExtensive.AudQuestExtensiveRow)rows[0] : null;
+                ok = dlg.ShowDialog() == DialogResult.OK;
                 err = eErrorCode.SUCCESS_OK;
             }
             catch (Exception exc)
@@ -747,7 +768,8 @@ namespace ELDETO
                 err = eErrorCode.ERR_EXCEPTION;
                 ErrorCode.GetInstance().AddException(exc, err);
             }
-            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+            ErrorCode.GetInstance().ShowErrorMessage(owner, err);
+            return ok;
         }
 
         /// <summary>

@@ -435,19 +435,12 @@ namespace ELDETO
         }
 
         /// <summary>
-        /// The clinical audiogram row is sent by the toolbar; the questionnaires answered since the
-        /// last save go to the server here, before it.
+        /// The clinical audiogram row is sent by the toolbar; the questionnaires go before it, as
+        /// for the screening audiograms.
         /// </summary>
         public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
         {
-            eErrorCode err = eErrorCode.SUCCESS_OK;
-            if (PeriodicWasEdited)
-                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestPeriodic.m_staticInstance);
-            if (ErrorCode.SUCCEED(err) && ExtensiveWasEdited)
-                err = m_remoteLib.UpdateDataSet(ref DataSetAudQuestExtensive.m_staticInstance);
-            if (ErrorCode.SUCCEED(err))
-                PeriodicWasEdited = ExtensiveWasEdited = false;
-            return err;
+            return WndAudiogram.SaveQuestionnaires(m_remoteLib, ref PeriodicWasEdited, ref ExtensiveWasEdited);
         }
 
         private int CurrentClinicalAudiogramId
@@ -460,42 +453,14 @@ namespace ELDETO
         /// </summary>
         private void buPeriodic_Click(object sender, EventArgs e)
         {
-            eErrorCode err = eErrorCode.ERR_UNDEFINED;
-            try
-            {
-                DataTable quest = DataSetAudQuestPeriodic.m_staticInstance.Tables[tableNamePeriodic];
-                DataRow[] rows = quest.Select("fAudAudiogramId = " + CurrentClinicalAudiogramId);
-                PeriodicDlg.SetSelectedId = CurrentClinicalAudiogramId;
-                err = PeriodicDlg.Init(m_employeeId, quest, rows.Length > 0 ? rows[0] : null);
-                if (ErrorCode.SUCCEED(err) && PeriodicDlg.ShowDialog() == DialogResult.OK)
-                    PeriodicWasEdited = IsEdit;
-            }
-            catch (Exception exc)
-            {
-                err = eErrorCode.ERR_EXCEPTION;
-                ErrorCode.GetInstance().AddException(exc, err);
-            }
-            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+            if (WndAudiogram.ShowPeriodic(this, PeriodicDlg, m_employeeId, () => CurrentClinicalAudiogramId))
+                PeriodicWasEdited = IsEdit;
         }
 
         private void buExtensive_Click(object sender, EventArgs e)
         {
-            eErrorCode err = eErrorCode.ERR_UNDEFINED;
-            try
-            {
-                DataRow[] rows = DataSetAudQuestExtensive.m_staticInstance.Tables[tableNameExtensive].Select("fAudAudiogramId = " + CurrentClinicalAudiogramId);
-                ExtensiveDlg.SetSelectedId = CurrentClinicalAudiogramId;
-                ExtensiveDlg.QuestExtensiveRow = rows.Length > 0 ? (DSGenAudQuestExtensive.AudQuestExtensiveRow)rows[0] : null;
-                if (ExtensiveDlg.ShowDialog() == DialogResult.OK)
-                    ExtensiveWasEdited = IsEdit;
-                err = eErrorCode.SUCCESS_OK;
-            }
-            catch (Exception exc)
-            {
-                err = eErrorCode.ERR_EXCEPTION;
-                ErrorCode.GetInstance().AddException(exc, err);
-            }
-            ErrorCode.GetInstance().ShowErrorMessage(this, err);
+            if (WndAudiogram.ShowExtensive(this, ExtensiveDlg, () => CurrentClinicalAudiogramId))
+                ExtensiveWasEdited = IsEdit;
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace ELDETO
             {
                 // On a failed init the service stops itself from its own worker thread, which
                 // makes OnStop run.
-                System.ServiceProcess.ServiceController serviceController = new System.ServiceProcess.ServiceController();
+                ServiceControlManager.ServiceController serviceController = new ServiceControlManager.ServiceController();
                 serviceController.ServiceName = this.ServiceName;
                 serviceController.Stop();
             }

@@ -1,5 +1,5 @@
 // Stands in for the Windows service control manager as System.ServiceProcess.ServiceController sees it
-// (Mono throws NotImplementedException there on Linux); only the members EvriZo calls. A service is
+// (Mono throws NotImplementedException there on Linux); only the members EvriZo and FenleRix call. A service is
 // installed when the calling program's appSettings name its exe (key = service name, value = exe beside
 // the program). mono-service hosts it with the lock file <exe folder>/<exe name>.lock, which holds the
 // host's pid while it runs: Start runs mono-service, Stop sends that pid SIGTERM (mono-service runs OnStop).

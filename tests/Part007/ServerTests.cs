@@ -128,6 +128,30 @@ namespace ELDETO.Tests.Part007
 				Thread.Sleep(1000);
 			Assert.False(File.Exists(lockFile));
 		}
+
+		// A failed start (nothing answers at the SQL Server address) is logged, and the server stops
+		// itself through the service control manager: mono-service runs OnStop, removes its lock and ends.
+		[Fact]
+		public void FailedStartStopsItselfAndLeavesNoLock()
+		{
+			string bin = Path.Combine(folder, "bin"), eventLog = Path.Combine(folder, "log"), lockFile = Path.Combine(bin, "FenleRix.lock");
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			File.WriteAllText(Path.Combine(bin, "configServer.ini"), "[Init]\nUser=sa\nSQLServerName=LORREFEN\nComputerName=localhost," + closedPort + "\n");
+
+			ProcessStartInfo start = new ProcessStartInfo("mono-service", "--no-daemon -d:" + bin + " -l:" + lockFile + " FenleRix.exe") { UseShellExecute = false };
+			start.EnvironmentVariables["MONO_IOMAP"] = "all";
+			start.EnvironmentVariables["MONO_EVENTLOG_TYPE"] = "local:" + eventLog;
+			Process server = Process.Start(start);
+			bool ended = server.WaitForExit(60000);
+			if (!ended)
+				server.Kill();
+			Assert.True(ended);
+			Assert.False(File.Exists(lockFile));
+			Assert.Contains("SqlClient", string.Join("\n", Array.ConvertAll(Directory.GetFiles(eventLog, "*.log", SearchOption.AllDirectories), File.ReadAllText)));
+		}
 	}
 
 	// ScheduleBackup's rules: which remotes back up which site, into which folder, and when it stops.

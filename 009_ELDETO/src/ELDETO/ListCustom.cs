@@ -1158,23 +1158,25 @@ namespace ELDETO
 				sortBegin = sortBegin.TrimStart('[');
 				sortBegin = sortBegin.Replace("ASC", "");
 				sortBegin = sortBegin.Replace("DESC", "");
+				sortBegin = sortBegin.Replace(" ", "");
 				sortBegin = sortBegin.Trim();
 
 				string sortEnding = sortBegin;
 				sortEnding = sortEnding.TrimEnd(']');
 
-				// Only a sort on a single column is kept: the stripped string must name an
-				// existing column, or the view is built unsorted. Unlike the window check, spaces
-				// are only trimmed from the ends, so a multi-column sort never matches and falls
-				// back to no sort.
-				if (!m_datasetWnd.Tables[m_tableName].Columns.Contains(sortEnding))
+				// As in the window check, the grid's sort is kept when each of its comma-separated
+				// parts names an existing column; otherwise the view is built unsorted.
+				foreach (string str in sortEnding.Split(new char[] {','}))
 				{
-					sortEnding = "";
+					if (!m_datasetWnd.Tables[m_tableName].Columns.Contains(str))
+					{
+						sort = "";
+					}
 				}
 				// This view must match the grid's filter and sort so that a grid position points
 				// at the same row here. It sees only Unchanged rows, so rows with pending edits or
 				// additions are absent from it.
-				DataView datasetDefaultView = new DataView(m_datasetWnd.Tables[m_tableName], ((DataView)(DataSource)).RowFilter, sortEnding, DataViewRowState.Unchanged);
+				DataView datasetDefaultView = new DataView(m_datasetWnd.Tables[m_tableName], ((DataView)(DataSource)).RowFilter, sort, DataViewRowState.Unchanged);
 				
 				// GetSelectedRows lists positions from highest to lowest, so deleting one row does
 				// not shift the positions still to be handled.

@@ -68,6 +68,22 @@ namespace ELDETO
 			}
 		}
 
+		/// <summary>Hauteur d'un élément de la liste.</summary>
+		/// <remarks>As on Windows, it counts only when the items are owner-drawn. Mono would size
+		/// the items of a normal list to it too, and draws no text in an item lower than the
+		/// font's line, so the 13 of the designer left the list blank.</remarks>
+		public new int ItemHeight
+		{
+			get { return base.ItemHeight; }
+			set
+			{
+				if (DrawMode != System.Windows.Forms.DrawMode.Normal)
+				{
+					base.ItemHeight = value;
+				}
+			}
+		}
+
 		/// <summary>Réinitialise la BackColor à la valeur par défaut.</summary>
 		public override void ResetBackColor()
 		{

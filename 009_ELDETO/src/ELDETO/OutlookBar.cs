@@ -139,6 +139,7 @@ namespace ELDETO
 
 		private int m_selected = 0;
 		private Panel m_buttonPanel = new Panel();
+		private Label m_hotItem = null;
 
 		public OutlookBar()
 		{
@@ -216,10 +217,13 @@ namespace ELDETO
 					item.Click += new EventHandler(item_Click);
 					item.MouseEnter += new EventHandler(item_MouseEnter);
 					item.MouseLeave += new EventHandler(item_MouseLeave);
+					item.Paint += new PaintEventHandler(item_Paint);
 					m_buttonPanel.Controls.Add(item);
 					top += item.Height + 8;
 				}
 			}
+			// Filled last, so the buttons take the space the headers leave instead of lying under them.
+			m_buttonPanel.BringToFront();
 			this.ResumeLayout();
 		}
 
@@ -233,20 +237,30 @@ namespace ELDETO
 			((OutlookBarButton)((Control)sender).Tag).PerformClick();
 		}
 
+		// The Map frame is painted, not set as BorderStyle: Mono recreates a label's window for a
+		// new BorderStyle, which raises MouseEnter again and loses the click.
 		private void item_MouseEnter(object sender, EventArgs e)
 		{
 			Label item = (Label)sender;
 			if (SelectedCategory.HighlightType == ButtonHighlightType.Map)
-				item.BorderStyle = BorderStyle.FixedSingle;
+				m_hotItem = item;
 			else
 				item.BackColor = SystemColors.ControlDark;
+			item.Invalidate();
 		}
 
 		private void item_MouseLeave(object sender, EventArgs e)
 		{
 			Label item = (Label)sender;
-			item.BorderStyle = BorderStyle.None;
+			m_hotItem = null;
 			item.BackColor = Color.Transparent;
+			item.Invalidate();
+		}
+
+		private void item_Paint(object sender, PaintEventArgs e)
+		{
+			if (sender == m_hotItem)
+				ControlPaint.DrawBorder(e.Graphics, ((Control)sender).ClientRectangle, SystemColors.WindowFrame, ButtonBorderStyle.Solid);
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace ELDETO
 	public class ZentalixMonthCalendar : MonthCalendar
 	{
 		/// <summary>
-		/// Behaves as MonthCalendar, since InitializeComponent is empty.
+		/// Behaves as MonthCalendar, in an 8 pt font.
 		/// </summary>
 		public ZentalixMonthCalendar():base()
 		{
@@ -32,7 +32,10 @@ namespace ELDETO
 		}		
 		private void InitializeComponent()
 		{
-
+			// Mono makes a day cell Font.Height high and draws no text in a cell lower than the
+			// font's line, which the default 8.25 pt exceeds: the days stayed blank. 8 pt makes
+			// the same 11-pixel font on Windows.
+			this.Font = new System.Drawing.Font(this.Font.FontFamily, 8F);
 		}
 	}
 

@@ -422,7 +422,6 @@ namespace ELDETO
 			this.buOK.Anchor = ((System.Windows.Forms.AnchorStyles)(_localizedResources.GetObject("buOK.Anchor")));
 			this.buOK.BackColor = System.Drawing.SystemColors.Control;
 			this.buOK.BackgroundImage = ((System.Drawing.Image)(_localizedResources.GetObject("buOK.BackgroundImage")));
-			this.buOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.buOK.Dock = ((System.Windows.Forms.DockStyle)(_localizedResources.GetObject("buOK.Dock")));
 			this.buOK.Enabled = ((bool)(_localizedResources.GetObject("buOK.Enabled")));
 			this.buOK.FlatStyle = ((System.Windows.Forms.FlatStyle)(_localizedResources.GetObject("buOK.FlatStyle")));

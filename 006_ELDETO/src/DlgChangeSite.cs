@@ -224,7 +224,6 @@ namespace ELDETO
             // 
             resources.ApplyResources(this.buttonOK, "buttonOK");
             this.buttonOK.BackColor = System.Drawing.SystemColors.Control;
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.UseVisualStyleBackColor = false;

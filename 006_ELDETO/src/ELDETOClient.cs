@@ -1084,7 +1084,10 @@ namespace ELDETO
 							goto L0;
 
 						bExit = true;
+						// Mono's Application.Exit raises Closing again, whose handler would ask again.
+						this.Closing -= new System.ComponentModel.CancelEventHandler(this.ELDETOClient_Closing);
 						Application.Exit();
+						this.Closing += new System.ComponentModel.CancelEventHandler(this.ELDETOClient_Closing);
 					}
 				}
 				else

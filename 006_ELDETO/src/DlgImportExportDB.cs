@@ -56,7 +56,8 @@ namespace ELDETO
 				eCode = client.GetImportExportList(out list);
 				if (ErrorCode.FAILED(eCode))
 					return eCode;
-				if (list != null)
+				// a module's list without tables of its own (backup only) offers nothing here
+				if (list != null && list.ImportExportObjectList != null)
 					m_importExportLists.Add(list);
 			}
 			// import needs the add right, export the read right
@@ -115,6 +116,8 @@ namespace ELDETO
 				foreach (ImportExportObject obj in clbImportExport.Items)
 					obj.Checked = clbImportExport.CheckedItems.Contains(obj);
 
+				// the lists join their file names to the folder; a CSV import reads the file itself
+				string path = import && cbCSV.Checked ? tbBrowse.Text : tbBrowse.Text + "\\";
 				m_application.SetWaitCursor();
 				foreach (ImportExportList list in m_importExportLists)
 				{
@@ -124,9 +127,9 @@ namespace ELDETO
 					if (!isChecked)
 						continue;
 					if (import)
-						eCode = list.Import(tbBrowse.Text, siteId, cbCSV.Checked, false);
+						eCode = list.Import(path, siteId, cbCSV.Checked, false);
 					else
-						eCode = list.Export(tbBrowse.Text, siteId, siteName, cbCSV.Checked, false, true);
+						eCode = list.Export(path, siteId, siteName, cbCSV.Checked, false, true);
 					if (ErrorCode.FAILED(eCode))
 						goto FUNC_END;
 				}

@@ -2517,6 +2517,7 @@ namespace ELDETO
 				}else{
 					// A selective import runs only the checked items; each one returns success
 					// without importing when the file name does not start with its table name.
+					m_SiteId				= SiteId;
 					foreach(ImportExportObject obj in IMPORT_EXPORT_OBJECT)
 					{
 						if(obj.Checked)

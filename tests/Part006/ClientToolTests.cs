@@ -358,5 +358,127 @@ namespace ELDETO.Tests.Part006
 				Close(ini);
 			});
 		}
+
+		// Job: log in. OK with the password left empty shows its refusal and the dialog stays open
+		// for another try: nothing closes it before Cancel (under Mono a button's own DialogResult
+		// would close the modal dialog before its handler keeps it open).
+		[Fact]
+		public void LoginStaysOpenAfterARefusal()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				string ini = NewIni();
+				File.WriteAllText(ini, "[Init]\r\n");
+				ELDETOClient client = new ELDETOClient();
+				IClientRemote remote = new ClientRemote();
+				UserRight right = new ELDETOUserRight();
+				DlgLogin login = new DlgLogin();
+				Assert.Equal(eErrorCode.SUCCESS_OK, login.Init(ref remote, client, client, client, ref right, ini, "."));
+				int closings = 0, closingsAfterRefusal = -1;
+				string[] refusal = null;
+				login.FormClosing += delegate { closings++; };
+				WhenShown<DlgLogin>(dlg =>
+				{
+					Find<TextBox>(dlg, "tbLogin").Text = "MROY";
+					refusal = MessageBoxes(() => Find<Button>(dlg, "buttonOK").PerformClick());
+					closingsAfterRefusal = closings;
+					Find<Button>(dlg, "buttonCancel").PerformClick();
+				});
+				Assert.Equal(DialogResult.Cancel, login.ShowDialog());
+				Assert.Single(refusal);
+				Assert.Equal(0, closingsAfterRefusal);
+				client.Dispose();
+				File.Delete(ini);
+			});
+		}
+
+		// Job: convert an old database. A folder without the old system's tables is refused and the
+		// dialog stays open for another folder.
+		[Fact]
+		public void ConversionStaysOpenOnAFolderWithoutTheOldTables()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				Part009Host.Server.Store = Site();
+				string ini = NewIni();
+				ELDETOClient client = LoggedIn(ini);
+				int closingsAfterRefusal = -1;
+				string[] refusal = null;
+				WhenShown<DlgConvertOldDatabase>(dlg =>
+				{
+					int closings = 0;
+					dlg.FormClosing += delegate { closings++; };
+					Find<TextBox>(dlg, "tbBrowse").Text = Path.GetTempPath();
+					refusal = MessageBoxes(() => Find<Button>(dlg, "buttonOK").PerformClick());
+					closingsAfterRefusal = closings;
+					Find<Button>(dlg, "buttonCancel").PerformClick();
+				});
+				Call(client, "miConvertDB_Click", client, EventArgs.Empty);
+				Assert.Single(refusal);
+				Assert.Equal(0, closingsAfterRefusal);
+				Close(ini);
+			});
+		}
+
+		// Job: import-export db. With the licensed audiometry module (whose list has no tables of its
+		// own) the dialog offers the core tables; an export with none chosen is refused and the
+		// dialog stays; the chosen tables are written into the folder, and an import of the
+		// employees goes into the current site.
+		[Fact]
+		public void ImportExportDBExportsTheChosenTablesAndImportsThemIntoTheSite()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet store = Site();
+				DataSetEmployee employees = new DataSetEmployee();
+				DateTime day = new DateTime(2001, 2, 3);
+				employees.Employee.AddEmployeeRow("E-1", true, day, day, false, "", "Tremblay", "Anne", "", "", "", new DateTime(1970, 5, 4), false, 0,
+					"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0).fEmployeeId = 1;
+				employees.Employee.AddEmployeeRow("E-2", true, day, day, false, "", "Gagnon", "Luc", "", "", "", new DateTime(1980, 5, 4), true, 0,
+					"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0).fEmployeeId = 2;
+				store.Merge(employees);
+				store.AcceptChanges();
+				Part009Host.Server.Store = store;
+				string ini = NewIni(), folder = Path.Combine(Path.GetTempPath(), "h6b-ie-" + Guid.NewGuid().ToString("N"));
+				Directory.CreateDirectory(folder);
+				ELDETOClient client = LoggedIn(ini);
+				((ArrayList)Field(client, "m_iELDETOClientLicenseList")).AddRange((ArrayList)Field(client, "m_iELDETOClientAllList"));
+
+				bool stayed = false;
+				string[] offered = null;
+				WhenShown<DlgImportExportDB>(dlg =>
+				{
+					CheckedListBox tables = (CheckedListBox)Field(dlg, "clbImportExport");
+					offered = tables.Items.Cast<ImportExportObject>().Select(o => o.ToString()).ToArray();
+					((TextBox)Field(dlg, "tbBrowse")).Text = folder;
+					((Button)Field(dlg, "buOk")).PerformClick();		// no table chosen
+					stayed = dlg.Visible && Directory.GetFiles(folder).Length == 0;
+					tables.SetItemChecked(4, true);		// employees and functions out
+					tables.SetItemChecked(5, true);
+					((Button)Field(dlg, "buOk")).PerformClick();
+				});
+				Assert.Single(MessageBoxes(() => Call(client, "miImportExportDB_Click", client, EventArgs.Empty)));	// the refusal
+				Assert.Equal(8, offered.Length);
+				Assert.True(stayed);
+				Assert.True(File.Exists(Path.Combine(folder, "ELDETOFunction.xml")));
+				DataSet written = new DataSetEmployee();
+				written.ReadXml(Path.Combine(folder, "ELDETOEmployee.xml"), XmlReadMode.IgnoreSchema);
+				Assert.Equal(new[] { "Tremblay", "Gagnon" }, written.Tables["Employee"].Rows.Cast<DataRow>().Select(r => r["fLastName"]).ToArray());
+
+				Part009Host.Server.Store.Tables["Employee"].Clear();	// the site to import into has none
+				ImportExportList core = null;
+				WhenShown<DlgImportExportDB>(dlg =>
+				{
+					core = (ImportExportList)((ArrayList)Field(dlg, "m_importExportLists"))[0];
+					((CheckedListBox)Field(dlg, "clbImportExport")).SetItemChecked(0, true);	// employees in
+					((Button)Field(dlg, "buOk")).PerformClick();
+				});
+				Assert.Empty(MessageBoxes(() => Call(client, "miImportExportDB_Click", client, EventArgs.Empty)));
+				Assert.Equal(3, ((ELDETOImportExportList)core).SiteID);
+				Assert.Equal(2, Part009Host.Server.Store.Tables["Employee"].Rows.Count);
+				Directory.Delete(folder, true);
+				Close(ini);
+			});
+		}
 	}
 }

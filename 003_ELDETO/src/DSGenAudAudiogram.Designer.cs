@@ -384,6 +384,8 @@ namespace ELDETO {
                 this.columnfAudAudiogramId.ReadOnly = true;
                 this.columnfAudAudiogramId.Unique = true;
                 this.columnfEmployeeId.AllowDBNull = false;
+                this.columnfBestIsRightEar.DefaultValue = ((bool)(false));
+                this.columnfIsSymmetric.DefaultValue = ((bool)(false));
                 this.columnfRPattern.MaxLength = 1;
                 this.columnfLPattern.MaxLength = 1;
                 this.columnSerilaNumber.MaxLength = 50;

@@ -711,6 +711,9 @@ namespace ELDETO
 				tableName);
 			if (ErrorCode.FAILED(errorReturn))
 				return errorReturn;
+			errorReturn = WndAudiogram.ParseEmptyTextAsNull(objWndDef);
+			if (ErrorCode.FAILED(errorReturn))
+				return errorReturn;
 
 			// Bound here with its conversion, which ObjWndDef does not attach before the first
 			// value is shown, so an empty fImage shows the empty picture

@@ -138,5 +138,41 @@ namespace ELDETO.Tests.Part002
 				wnd.Dispose();
 			});
 		}
+
+		// Job: a new test opens editable (its check boxes bind to the new row), is typed for both
+		// ears and is saved with its computed columns.
+		[Fact]
+		public void NewTestTypedForBothEarsIsSavedWithItsComputedColumns()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				Part009Host.Server.Store = Site();
+				TestApplication application = new TestApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				UserRight right = new ELDETOUserRight();
+				right.Init(ref remote, application);
+				right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
+
+				WndAudiogram wnd = new WndAudiogram();
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LORREFENCorti"), ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
+				wnd.Show();
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+				foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8 })
+					box.Text = "45";
+				foreach (TextBox box in new TextBox[] { wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
+					box.Text = "10";
+				RefDataTests.Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				DataRow test = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fNR2000 = 45")[0];
+				Assert.Equal(45, Convert.ToInt32(test["fNR2000"]));
+				Assert.Equal(1, test["fDepartmentId"]);
+				Assert.Equal(45, Convert.ToInt32(test["fRSTS"]));	// the mean of 2, 3 and 4 kHz
+				Assert.True(Convert.ToInt32(test["fRSTSOSHA"]) >= 10);	// against the baseline's 10 dB
+				Assert.NotEqual(Convert.ToInt32(test["fRCLS"]), Convert.ToInt32(test["fLCLS"]));
+				Assert.True(test["fTWALex8h"] is double);
+				wnd.Dispose();
+			});
+		}
 	}
 }

@@ -536,6 +536,53 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// Job: a new noise measurement lists the site's technicians and departments, in items tall
+		// enough for Mono to draw their text.
+		[Fact]
+		public void NewNoiseMeasurementListsTheSiteTechniciansAndDepartments()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				AudiogramTests.Unfilled();
+				DataSetAudNoiseMeasurement rows = new DataSetAudNoiseMeasurement();
+				DataSetDepartment departments = new DataSetDepartment();
+				departments.Department.AddDepartmentRow("S", "Shop", null).fDepartmentId = 1;
+				departments.Department.AddDepartmentRow("P", "Paint", null).fDepartmentId = 2;
+				DataSetTechnician technicians = new DataSetTechnician();
+				technicians.Technician.AddTechnicianRow("T", "Tech", "Ann", null).fTechnicianId = 1;
+				technicians.Technician.AddTechnicianRow("U", "Lee", "Bo", null).fTechnicianId = 2;
+				rows.Merge(departments);
+				rows.Merge(technicians);
+				rows.AcceptChanges();
+				Part009Host.Server.Store = rows;
+				TestApplication application = new RefDataApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				Reset(ListCAudNoiseMeasuremement.GetStaticInstance());
+				IPanelListCustom panel;
+				Assert.Equal(eErrorCode.SUCCESS_OK, ListCAudNoiseMeasuremement.GetStaticInstance("Noise measurements", "Noise measurement",
+					ref remote, ref remote, application, Administrator(remote, application), out panel));
+				try
+				{
+					Form main = new Form();
+					main.Controls.Add(panel.GetMainControl());
+					main.Show();
+					Assert.Equal(eErrorCode.SUCCESS_OK, ((ListCustom)panel.GetListCustom()).New());
+					Wnd wnd = application.Windows.Last();
+					ComboBox technician = Field<ComboBox>(wnd, "cbbTechnician"), department = Field<ComboBox>(wnd, "cbbDepartment");
+					Assert.Equal(new[] { "Lee, Bo", "Tech, Ann" }, technician.Items.Cast<object>().Select(technician.GetItemText));
+					Assert.Equal(new[] { "Paint", "Shop" }, department.Items.Cast<object>().Select(department.GetItemText));
+					foreach (ComboBox list in new[] { technician, department })
+						Assert.True(list.ItemHeight >= new ComboBox { Font = list.Font }.ItemHeight);
+					wnd.Dispose();
+				}
+				finally
+				{
+					Release(DataSetAudNoiseMeasurement.m_staticInstance, DataSetFunction.m_staticInstance, DataSetDepartment.m_staticInstance,
+						DataSetDemographic.m_staticInstance, DataSetTechnician.m_staticInstance, DataSetAudJurisdiction.m_staticInstance, DataSetInstrument.m_staticInstance);
+				}
+			});
+		}
+
 		[Fact]
 		public void ProtectorPickedFromTheCatalogueIsSavedAndPrinted()
 		{
@@ -554,6 +601,7 @@ namespace ELDETO.Tests.Part002
 				Part009Host.Server.Updates.Clear();
 				RefDataApplication application = new RefDataApplication();
 				IClientRemote remote = Part009Host.Connect(application);
+				Release(DataSetAudProtector.m_staticInstance);	// an audiogram window may have filled it from another site
 				Reset(ListCAudProtector.GetStaticInstance());
 				IPanelListCustom panel;
 				Assert.Equal(eErrorCode.SUCCESS_OK, ListCAudProtector.GetStaticInstance(PlugInDirectory, "Protectors", "Protector",
@@ -565,6 +613,9 @@ namespace ELDETO.Tests.Part002
 					Field<ProtectorPickBarControl>(wnd, "pbcProtector").Id = 1;
 					wnd.GetType().GetMethod("pbcProtector_CloseControl", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wnd, new object[] { null, EventArgs.Empty });
 					Assert.Equal("Foam earplug", Field<TextBox>(wnd, "tbProductName").Text);
+					// the entry has no computed NRR: its empty box leaves no value and lets the focus go
+					Field<TextBox>(wnd, "tbNRRCompute").DataBindings["Text"].WriteValue();
+					Assert.Equal(DBNull.Value, ((DataRowView)wnd.BindingContext[wnd.GetDefaultView()].Current)["fNRRCompute"]);
 					ToolbarChildControl toolbar = Field<ToolbarChildControl>(wnd, "toolbarChildControl");
 					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
 					DataRow saved = Part009Host.Server.Updates.Single().Tables["AudProtector"].Rows[0];

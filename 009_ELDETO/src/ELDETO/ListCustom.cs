@@ -123,8 +123,9 @@ namespace ELDETO
 			if (m_panelTitle != null)
 			{
 				// The title is updated when this list can take focus, or when neither the list nor
-				// the panel can.
-				if (this.CanFocus || (!this.CanFocus && !m_panelTitle.CanFocus))
+				// the panel can. A list taken out of its panel is on no form (Mono still lets it
+				// take focus there).
+				if ((this.CanFocus && FindForm() != null) || (!this.CanFocus && !m_panelTitle.CanFocus))
 					m_panelTitle.Text = m_titles + " (" + RowCount() + ")";
 			}
 

@@ -43,6 +43,7 @@ namespace ELDETO.Tests.Part002
 				WndClinicalAudiogram wnd = new WndClinicalAudiogram();
 				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LORREFENCorti"), ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
 				wnd.Show();
+				Assert.True(wnd.Width <= 1280 && wnd.Height <= 1000);	// whole on the screen, toolbar and menu too
 				Assert.Equal(1, wnd.GetDefaultView().Count);
 				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.FirstRow(""));
 				Func<string, System.Windows.Forms.Control> find = name => wnd.Controls.Find(name, true)[0];

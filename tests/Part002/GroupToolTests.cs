@@ -185,6 +185,8 @@ namespace ELDETO.Tests.Part002
 					GraphPane right = RefDataTests.Field<ZedGraphControl>(dlg, "zedGraphRE").GraphPane;
 					GraphPane left = RefDataTests.Field<ZedGraphControl>(dlg, "zedGraphLE").GraphPane;
 					Assert.Equal(2, right.CurveList.Count);
+					// the right-ear chart lies whole inside the form the load sized
+					Assert.True(dlg.ClientRectangle.Contains(RefDataTests.Field<ZedGraphControl>(dlg, "zedGraphRE").Bounds));
 					Assert.EndsWith("N = 2", right.CurveList[0].Label.Text);
 					Assert.All(Enumerable.Range(0, 7), i => Assert.Equal(15, right.CurveList[0].Points[i].Y));
 					Assert.Equal(40, right.CurveList[1].Points[3].Y);

@@ -19,29 +19,8 @@ namespace ELDETO.Tests.Part002
 		{
 			Part009Host.OnUiThread(() =>
 			{
-				DataSetCompensationFormula formulas = new DataSetCompensationFormula();
-				formulas.ReadXml(Path.Combine(RefDataTests.PlugInDirectory, "CompensationFormula.xml"), XmlReadMode.IgnoreSchema);
-				DataSetDap dap = new DataSetDap();
-				dap.ReadXml(Path.Combine(RefDataTests.PlugInDirectory, "Dap.xml"), XmlReadMode.IgnoreSchema);
-				DataSetEmployee employees = new DataSetEmployee();
-				employees.Tables["Employee"].Rows.Add(Values(employees.Tables["Employee"], "fEmployeeId", 1, "fEmployeeNumber", "E1", "fActiveState", true,
-					"fHiringDate", new DateTime(2000, 1, 1), "fLastName", "Doe", "fFirstName", "Jo", "fBirthDate", new DateTime(1970, 1, 1), "fSex", false));
-				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
-				DataRow audiogram = Values(audiograms.Tables["AudAudiogram"], "fAudAudiogramId", 3, "fEmployeeId", 1,
-					"fExaminationTime", new DateTime(2020, 6, 1), "fTWALex8h", 90.0, "fYearExposure", 20.0);
-				foreach (string f in new[] { "500", "1000", "2000", "3000", "4000", "6000", "8000" })
+				using (DlgProjectionGraphic dlg = Projection())
 				{
-					audiogram["fNR" + f] = 45;
-					audiogram["fNL" + f] = 45;
-				}
-				audiograms.Tables["AudAudiogram"].Rows.Add(audiogram);
-				IClientRemote remote = null;
-
-				using (DlgProjectionGraphic dlg = new DlgProjectionGraphic())
-				{
-					dlg.AudiogramIdList = new ArrayList(new object[] { 3 });
-					Assert.Equal(eErrorCode.SUCCESS_OK, dlg.Init(new RefDataApplication(), RefDataTests.PlugInDirectory, ref remote, ref remote, null, true, "",
-						DlgProjectionCost.eRetireType.AGE, 65, 2024, 2034, "International", "AAO-1979", employees, audiograms, formulas, dap));
 					dlg.Show();	// computes on the progress dialog, then draws
 
 					// eleven years; 45 dB in both ears already costs (45 - 25) x 1.5 = 30 %, and age adds to it
@@ -55,6 +34,69 @@ namespace ELDETO.Tests.Part002
 					Assert.Equal(cost[10], pane.CurveList[1].Points[10].Y);
 				}
 			});
+		}
+
+		[Fact]
+		public void PrintOpensThePreviewOfTheGraphs()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				using (DlgProjectionGraphic dlg = Projection())
+				{
+					dlg.Show();
+					PrintPreviewDialog preview = RefDataTests.Field<PrintPreviewDialog>(dlg, "printDialog");
+					bool previewed = false;
+					string message = null;
+					Timer timer = new Timer { Interval = 100 };
+					timer.Tick += delegate
+					{
+						foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
+						{
+							if (form == preview)
+								previewed = true;
+							else if (form.GetType().Name.Contains("MessageBox"))
+								message = form.Text + ": " + form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+							else
+								continue;
+							form.Close();
+						}
+					};
+					timer.Start();
+					typeof(DlgProjectionGraphic).GetMethod("buPrint_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dlg, new object[] { dlg, EventArgs.Empty });
+					timer.Dispose();
+					// the preview opens; without a printer (as on this machine) it then says so
+					Assert.True(previewed);
+					Assert.True(message == null || message.EndsWith("No printers are installed."), message);
+				}
+			});
+		}
+
+		// The projection of one employee tested at 45 dB in both ears, ready to show.
+		static DlgProjectionGraphic Projection()
+		{
+			DataSetCompensationFormula formulas = new DataSetCompensationFormula();
+			formulas.ReadXml(Path.Combine(RefDataTests.PlugInDirectory, "CompensationFormula.xml"), XmlReadMode.IgnoreSchema);
+			DataSetDap dap = new DataSetDap();
+			dap.ReadXml(Path.Combine(RefDataTests.PlugInDirectory, "Dap.xml"), XmlReadMode.IgnoreSchema);
+			DataSetEmployee employees = new DataSetEmployee();
+			employees.Tables["Employee"].Rows.Add(Values(employees.Tables["Employee"], "fEmployeeId", 1, "fEmployeeNumber", "E1", "fActiveState", true,
+				"fHiringDate", new DateTime(2000, 1, 1), "fLastName", "Doe", "fFirstName", "Jo", "fBirthDate", new DateTime(1970, 1, 1), "fSex", false));
+			DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+			DataRow audiogram = Values(audiograms.Tables["AudAudiogram"], "fAudAudiogramId", 3, "fEmployeeId", 1,
+				"fExaminationTime", new DateTime(2020, 6, 1), "fTWALex8h", 90.0, "fYearExposure", 20.0);
+			foreach (string f in new[] { "500", "1000", "2000", "3000", "4000", "6000", "8000" })
+			{
+				audiogram["fNR" + f] = 45;
+				audiogram["fNL" + f] = 45;
+			}
+			audiograms.Tables["AudAudiogram"].Rows.Add(audiogram);
+			IClientRemote remote = null;
+
+			DlgProjectionGraphic dlg = new DlgProjectionGraphic();
+			dlg.AudiogramIdList = new ArrayList(new object[] { 3 });
+			Assert.Equal(eErrorCode.SUCCESS_OK, dlg.Init(new RefDataApplication(), RefDataTests.PlugInDirectory, ref remote, ref remote, null, true, "",
+				DlgProjectionCost.eRetireType.AGE, 65, 2024, 2034, "International", "AAO-1979", employees, audiograms, formulas, dap));
+			return dlg;
 		}
 
 		static DataRow Values(DataTable table, params object[] pairs)

@@ -63,7 +63,7 @@ namespace ELDETO.Tests.Part006
 
 		// Answers the message boxes that show while the action runs (No unless told) and returns
 		// their captions.
-		static string[] MessageBoxes(Action action, DialogResult answer = DialogResult.No)
+		internal static string[] MessageBoxes(Action action, DialogResult answer = DialogResult.No)
 		{
 			System.Collections.Generic.List<string> captions = new System.Collections.Generic.List<string>();
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };

@@ -77,6 +77,21 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
+		// A function left unedited, its note empty in the database (NULL), closes without the save
+		// question: the empty note box gives the row back its own value.
+		[Fact]
+		public void UneditedWndFunctionClosesWithoutAsking()
+		{
+			DataSetFunction store = new DataSetFunction();
+			store.Function.AddFunctionRow("W", "Welder", null).fFunctionId = 5;
+			OpenAndEdit<WndFunction>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCFunction.GetStaticInstance("Functions", "Function", ref r, a, u, out p), (wnd, toolbar) =>
+			{
+				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
+				Assert.True(wnd.IsDisposed);
+				Assert.Empty(Part009Host.Server.Updates);
+			});
+		}
+
 		// Job: departments. ListCDepartment opens WndDepartment; its changed note is saved in Department.
 		[Fact]
 		public void DepartmentListOpensWndDepartmentThatSavesTheDepartment()
@@ -272,6 +287,24 @@ namespace ELDETO.Tests.Part006
 				Assert.Equal(8, added["fEmployeeId"]);
 				Assert.Equal(6, added["fFunctionId"]);
 				Assert.Equal(true, added["fIsCurrent"]);
+			});
+		}
+
+		// A new history row with no work schedule is refused by the window's own rule (not by the
+		// table's NOT NULL), and nothing, not even the former current row's closing, is sent.
+		[Fact]
+		public void NewHistoryWithoutScheduleIsRefusedByItsOwnRule()
+		{
+			OpenHistory((wnd, toolbar) =>
+			{
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+				Find<ComboBox>(wnd, "cbbFunction").SelectedValue = 6;
+				Find<ComboBox>(wnd, "cbbDepartment").SelectedValue = 2;
+				Find<ComboBox>(wnd, "cbbWorkStatus").SelectedIndex = 0;
+				Find<DemogPickBarControl>(wnd, "dpbcHistory").DemogId = 3;
+				Assert.Equal(eErrorCode.ERR_VALID_DATA_CANT_BE_NULL, toolbar.SaveRecord());
+				Assert.Equal(Validation.ERROR_COLOR, Find<ComboBox>(wnd, "cbbWorkSchedule").BackColor);
+				Assert.Empty(Part009Host.Server.Updates);
 			});
 		}
 	}

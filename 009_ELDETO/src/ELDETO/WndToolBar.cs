@@ -142,26 +142,30 @@ namespace ELDETO
 		}
 
 		/// <summary>
-		/// The current row must pass the validation rules before the changes go to the server and the
-		/// window's SaveDS runs; then the list shows the saved row.
+		/// The current row, as the controls show it, must pass the validation rules and the window's
+		/// PreSaveDS before it is committed to its table (whose constraints would refuse it with a
+		/// bare exception); then the changes go to the server and the window's SaveDS runs on the
+		/// saved row, and the list shows it.
 		/// </summary>
 		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
-			eErrorCode eErr = EndCurrentEdit();
-			if (ErrorCode.FAILED(eErr))
-				return eErr;
+			eErrorCode eErr = eErrorCode.SUCCESS_OK;
+			if (validation != null && Manager.Count > 0)
+			{
+				WriteBoundValues();
+				eErr = validation.Execute(((DataRowView)Manager.Current).Row);
+				if (ErrorCode.FAILED(eErr))
+					return eErr;
+			}
 			if (m_preToolBarControl != null)
 			{
 				eErr = m_preToolBarControl.PreSaveDS(ThisControlName, eCommandType);
 				if (ErrorCode.FAILED(eErr))
 					return eErr;
 			}
-			if (validation != null && Manager.Count > 0)
-			{
-				eErr = validation.Execute(((DataRowView)Manager.Current).Row);
-				if (ErrorCode.FAILED(eErr))
-					return eErr;
-			}
+			eErr = EndCurrentEdit();
+			if (ErrorCode.FAILED(eErr))
+				return eErr;
 			DataSet localDataSet = m_defaultView.Table.DataSet;
 			eErr = remoteLib.UpdateDataSet(ref localDataSet, ref dataset);
 			if (ErrorCode.FAILED(eErr))
@@ -264,21 +268,20 @@ namespace ELDETO
 			{
 				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
 				// the column's type refuses (an empty number) is not written, as on .NET; a label
-				// only shows its value, and a row given back its own values stays unchanged.
+				// only shows its value, and a row given back its own values (an empty text for an
+				// empty column) stays unchanged.
 				DataRow row = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
 				bool unchanged = row != null && row.RowState == DataRowState.Unchanged;
-				foreach (Binding binding in Manager.Bindings)
-				{
-					if (binding.Control is Label) continue;
-					try { binding.WriteValue(); }
-					catch (ArgumentException) { }
-				}
+				WriteBoundValues();
 				Manager.EndCurrentEdit();
 				if (unchanged && row.RowState == DataRowState.Modified)
 				{
 					bool same = true;
 					foreach (DataColumn column in row.Table.Columns)
-						same &= row[column].Equals(row[column, DataRowVersion.Original]);
+					{
+						object original = row[column, DataRowVersion.Original];
+						same &= row[column].Equals(original) || (original == DBNull.Value && "".Equals(row[column]));
+					}
 					if (same)
 						row.RejectChanges();
 				}
@@ -289,6 +292,16 @@ namespace ELDETO
 				ErrorCode.GetInstance().AddException(e, eErr);
 			}
 			return eErr;
+		}
+
+		private void WriteBoundValues()
+		{
+			foreach (Binding binding in Manager.Bindings)
+			{
+				if (binding.Control is Label) continue;
+				try { binding.WriteValue(); }
+				catch (ArgumentException) { }
+			}
 		}
 
 		public eErrorCode NewWnd()

@@ -148,6 +148,15 @@ namespace ELDETO.Tests.Part009
 				Assert.Equal("Night clerk", saved["fDescription"]);
 				Assert.Equal("Night clerk", server.Store.Tables["Function"].Select("fCode = '" + code + "'")[0]["fDescription"]);
 				Assert.False(DataSetFunction.m_staticInstance.HasChanges());
+
+				// a new row comes back from the server as another row: the window stays on it, and
+				// its own save (a user's rights, sites) reads that row, not the first one
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.toolbar.AddRecord());
+				wnd.tbCode.Text = "N";
+				wnd.tbDescription.Text = "Nurse";
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.toolbar.SaveRecord());
+				Assert.Equal("N", ((DataRowView)wnd.BindingContext[wnd.GetDefaultView()].Current)["fCode"]);
+				Assert.Equal("N", wnd.tbCode.Text);
 				wnd.Dispose();
 				main.Dispose();
 			});

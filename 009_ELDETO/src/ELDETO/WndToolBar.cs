@@ -166,10 +166,21 @@ namespace ELDETO
 			eErr = EndCurrentEdit();
 			if (ErrorCode.FAILED(eErr))
 				return eErr;
+			DataRow current = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
+			DataRow[] before = m_defaultView.Table.Select();
 			DataSet localDataSet = m_defaultView.Table.DataSet;
 			eErr = remoteLib.UpdateDataSet(ref localDataSet, ref dataset);
 			if (ErrorCode.FAILED(eErr))
 				return eErr;
+			// A new row comes back from the server as another row: the window stays on that one.
+			if (current != null && current.RowState == DataRowState.Detached)
+			{
+				for (int i = 0; i < m_defaultView.Count; i++)
+				{
+					if (Array.IndexOf(before, m_defaultView[i].Row) < 0)
+						Manager.Position = i;
+				}
+			}
 			// the window's own save runs once the rows carry the ids the server gave them
 			eErr = (m_toolBarControl != null) ? m_toolBarControl.SaveDS(ThisControlName, eCommandType) : eErrorCode.SUCCESS_OK;
 			if (ErrorCode.FAILED(eErr))

@@ -78,17 +78,26 @@ namespace ELDETO.Tests.Part006
 		}
 
 		// A function left unedited, its note empty in the database (NULL), closes without the save
-		// question: the empty note box gives the row back its own value.
+		// question, and so does one just saved: the controls give the row back its own values
+		// (the empty note box too) when the window closes.
 		[Fact]
-		public void UneditedWndFunctionClosesWithoutAsking()
+		public void WndFunctionUneditedOrSavedClosesWithoutAsking()
 		{
 			DataSetFunction store = new DataSetFunction();
 			store.Function.AddFunctionRow("W", "Welder", null).fFunctionId = 5;
+			store.Function.AddFunctionRow("P", "Painter", null).fFunctionId = 6;
 			OpenAndEdit<WndFunction>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCFunction.GetStaticInstance("Functions", "Function", ref r, a, u, out p), (wnd, toolbar) =>
 			{
 				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
 				Assert.True(wnd.IsDisposed);
 				Assert.Empty(Part009Host.Server.Updates);
+			});
+			OpenAndEdit<WndFunction>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCFunction.GetStaticInstance("Functions", "Function", ref r, a, u, out p), (wnd, toolbar) =>
+			{
+				Find<TextBox>(wnd, "tbDescription").Text = "Night welder";
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
+				Assert.True(wnd.IsDisposed);
 			});
 		}
 

@@ -280,12 +280,12 @@ namespace ELDETO
 				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
 				// the column's type refuses (an empty number) is not written, as on .NET; a label
 				// only shows its value, and a row given back its own values (an empty text for an
-				// empty column) stays unchanged.
+				// empty column), here or by Mono's validation of the controls when a window closes,
+				// stays unchanged.
 				DataRow row = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
-				bool unchanged = row != null && row.RowState == DataRowState.Unchanged;
 				WriteBoundValues();
 				Manager.EndCurrentEdit();
-				if (unchanged && row.RowState == DataRowState.Modified)
+				if (row != null && row.RowState == DataRowState.Modified)
 				{
 					bool same = true;
 					foreach (DataColumn column in row.Table.Columns)

@@ -101,6 +101,23 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
+		// A company whose number of employees is emptied, its changes dropped, closes: Mono's check of
+		// every box as a window closes would refuse the empty number and keep the window open.
+		[Fact]
+		public void WndSiteWithAnEmptyNumberCloses()
+		{
+			DataSetSite store = new DataSetSite();
+			((DSGenSites)store).Sites.AddSitesRow("North", "", 100, "", "Laval", "", "", "", "", "", "", "", "", "").fSiteId = 3;
+			OpenAndEdit<WndSite>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSite.GetStaticInstance("Sites", "Site", ref r, a, a, a, u, out p), (wnd, toolbar) =>
+			{
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				Find<TextBox>(wnd, "tbMaximumEmployee").Text = "";
+				ClientToolTests.MessageBoxes(() => wnd.Close());
+				Assert.True(wnd.IsDisposed);
+				Assert.Empty(Part009Host.Server.Updates);
+			});
+		}
+
 		// Job: departments. ListCDepartment opens WndDepartment; its changed note is saved in Department.
 		[Fact]
 		public void DepartmentListOpensWndDepartmentThatSavesTheDepartment()

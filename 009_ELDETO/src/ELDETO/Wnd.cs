@@ -701,6 +701,17 @@ namespace ELDETO
             return eRet;
         }
 
+        /// <summary>
+        /// Mono validates every control of a window that closes (.NET only the active one) and
+        /// refuses the close for a box it can't read back (an empty number), so the window could
+        /// not be closed even after the save question was answered; that question decides.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            base.ValidateChildren();
+            return true;
+        }
+
         private void Wnd_Closing(object sender,CancelEventArgs e)
         {
             eErrorCode eRet = eErrorCode.ERR_UNDEFINED;

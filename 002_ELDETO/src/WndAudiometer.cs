@@ -364,9 +364,11 @@ namespace ELDETO
             if (ErrorCode.FAILED(eRetError))
                 return eRetError;
 
-            // Bound here with its Format handler, so an empty fImage shows the empty picture.
+            // Bound here, one way, with its Format handler, so an empty fImage shows the empty
+            // picture.
             Binding pictureBinding = new Binding("Image", m_defaultView, "fImage");
             pictureBinding.Format += new ConvertEventHandler(this.PictureFormat);
+            pictureBinding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             picture.DataBindings.Add(pictureBinding);
 
             eRetError = validation.Init(objValidation, ref DataSetAudAudiometer.m_staticInstance, tableName, this);

@@ -150,9 +150,9 @@ namespace ELDETO
 		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
 			eErrorCode eErr = eErrorCode.SUCCESS_OK;
+			WriteBoundValues();
 			if (validation != null && Manager.Count > 0)
 			{
-				WriteBoundValues();
 				eErr = validation.Execute(((DataRowView)Manager.Current).Row);
 				if (ErrorCode.FAILED(eErr))
 					return eErr;
@@ -163,7 +163,8 @@ namespace ELDETO
 				if (ErrorCode.FAILED(eErr))
 					return eErr;
 			}
-			eErr = EndCurrentEdit();
+			// what PreSaveDS wrote in the row stays
+			eErr = EndCurrentEdit(false);
 			if (ErrorCode.FAILED(eErr))
 				return eErr;
 			DataRow current = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
@@ -274,16 +275,22 @@ namespace ELDETO
 		/// </summary>
 		public eErrorCode EndCurrentEdit()
 		{
+			return EndCurrentEdit(true);
+		}
+
+		private eErrorCode EndCurrentEdit(bool writeBoundValues)
+		{
 			eErrorCode eErr = eErrorCode.SUCCESS_OK;
 			try
 			{
 				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
-				// the column's type refuses (an empty number) is not written, as on .NET; a label
-				// only shows its value, and a row given back its own values (an empty text for an
-				// empty column), here or by Mono's validation of the controls when a window closes,
-				// stays unchanged.
+				// the column's type refuses (an empty number) is not written, as on .NET; a label or
+				// a binding that never updates its source only shows its value, and a row given back
+				// its own values (an empty text for an empty column), here or by Mono's validation
+				// of the controls when a window closes, stays unchanged.
 				DataRow row = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
-				WriteBoundValues();
+				if (writeBoundValues)
+					WriteBoundValues();
 				Manager.EndCurrentEdit();
 				if (row != null && row.RowState == DataRowState.Modified)
 				{
@@ -309,7 +316,7 @@ namespace ELDETO
 		{
 			foreach (Binding binding in Manager.Bindings)
 			{
-				if (binding.Control is Label) continue;
+				if (binding.Control is Label || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
 				try { binding.WriteValue(); }
 				catch (ArgumentException) { }
 			}

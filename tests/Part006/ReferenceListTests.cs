@@ -77,6 +77,47 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
+		// A function left unedited, its note empty in the database (NULL), closes without the save
+		// question, and so does one just saved: the controls give the row back its own values
+		// (the empty note box too) when the window closes.
+		[Fact]
+		public void WndFunctionUneditedOrSavedClosesWithoutAsking()
+		{
+			DataSetFunction store = new DataSetFunction();
+			store.Function.AddFunctionRow("W", "Welder", null).fFunctionId = 5;
+			store.Function.AddFunctionRow("P", "Painter", null).fFunctionId = 6;
+			OpenAndEdit<WndFunction>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCFunction.GetStaticInstance("Functions", "Function", ref r, a, u, out p), (wnd, toolbar) =>
+			{
+				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
+				Assert.True(wnd.IsDisposed);
+				Assert.Empty(Part009Host.Server.Updates);
+			});
+			OpenAndEdit<WndFunction>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCFunction.GetStaticInstance("Functions", "Function", ref r, a, u, out p), (wnd, toolbar) =>
+			{
+				Find<TextBox>(wnd, "tbDescription").Text = "Night welder";
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
+				Assert.True(wnd.IsDisposed);
+			});
+		}
+
+		// A company whose number of employees is emptied, its changes dropped, closes: Mono's check of
+		// every box as a window closes would refuse the empty number and keep the window open.
+		[Fact]
+		public void WndSiteWithAnEmptyNumberCloses()
+		{
+			DataSetSite store = new DataSetSite();
+			((DSGenSites)store).Sites.AddSitesRow("North", "", 100, "", "Laval", "", "", "", "", "", "", "", "", "").fSiteId = 3;
+			OpenAndEdit<WndSite>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSite.GetStaticInstance("Sites", "Site", ref r, a, a, a, u, out p), (wnd, toolbar) =>
+			{
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				Find<TextBox>(wnd, "tbMaximumEmployee").Text = "";
+				ClientToolTests.MessageBoxes(() => wnd.Close());
+				Assert.True(wnd.IsDisposed);
+				Assert.Empty(Part009Host.Server.Updates);
+			});
+		}
+
 		// Job: departments. ListCDepartment opens WndDepartment; its changed note is saved in Department.
 		[Fact]
 		public void DepartmentListOpensWndDepartmentThatSavesTheDepartment()
@@ -272,6 +313,24 @@ namespace ELDETO.Tests.Part006
 				Assert.Equal(8, added["fEmployeeId"]);
 				Assert.Equal(6, added["fFunctionId"]);
 				Assert.Equal(true, added["fIsCurrent"]);
+			});
+		}
+
+		// A new history row with no work schedule is refused by the window's own rule (not by the
+		// table's NOT NULL), and nothing, not even the former current row's closing, is sent.
+		[Fact]
+		public void NewHistoryWithoutScheduleIsRefusedByItsOwnRule()
+		{
+			OpenHistory((wnd, toolbar) =>
+			{
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+				Find<ComboBox>(wnd, "cbbFunction").SelectedValue = 6;
+				Find<ComboBox>(wnd, "cbbDepartment").SelectedValue = 2;
+				Find<ComboBox>(wnd, "cbbWorkStatus").SelectedIndex = 0;
+				Find<DemogPickBarControl>(wnd, "dpbcHistory").DemogId = 3;
+				Assert.Equal(eErrorCode.ERR_VALID_DATA_CANT_BE_NULL, toolbar.SaveRecord());
+				Assert.Equal(Validation.ERROR_COLOR, Find<ComboBox>(wnd, "cbbWorkSchedule").BackColor);
+				Assert.Empty(Part009Host.Server.Updates);
 			});
 		}
 	}

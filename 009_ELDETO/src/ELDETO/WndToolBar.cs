@@ -142,30 +142,46 @@ namespace ELDETO
 		}
 
 		/// <summary>
-		/// The current row must pass the validation rules before the changes go to the server and the
-		/// window's SaveDS runs; then the list shows the saved row.
+		/// The current row, as the controls show it, must pass the validation rules and the window's
+		/// PreSaveDS before it is committed to its table (whose constraints would refuse it with a
+		/// bare exception); then the changes go to the server and the window's SaveDS runs on the
+		/// saved row, and the list shows it.
 		/// </summary>
 		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
 		{
-			eErrorCode eErr = EndCurrentEdit();
-			if (ErrorCode.FAILED(eErr))
-				return eErr;
-			if (m_preToolBarControl != null)
-			{
-				eErr = m_preToolBarControl.PreSaveDS(ThisControlName, eCommandType);
-				if (ErrorCode.FAILED(eErr))
-					return eErr;
-			}
+			eErrorCode eErr = eErrorCode.SUCCESS_OK;
+			WriteBoundValues();
 			if (validation != null && Manager.Count > 0)
 			{
 				eErr = validation.Execute(((DataRowView)Manager.Current).Row);
 				if (ErrorCode.FAILED(eErr))
 					return eErr;
 			}
+			if (m_preToolBarControl != null)
+			{
+				eErr = m_preToolBarControl.PreSaveDS(ThisControlName, eCommandType);
+				if (ErrorCode.FAILED(eErr))
+					return eErr;
+			}
+			// what PreSaveDS wrote in the row stays
+			eErr = EndCurrentEdit(false);
+			if (ErrorCode.FAILED(eErr))
+				return eErr;
+			DataRow current = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
+			DataRow[] before = m_defaultView.Table.Select();
 			DataSet localDataSet = m_defaultView.Table.DataSet;
 			eErr = remoteLib.UpdateDataSet(ref localDataSet, ref dataset);
 			if (ErrorCode.FAILED(eErr))
 				return eErr;
+			// A new row comes back from the server as another row: the window stays on that one.
+			if (current != null && current.RowState == DataRowState.Detached)
+			{
+				for (int i = 0; i < m_defaultView.Count; i++)
+				{
+					if (Array.IndexOf(before, m_defaultView[i].Row) < 0)
+						Manager.Position = i;
+				}
+			}
 			// the window's own save runs once the rows carry the ids the server gave them
 			eErr = (m_toolBarControl != null) ? m_toolBarControl.SaveDS(ThisControlName, eCommandType) : eErrorCode.SUCCESS_OK;
 			if (ErrorCode.FAILED(eErr))
@@ -259,26 +275,31 @@ namespace ELDETO
 		/// </summary>
 		public eErrorCode EndCurrentEdit()
 		{
+			return EndCurrentEdit(true);
+		}
+
+		private eErrorCode EndCurrentEdit(bool writeBoundValues)
+		{
 			eErrorCode eErr = eErrorCode.SUCCESS_OK;
 			try
 			{
 				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
-				// the column's type refuses (an empty number) is not written, as on .NET; a label
-				// only shows its value, and a row given back its own values stays unchanged.
+				// the column's type refuses (an empty number) is not written, as on .NET; a label or
+				// a binding that never updates its source only shows its value, and a row given back
+				// its own values (an empty text for an empty column), here or by Mono's validation
+				// of the controls when a window closes, stays unchanged.
 				DataRow row = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
-				bool unchanged = row != null && row.RowState == DataRowState.Unchanged;
-				foreach (Binding binding in Manager.Bindings)
-				{
-					if (binding.Control is Label) continue;
-					try { binding.WriteValue(); }
-					catch (ArgumentException) { }
-				}
+				if (writeBoundValues)
+					WriteBoundValues();
 				Manager.EndCurrentEdit();
-				if (unchanged && row.RowState == DataRowState.Modified)
+				if (row != null && row.RowState == DataRowState.Modified)
 				{
 					bool same = true;
 					foreach (DataColumn column in row.Table.Columns)
-						same &= row[column].Equals(row[column, DataRowVersion.Original]);
+					{
+						object original = row[column, DataRowVersion.Original];
+						same &= row[column].Equals(original) || (original == DBNull.Value && "".Equals(row[column]));
+					}
 					if (same)
 						row.RejectChanges();
 				}
@@ -289,6 +310,16 @@ namespace ELDETO
 				ErrorCode.GetInstance().AddException(e, eErr);
 			}
 			return eErr;
+		}
+
+		private void WriteBoundValues()
+		{
+			foreach (Binding binding in Manager.Bindings)
+			{
+				if (binding.Control is Label || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
+				try { binding.WriteValue(); }
+				catch (ArgumentException) { }
+			}
 		}
 
 		public eErrorCode NewWnd()

@@ -407,6 +407,9 @@ namespace ELDETO
 		    {
 		    	cbREBaseline.Checked=true;
 		    	cbLEBaseline.Checked=true;
+		    	// and into the row, which the save takes as PreSaveDS leaves it
+		    	cbREBaseline.DataBindings["Checked"].WriteValue();
+		    	cbLEBaseline.DataBindings["Checked"].WriteValue();
 		    }
 
 		    if(this.BindingContext[m_defaultView].Count>0)

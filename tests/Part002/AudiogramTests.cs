@@ -174,5 +174,41 @@ namespace ELDETO.Tests.Part002
 				wnd.Dispose();
 			});
 		}
+
+		// Job: an employee's only test is saved as the baseline of both ears, so the window
+		// closes after the save with nothing left to save.
+		[Fact]
+		public void OnlyTestIsSavedAsTheBaselineAndLeavesNoChange()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet store = Site();
+				store.Tables["AudAudiogram"].Select("fAudAudiogramId = 2")[0].Delete();
+				DataRow only = store.Tables["AudAudiogram"].Rows[0];
+				only["fIsRBaseline"] = false;
+				only["fIsLBaseline"] = false;
+				store.AcceptChanges();
+				Part009Host.Server.Store = store;
+				TestApplication application = new TestApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				UserRight right = RefDataTests.Administrator(remote, application);
+				WndAudiogram wnd = new WndAudiogram();
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(RefDataTests.PlugInDirectory, ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
+				wnd.Show();
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				DataRow saved = Part009Host.Server.Store.Tables["AudAudiogram"].Rows[0];
+				Assert.Equal(true, saved["fIsRBaseline"]);
+				Assert.Equal(true, saved["fIsLBaseline"]);
+				// as the window's closing does before its save question
+				WndToolBar bar = RefDataTests.Field<WndToolBar>(wnd, "wndtoolbar");
+				Assert.Equal(eErrorCode.SUCCESS_OK, bar.EndCurrentEdit());
+				bool changed = true;
+				Assert.Equal(eErrorCode.SUCCESS_OK, bar.HasChanges(ref changed));
+				Assert.False(changed);
+				wnd.Dispose();
+			});
+		}
 	}
 }

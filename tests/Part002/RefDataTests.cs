@@ -621,6 +621,12 @@ namespace ELDETO.Tests.Part002
 					DataRow saved = Part009Host.Server.Updates.Single().Tables["AudProtector"].Rows[0];
 					Assert.Equal("Generic", saved["fCompany"]);
 					Assert.Equal(29, Convert.ToInt32(saved["fNRR"]));
+					// closing after the save finds nothing to save: the picture goes back as the same bytes
+					WndToolBar bar = Field<WndToolBar>(wnd, "wndtoolbar");
+					Assert.Equal(eErrorCode.SUCCESS_OK, bar.EndCurrentEdit());
+					bool changed = true;
+					Assert.Equal(eErrorCode.SUCCESS_OK, bar.HasChanges(ref changed));
+					Assert.False(changed);
 
 					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.PrintRecord());
 					Assert.StartsWith("RPProtector", application.Printed);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -286,8 +287,8 @@ namespace ELDETO
 				// Mono's end of edit does not read the bound controls first, as .NET's does. A text
 				// the column's type refuses (an empty number) is not written, as on .NET; a label or
 				// a binding that never updates its source only shows its value, and a row given back
-				// its own values (an empty text for an empty column), here or by Mono's validation
-				// of the controls when a window closes, stays unchanged.
+				// its own values (an empty text for an empty column, a picture of the same bytes),
+				// here or by Mono's validation of the controls when a window closes, stays unchanged.
 				DataRow row = Manager.Count > 0 ? ((DataRowView)Manager.Current).Row : null;
 				if (writeBoundValues)
 					WriteBoundValues();
@@ -298,7 +299,7 @@ namespace ELDETO
 					foreach (DataColumn column in row.Table.Columns)
 					{
 						object original = row[column, DataRowVersion.Original];
-						same &= row[column].Equals(original) || (original == DBNull.Value && "".Equals(row[column]));
+						same &= StructuralComparisons.StructuralEqualityComparer.Equals(row[column], original) || (original == DBNull.Value && "".Equals(row[column]));
 					}
 					if (same)
 						row.RejectChanges();

@@ -30,7 +30,7 @@ namespace ELDETO.Tests.Part006
 				PanelListCustomGlobal.ResetStaticInstance();	// lists an earlier case left behind
 				// the lists fill their sets once; cases of other parts fill them from their own stores
 				foreach (DataSet set in new[] { DataSetFunction.m_staticInstance, DataSetDepartment.m_staticInstance, DataSetTechnician.m_staticInstance,
-					DataSetEmployeeHistory.m_staticInstance, DataSetSchedule.m_staticInstance, DataSetDemographic.m_staticInstance })
+					DataSetEmployee.m_staticInstance, DataSetEmployeeHistory.m_staticInstance, DataSetSchedule.m_staticInstance, DataSetDemographic.m_staticInstance })
 					((IDataSet)set).AlreadyFill = false;
 				MemoryServer server = Part009Host.Server;
 				server.Store = store;

@@ -100,22 +100,27 @@ namespace ELDETO.Tests.Part002
 			return null;
 		}
 
+		// The audiogram window of employee 7, shown to an administrator against the server holding store.
+		static WndAudiogram ShowWindow(DataSet store)
+		{
+			Part009Host.Server.Store = store;
+			TestApplication application = new TestApplication();
+			IClientRemote remote = Part009Host.Connect(application);
+			UserRight right = new ELDETOUserRight();
+			right.Init(ref remote, application);
+			right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
+			WndAudiogram wnd = new WndAudiogram();
+			Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(RefDataTests.PlugInDirectory, ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
+			wnd.Show();
+			return wnd;
+		}
+
 		[Fact]
 		public void ThresholdsTypedIntoTheTestAreComputedAgainstTheBaselineAndSaved()
 		{
 			Part009Host.OnUiThread(() =>
 			{
-				Part009Host.Server.Store = Site();
-				TestApplication application = new TestApplication();
-				IClientRemote remote = Part009Host.Connect(application);
-				UserRight right = new ELDETOUserRight();
-				right.Init(ref remote, application);
-				right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
-				DataSetDisease diseases = new DataSetDisease();
-
-				WndAudiogram wnd = new WndAudiogram();
-				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LORREFENCorti"), ref remote, ref remote, application, ref right, false, 7, diseases));
-				wnd.Show();
+				WndAudiogram wnd = ShowWindow(Site());
 				DataView view = wnd.GetDefaultView();
 				Assert.Equal(2, view.Count);
 				wnd.BindingContext[view].Position = 1;
@@ -146,16 +151,7 @@ namespace ELDETO.Tests.Part002
 		{
 			Part009Host.OnUiThread(() =>
 			{
-				Part009Host.Server.Store = Site();
-				TestApplication application = new TestApplication();
-				IClientRemote remote = Part009Host.Connect(application);
-				UserRight right = new ELDETOUserRight();
-				right.Init(ref remote, application);
-				right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
-
-				WndAudiogram wnd = new WndAudiogram();
-				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LORREFENCorti"), ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
-				wnd.Show();
+				WndAudiogram wnd = ShowWindow(Site());
 				ToolbarChildControl toolbar = Toolbar(wnd);
 				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
 				foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8 })
@@ -188,13 +184,7 @@ namespace ELDETO.Tests.Part002
 				only["fIsRBaseline"] = false;
 				only["fIsLBaseline"] = false;
 				store.AcceptChanges();
-				Part009Host.Server.Store = store;
-				TestApplication application = new TestApplication();
-				IClientRemote remote = Part009Host.Connect(application);
-				UserRight right = RefDataTests.Administrator(remote, application);
-				WndAudiogram wnd = new WndAudiogram();
-				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(RefDataTests.PlugInDirectory, ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
-				wnd.Show();
+				WndAudiogram wnd = ShowWindow(store);
 				ToolbarChildControl toolbar = Toolbar(wnd);
 				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
 				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());

@@ -521,8 +521,8 @@ namespace ELDETO
                 errRes = eErrorCode.SUCCESS_OK;
                 return errRes;
             }
-            // The profile comes from the last selected row, which depends on the selection order
-            // rather than on the exam date.
+            // The profile comes from the last selected row; Compare_NewTest_LastTest selects the
+            // rows in exam date order.
             DataRow lastRow = SelectedRows[SelectedRows.Length - 1];
             if (lastRow["fNL500"].ToString() != "")
             {

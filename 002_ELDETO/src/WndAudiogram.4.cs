@@ -14,6 +14,13 @@ namespace ELDETO
 			// before any comparison. A shift counts only when it is strictly greater than this
 			// level.
 			int variationLevel = Convert.ToInt16(cboLevel.Text);
+			// The last test is the latest of the employee's saved tests (a new one is not in the
+			// table before its save); its thresholds and the age factors are read before comparing.
+			SelectedRows = m_defaultView.Table.Select("fEmployeeId = " + m_employeeId, "fExaminationTime ASC");
+			patient.birthDate = employeeInfoControl.BirthDate;
+			patient.sex = employeeInfoControl.IsWoman;
+			patient.age = Convert.ToInt16(Math.Round((dtpExamDate.Value - patient.birthDate).Days / 365d, 0));
+			GetLastHearingTestProfile();
 			// A new list on each call, so the dialog only ever shows shifts found in this run and
 			// none from earlier runs.
 			variationCheck = new ArrayList();

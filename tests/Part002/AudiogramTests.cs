@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using ELDETO.Tests.Part009;
 using Xunit;
@@ -113,6 +114,41 @@ namespace ELDETO.Tests.Part002
 			Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(RefDataTests.PlugInDirectory, ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
 			wnd.Show();
 			return wnd;
+		}
+
+		// Job: with "chk OSHA" ticked, the Save button compares the new test with the employee's
+		// last one and lists the ears whose thresholds moved past the level in the variation dialog.
+		[Fact]
+		public void NewTestPastTheLevelSinceTheLastTestIsListedInTheVariationCheck()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				WndAudiogram wnd = ShowWindow(Site());
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+				foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
+					wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
+					box.Text = "10";
+				wnd.tbRE4.Text = "45";	// 35 dB over the last test's 10 dB, the age factor of 6 years aside
+				RefDataTests.Field<CheckBox>(wnd, "chkOSHA").Checked = true;
+				string[][] lines = null;
+				Timer answer = new Timer { Interval = 50 };
+				answer.Tick += (s, e) =>
+				{
+					frmVariationCheck dlg = Application.OpenForms.OfType<frmVariationCheck>().FirstOrDefault();
+					if (dlg == null)
+						return;
+					lines = RefDataTests.Field<ListView>(dlg, "lvVariation").Items.Cast<ListViewItem>()
+						.Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text).ToArray()).ToArray();
+					dlg.Close();
+				};
+				answer.Start();
+				toolbar.CompareTestResults();	// as the Save button does before it saves
+				answer.Dispose();
+				Assert.Equal(new[] { "OSHA", "right", "10 / 10", "10 / 10", "10 / 10", "10 / 10", "10 / 45 *", "10 / 10", "10 / 10" }, lines[0]);
+				Assert.DoesNotContain(lines[1], text => text.EndsWith("*"));
+				wnd.Dispose();
+			});
 		}
 
 		[Fact]

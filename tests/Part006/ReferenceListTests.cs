@@ -337,5 +337,34 @@ namespace ELDETO.Tests.Part006
 				Assert.Empty(Part009Host.Server.Updates);
 			});
 		}
+
+		// A schedule left as it opened closes without the save question (Mono's check of every box as
+		// a window closes would run each time picker's check, which marks the schedule edited); one
+		// whose time was changed still asks.
+		[Fact]
+		public void WndScheduleUneditedClosesWithoutAskingAndEditedAsks()
+		{
+			DateTime day = new DateTime(2026, 1, 5);
+			DataSetSchedule schedules = new DataSetSchedule();
+			schedules.Schedule.AddScheduleRow("Day", "Day shift", day, day.AddDays(4)).fScheduleId = 7;
+			DataSetScheduleDetails details = new DataSetScheduleDetails();
+			details.ScheduleDetails.AddScheduleDetailsRow(7, day.AddHours(8), day.AddHours(16), day, day, day, day).fScheduleDetailsId = 1;
+			DataSet store = new DataSet();
+			store.Merge(schedules);
+			store.Merge(details);
+			OpenAndEdit<WndSchedule>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSchedule.GetStaticInstance("Schedules", "Schedule", ref r, a, u, out p), (wnd, toolbar) =>
+			{
+				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
+				Assert.True(wnd.IsDisposed);
+			});
+			OpenAndEdit<WndSchedule>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSchedule.GetStaticInstance("Schedules", "Schedule", ref r, a, u, out p), (wnd, toolbar) =>
+			{
+				DateTimePicker to1 = Find<DateTimePicker>(wnd, "dtpTo1");
+				to1.Focus();
+				to1.Value = to1.Value.Date.AddHours(17);
+				Assert.Single(ClientToolTests.MessageBoxes(() => wnd.Close()));
+				Assert.True(wnd.IsDisposed);
+			});
+		}
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Data;
 
@@ -702,13 +703,18 @@ namespace ELDETO
         }
 
         /// <summary>
-        /// Mono validates every control of a window that closes (.NET only the active one) and
-        /// refuses the close for a box it can't read back (an empty number), so the window could
-        /// not be closed even after the save question was answered; that question decides.
+        /// Mono validates every control of a window that closes; as on .NET, only the focused one
+        /// and its containers are (each of a schedule's time pickers would mark it edited). A box
+        /// it can't read back (an empty number) doesn't refuse the close: the save question decides.
         /// </summary>
         public override bool ValidateChildren()
         {
-            base.ValidateChildren();
+            Control active = this;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                active = ((ContainerControl)active).ActiveControl;
+            for (; active != this; active = active.Parent)
+                if (active.CausesValidation && !(bool)typeof(ContainerControl).GetMethod("ValidateControl", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { active }))
+                    break;
             return true;
         }
 

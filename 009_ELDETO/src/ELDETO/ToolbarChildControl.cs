@@ -969,8 +969,9 @@ namespace ELDETO
 			bContinue = false;
 
 			// The result of EndCurrentEdit is kept, because a failed end of edit is treated like
-			// pending changes and still triggers the question.
-			eErrorCode	eErrLastEdit = wndImplToolBar.EndCurrentEdit();
+			// pending changes and still triggers the question. A new record is not committed to
+			// its table here (its empty required fields would refuse it): only its save does that.
+			eErrorCode	eErrLastEdit = IsAddMode() ? eErrorCode.SUCCESS_OK : wndImplToolBar.EndCurrentEdit();
 			bool		bHasChanges = false;
 
 			// index des changements

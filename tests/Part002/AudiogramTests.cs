@@ -112,6 +112,7 @@ namespace ELDETO.Tests.Part002
 			WndAudiogram wnd = new WndAudiogram();
 			Assert.Equal(eErrorCode.SUCCESS_OK, wnd.Init(RefDataTests.PlugInDirectory, ref remote, ref remote, application, ref right, false, 7, new DataSetDisease()));
 			wnd.Show();
+			Assert.True(wnd.Width <= 1280 && wnd.Height <= 1000);	// whole on the screen, toolbar and menu too
 			return wnd;
 		}
 

@@ -33,6 +33,16 @@ namespace ELDETO {
             get { return this.tableAudAudiogram; }
         }
 
+        /// <summary>
+        /// A clone or copy gets its own typed table, with its columns, behind the typed property.
+        /// </summary>
+        public override global::System.Data.DataSet Clone() {
+            DSGenAudAudiogram cln = ((DSGenAudAudiogram)(base.Clone()));
+            cln.tableAudAudiogram = ((AudAudiogramDataTable)(cln.Tables["AudAudiogram"]));
+            cln.tableAudAudiogram.InitVars();
+            return cln;
+        }
+
         public override global::System.Data.SqlClient.SqlDataAdapter GetAdaptor() {
             return null;
         }

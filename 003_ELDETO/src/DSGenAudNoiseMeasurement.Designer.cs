@@ -33,6 +33,16 @@ namespace ELDETO {
             get { return this.tableAudNoiseMeasurement; }
         }
 
+        /// <summary>
+        /// A clone or copy gets its own typed table, with its columns, behind the typed property.
+        /// </summary>
+        public override global::System.Data.DataSet Clone() {
+            DSGenAudNoiseMeasurement cln = ((DSGenAudNoiseMeasurement)(base.Clone()));
+            cln.tableAudNoiseMeasurement = ((AudNoiseMeasurementDataTable)(cln.Tables["AudNoiseMeasurement"]));
+            cln.tableAudNoiseMeasurement.InitVars();
+            return cln;
+        }
+
         public override global::System.Data.SqlClient.SqlDataAdapter GetAdaptor() {
             return null;
         }

@@ -28,6 +28,16 @@ namespace ELDETO {
             get { return this.tableAudQuestExtensive; }
         }
 
+        /// <summary>
+        /// A clone or copy gets its own typed table, with its columns, behind the typed property.
+        /// </summary>
+        public override global::System.Data.DataSet Clone() {
+            DSGenAudQuestExtensive cln = ((DSGenAudQuestExtensive)(base.Clone()));
+            cln.tableAudQuestExtensive = ((AudQuestExtensiveDataTable)(cln.Tables["AudQuestExtensive"]));
+            cln.tableAudQuestExtensive.InitVars();
+            return cln;
+        }
+
         public override global::System.Data.SqlClient.SqlDataAdapter GetAdaptor() {
             return null;
         }

@@ -33,6 +33,16 @@ namespace ELDETO {
             get { return this.tableAudQuestPeriodic; }
         }
 
+        /// <summary>
+        /// A clone or copy gets its own typed table, with its columns, behind the typed property.
+        /// </summary>
+        public override global::System.Data.DataSet Clone() {
+            DSGenAudQuestPeriodic cln = ((DSGenAudQuestPeriodic)(base.Clone()));
+            cln.tableAudQuestPeriodic = ((AudQuestPeriodicDataTable)(cln.Tables["AudQuestPeriodic"]));
+            cln.tableAudQuestPeriodic.InitVars();
+            return cln;
+        }
+
         public override global::System.Data.SqlClient.SqlDataAdapter GetAdaptor() {
             return null;
         }

@@ -639,6 +639,9 @@ namespace ELDETO
             if (ErrorCode.FAILED(err))
                 return err;
             AudiogramRptDlg = new DlgAudiogramRpt();
+            err = AudiogramRptDlg.Init(ref remoteLib, ref report, employeeId);
+            if (ErrorCode.FAILED(err))
+                return err;
 
             err = wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
             if (ErrorCode.FAILED(err))
@@ -652,7 +655,14 @@ namespace ELDETO
             err = wndtoolbar.Init(this, this, ref remoteLib, m_iApplication, m_defaultView, ref DataSetAudAudiogram.m_staticInstance, tableName, validation, report, this);
             if (ErrorCode.FAILED(err))
                 return err;
-            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this);
+            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this, AudiogramRptDlg);
+            if (ErrorCode.FAILED(err))
+                return err;
+            // as WndEmployee: a separator, then the Agenda button
+            err = tbccAudio.AddSeparator();
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = m_iApplication.AddAgendaButton(tbccAudio, new EventHandler(Agenda_ClickButton));
             if (ErrorCode.FAILED(err))
                 return err;
 

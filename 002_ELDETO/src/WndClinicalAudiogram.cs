@@ -414,6 +414,9 @@ namespace ELDETO
             if (ErrorCode.FAILED(err))
                 return err;
             ClinicalAudiogramRptDlg = new DlgClinicalAudiogramRpt();
+            err = ClinicalAudiogramRptDlg.Init(ref remoteLib, ref report, employeeId);
+            if (ErrorCode.FAILED(err))
+                return err;
 
             err = wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
             if (ErrorCode.FAILED(err))
@@ -427,7 +430,7 @@ namespace ELDETO
             err = wndtoolbar.Init(this, this, ref remoteLib, m_iApplication, m_defaultView, ref DataSetAudClinicalAudiogram.m_staticInstance, tableName, validation, report, this);
             if (ErrorCode.FAILED(err))
                 return err;
-            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this);
+            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this, ClinicalAudiogramRptDlg);
             if (ErrorCode.FAILED(err))
                 return err;
 

@@ -673,7 +673,8 @@ namespace ELDETO
 
         /// <summary>
         /// An empty box bound to a number or date column stands for no value; a label only shows
-        /// its column and gives the row's value back unchanged.
+        /// its column and gives the row's value back unchanged, and so does a date picker, which
+        /// shows a date even for an empty column, until another date is picked.
         /// </summary>
         internal static eErrorCode ParseEmptyTextAsNull(ObjWndDef[] objWndDef)
         {
@@ -681,14 +682,20 @@ namespace ELDETO
                 if (def.control != null)
                     foreach (Binding binding in def.control.DataBindings)
                         if (binding.PropertyName == "Text")
+                        {
+                            DateTimePicker picker = def.control as DateTimePicker;
+                            DateTime shown = DateTime.MinValue;
+                            binding.Format += delegate { if (picker != null) shown = picker.Value; };
                             binding.Parse += delegate (object sender, ConvertEventArgs e)
                             {
                                 Binding bound = (Binding)sender;
-                                if (bound.Control is Label)
-                                    e.Value = ((DataRowView)bound.BindingManagerBase.Current)[bound.BindingMemberInfo.BindingField];
+                                object value = ((DataRowView)bound.BindingManagerBase.Current)[bound.BindingMemberInfo.BindingField];
+                                if (bound.Control is Label || (picker != null && value == DBNull.Value && picker.Value == shown))
+                                    e.Value = value;
                                 else if ("".Equals(e.Value) && e.DesiredType != typeof(string))
                                     e.Value = DBNull.Value;
                             };
+                        }
             return eErrorCode.SUCCESS_OK;
         }
 

@@ -101,10 +101,10 @@ namespace ELDETO.Tests.Part002
 		}
 
 		// The audiogram window of employee 7, shown to an administrator against the server holding store.
-		static WndAudiogram ShowWindow(DataSet store)
+		static WndAudiogram ShowWindow(DataSet store, TestApplication application = null)
 		{
 			Part009Host.Server.Store = store;
-			TestApplication application = new TestApplication();
+			application = application ?? new TestApplication();
 			IClientRemote remote = Part009Host.Connect(application);
 			UserRight right = new ELDETOUserRight();
 			right.Init(ref remote, application);
@@ -197,6 +197,103 @@ namespace ELDETO.Tests.Part002
 				bool changed = true;
 				Assert.Equal(eErrorCode.SUCCESS_OK, bar.HasChanges(ref changed));
 				Assert.False(changed);
+				wnd.Dispose();
+			});
+		}
+
+		// The main window's side that shows a report and opens the agenda, as the client does.
+		public class ReportAndAgendaApplication : TestApplication, IApplication
+		{
+			public DataSet Printed;
+			public CrystalDecisions.CrystalReports.Engine.ReportClass Report;
+			public int AgendaEmployeeId = -1;
+
+			eErrorCode IApplication.DisplayReportViewer(string caption, DataSet dataset, CrystalDecisions.CrystalReports.Engine.ReportClass report)
+			{
+				Printed = dataset;
+				Report = report;
+				return eErrorCode.SUCCESS_OK;
+			}
+
+			eErrorCode IApplication.AddAgendaButton(ToolbarChildControl tbcc, EventHandler eventHandler)
+			{
+				return tbcc.AddButton(null, "Agenda", null, eventHandler);
+			}
+
+			eErrorCode IApplication.DisplayWndAgenda(int employeeId, int eComponent, string subject)
+			{
+				AgendaEmployeeId = employeeId;
+				return eErrorCode.SUCCESS_OK;
+			}
+		}
+
+		// The site with a test of another employee (8) beside employee 7's two.
+		static DataSet SiteWithAnotherEmployee()
+		{
+			DataSet store = Site();
+			Audiogram(store, 3, new DateTime(2021, 3, 1), true, 30)["fEmployeeId"] = 8;
+			store.AcceptChanges();
+			return store;
+		}
+
+		// Job: the Baseline button lists the employee's own tests in both grids, so no other
+		// employee's test can be picked as his baseline.
+		[Fact]
+		public void BaselineDialogListsOnlyTheEmployeesOwnTests()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				WndAudiogram wnd = ShowWindow(SiteWithAnotherEmployee());
+				DlgBaseline dlg = RefDataTests.Field<DlgBaseline>(wnd, "BaselineDlg");
+				int[] listed = null;
+				// read while the dialog is shown, then closed
+				wnd.BeginInvoke((MethodInvoker)delegate
+				{
+					listed = new int[] { ((DataView)RefDataTests.Field<DataGrid>(dlg, "dgfRightEar").DataSource).Count,
+						((DataView)RefDataTests.Field<DataGrid>(dlg, "dgfLeftEar").DataSource).Count };
+					dlg.Close();
+				});
+				RefDataTests.Field<Button>(wnd, "buBaseline").PerformClick();
+				Assert.Equal(new int[] { 2, 2 }, listed);
+				wnd.Dispose();
+			});
+		}
+
+		// Job: Print on a test previews that employee's audiogram report, with his baseline.
+		[Fact]
+		public void PrintShowsTheEmployeesReportWithHisBaseline()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				ReportAndAgendaApplication application = new ReportAndAgendaApplication();
+				WndAudiogram wnd = ShowWindow(SiteWithAnotherEmployee(), application);
+				DlgAudiogramRpt dlg = RefDataTests.Field<DlgAudiogramRpt>(wnd, "AudiogramRptDlg");
+				// Preview, as a user clicks it in the shown dialog
+				wnd.BeginInvoke((MethodInvoker)delegate { if (dlg.Visible) ((Button)dlg.AcceptButton).PerformClick(); });
+				Assert.Equal(eErrorCode.SUCCESS_OK, Toolbar(wnd).PrintRecord());
+				DataTable printed = application.Printed.Tables["AudAudiogram"];
+				Assert.Equal(2, printed.Rows.Count);
+				Assert.Equal(2, printed.Select("fEmployeeId = 7").Length);
+				Assert.Equal(1, application.Printed.Tables["AudBaseline"].Select("fEmployeeId = 7").Length);
+				wnd.Dispose();
+			});
+		}
+
+		// Job: the audiogram window's Agenda button opens the agenda on its employee.
+		[Fact]
+		public void AgendaButtonOpensTheAgendaOfTheEmployee()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				ReportAndAgendaApplication application = new ReportAndAgendaApplication();
+				WndAudiogram wnd = ShowWindow(Site(), application);
+				ToolBar bar = RefDataTests.Field<ToolBar>(Toolbar(wnd), "toolbar1");
+				ToolBarButton agenda = bar.Buttons[bar.Buttons.Count - 1];
+				Assert.Equal("Agenda", agenda.ToolTipText);
+				// as the toolbar raises a click on it
+				typeof(ToolBar).GetMethod("OnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+					.Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(agenda) });
+				Assert.Equal(7, application.AgendaEmployeeId);
 				wnd.Dispose();
 			});
 		}

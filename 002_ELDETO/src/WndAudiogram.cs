@@ -639,6 +639,9 @@ namespace ELDETO
             if (ErrorCode.FAILED(err))
                 return err;
             AudiogramRptDlg = new DlgAudiogramRpt();
+            err = AudiogramRptDlg.Init(ref remoteLib, ref report, employeeId);
+            if (ErrorCode.FAILED(err))
+                return err;
 
             err = wndDef.Init(this, objWndDef, m_defaultView, ref m_dataSet, tableName);
             if (ErrorCode.FAILED(err))
@@ -652,7 +655,14 @@ namespace ELDETO
             err = wndtoolbar.Init(this, this, ref remoteLib, m_iApplication, m_defaultView, ref DataSetAudAudiogram.m_staticInstance, tableName, validation, report, this);
             if (ErrorCode.FAILED(err))
                 return err;
-            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this);
+            err = tbccAudio.Init(userRight, m_userRightCategory, wndtoolbar, this, AudiogramRptDlg);
+            if (ErrorCode.FAILED(err))
+                return err;
+            // as WndEmployee: a separator, then the Agenda button
+            err = tbccAudio.AddSeparator();
+            if (ErrorCode.FAILED(err))
+                return err;
+            err = m_iApplication.AddAgendaButton(tbccAudio, new EventHandler(Agenda_ClickButton));
             if (ErrorCode.FAILED(err))
                 return err;
 
@@ -663,7 +673,8 @@ namespace ELDETO
 
         /// <summary>
         /// An empty box bound to a number or date column stands for no value; a label only shows
-        /// its column and gives the row's value back unchanged.
+        /// its column and gives the row's value back unchanged, and so does a date picker, which
+        /// shows a date even for an empty column, until another date is picked.
         /// </summary>
         internal static eErrorCode ParseEmptyTextAsNull(ObjWndDef[] objWndDef)
         {
@@ -671,14 +682,20 @@ namespace ELDETO
                 if (def.control != null)
                     foreach (Binding binding in def.control.DataBindings)
                         if (binding.PropertyName == "Text")
+                        {
+                            DateTimePicker picker = def.control as DateTimePicker;
+                            DateTime shown = DateTime.MinValue;
+                            binding.Format += delegate { if (picker != null) shown = picker.Value; };
                             binding.Parse += delegate (object sender, ConvertEventArgs e)
                             {
                                 Binding bound = (Binding)sender;
-                                if (bound.Control is Label)
-                                    e.Value = ((DataRowView)bound.BindingManagerBase.Current)[bound.BindingMemberInfo.BindingField];
+                                object value = ((DataRowView)bound.BindingManagerBase.Current)[bound.BindingMemberInfo.BindingField];
+                                if (bound.Control is Label || (picker != null && value == DBNull.Value && picker.Value == shown))
+                                    e.Value = value;
                                 else if ("".Equals(e.Value) && e.DesiredType != typeof(string))
                                     e.Value = DBNull.Value;
                             };
+                        }
             return eErrorCode.SUCCESS_OK;
         }
 

@@ -234,6 +234,7 @@ namespace ELDETO.Tests.Part006
 			{
 				DateTimePicker to1 = Find<DateTimePicker>(wnd, "dtpTo1");
 				Assert.Equal(new TimeSpan(16, 0, 0), to1.Value.TimeOfDay);
+				Assert.True(toolbar.Bottom <= wnd.ClientSize.Height && toolbar.Controls[0].Height <= toolbar.Height, "the toolbar shows whole");
 				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
 				to1.Focus();
 				to1.Value = to1.Value.Date.AddHours(17);

@@ -474,6 +474,9 @@ namespace ELDETO
 				// Layout is paused while bindings, styles and source are removed, and resumed even
 				// if one of them throws.
 				this.SuspendLayout();
+				// Mono keeps the chosen rows across a change of source; rows past the new end
+				// would throw on the next change of selection.
+				base.ResetSelection();
 				this.DataBindings.Clear();
 				this.TableStyles.Clear();
 				this.DataSource = null;

@@ -1049,6 +1049,12 @@ namespace ELDETO
 					if(ErrorCode.FAILED(eRet))
 						goto bye;
 
+					// The grid lets go of its list before the data set is cleared and merged again:
+					// still bound, it loses its current cell for good under Mono.
+					eRet = Reset();
+					if(ErrorCode.FAILED(eRet))
+						goto bye;
+
 					eRet = LoadDataSet(fillOnlyWhenFirstTime);
 					if(ErrorCode.FAILED(eRet))
 						goto bye;
@@ -1065,10 +1071,6 @@ namespace ELDETO
 				{
 					this.ResumeLayout();
 				}
-
-				eRet = Reset();
-				if(ErrorCode.FAILED(eRet))
-					goto bye;
 
 				eRet = Init(m_datasetList, m_tableName, m_dgdList, null, null, false, true, true);
 				if(ErrorCode.FAILED(eRet))

@@ -337,5 +337,67 @@ namespace ELDETO.Tests.Part006
 				Assert.Empty(Part009Host.Server.Updates);
 			});
 		}
+
+		// Job: a click on the second employee makes that employee current, and the history list,
+		// which held no rows for the first, shows the second's rows and takes a click on its second row.
+		[Fact]
+		public void ClickOnAnEmployeeShowsItsHistoryInTheHistoryList()
+		{
+			DateTime day = new DateTime(2001, 2, 3);
+			DataSetEmployee employees = new DataSetEmployee();
+			foreach (string name in new string[] { "DUBOIS", "MARTIN" })
+				employees.Employee.AddEmployeeRow("E-" + name, true, day, day, false, "", name, "Anne", "", "", "", new DateTime(1970, 5, 4), false, 0,
+					"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0).fEmployeeId = name == "DUBOIS" ? 8 : 9;
+			DataSetEmployeeHistory history = new DataSetEmployeeHistory();
+			history.EmployeeHistory.AddEmployeeHistoryRow(9, 5, 2, 3, 7, day, day.AddYears(1), 0, false, "").fEmployHistoryId = 12;
+			history.EmployeeHistory.AddEmployeeHistoryRow(9, 5, 2, 3, 7, day.AddYears(2), CybDateTime.MaxValue, 0, true, "").fEmployHistoryId = 13;
+			DataSetFunction functions = new DataSetFunction();
+			functions.Function.AddFunctionRow("W", "Welder", "").fFunctionId = 5;
+			DataSetDepartment departments = new DataSetDepartment();
+			departments.Department.AddDepartmentRow("SH", "Shipping", "").fDepartmentId = 2;
+			DataSetSchedule schedules = new DataSetSchedule();
+			schedules.Schedule.AddScheduleRow("Day", "Day shift", day, day.AddDays(4)).fScheduleId = 7;
+			DataSetDemographic demographics = new DataSetDemographic();
+			demographics.Demographic.AddDemographicRow("PL", "Plant", "", 3, -1).fDemographicId = 3;
+			DataSet store = new DataSet();
+			foreach (DataSet part in new DataSet[] { employees, functions, departments, schedules, demographics, history })
+				store.Merge(part);
+			Part009Host.OnUiThread(() =>
+			{
+				PanelListCustomGlobal.ResetStaticInstance();
+				foreach (DataSet set in new[] { DataSetFunction.m_staticInstance, DataSetDepartment.m_staticInstance, DataSetTechnician.m_staticInstance,
+					DataSetEmployee.m_staticInstance, DataSetEmployeeHistory.m_staticInstance, DataSetSchedule.m_staticInstance, DataSetDemographic.m_staticInstance })
+					((IDataSet)set).AlreadyFill = false;
+				Part009Host.Server.Store = store;
+				ELDETOClient application = MainWindow();
+				IClientRemote remote = Connect(application);
+				UserRight right = Administrator(ref remote, application);
+				IPanelListCustom employeePanel, historyPanel;
+				Assert.Equal(eErrorCode.SUCCESS_OK, ListCEmployee.GetStaticInstance("Employees", "Employee", ref remote, application, application, right, out employeePanel));
+				Assert.Equal(eErrorCode.SUCCESS_OK, ListCEmployeeHistory.GetStaticInstance("History", "History", ref remote, application, right, employeePanel, out historyPanel));
+				Form main = new Form();
+				main.Controls.Add((Control)employeePanel);
+				main.Controls.Add((Control)historyPanel);
+				main.Show();
+				try
+				{
+					ListCustom employeeList = (ListCustom)employeePanel.GetListCustom(), historyList = (ListCustom)historyPanel.GetListCustom();
+					Assert.Equal(eErrorCode.SUCCESS_OK, employeeList.ReInit());	// as the main window does when it shows the list
+					int key = -1;
+					employeeList.CurrentCell = new DataGridCell(1, 0);	// as a click on MARTIN's row sets it
+					employeeList.GetCurrentKeyId(ref key);
+					Assert.Equal(9, key);
+					historyList.CurrentCell = new DataGridCell(1, 0);
+					historyList.GetCurrentKeyId(ref key);
+					Assert.Equal(13, key);
+				}
+				finally
+				{
+					main.Dispose();
+					application.Dispose();
+					PanelListCustomGlobal.ResetStaticInstance();
+				}
+			});
+		}
 	}
 }

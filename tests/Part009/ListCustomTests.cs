@@ -53,39 +53,6 @@ namespace ELDETO.Tests.Part009
 			});
 		}
 
-		// Job: a click on a row of a list shown with its rows, then reloaded as the main window reloads
-		// each list it shows, makes that row current, and the lists that follow it hear of it.
-		[Fact]
-		public void ClickOnARowOfAReloadedListMakesItCurrent()
-		{
-			Part009Host.OnUiThread(() =>
-			{
-				DataSetFunction rows = new DataSetFunction();
-				rows.Function.AddFunctionRow("D", "DUBOIS", null);
-				rows.Function.AddFunctionRow("M", "MARTIN", null);
-				Part009Host.Server.Store = rows;
-				((IDataSet)DataSetFunction.m_staticInstance).AlreadyFill = false;
-				TestApplication application = new TestApplication();
-				IClientRemote remote = Part009Host.Connect(application);
-				UserRight right = new ELDETOUserRight();
-				right.Init(ref remote, application);
-				right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
-				FunctionList list = new FunctionList();
-				Form main = new Form();
-				main.Controls.Add(list);
-				main.Show();
-				Assert.Equal(eErrorCode.SUCCESS_OK, list.Init(ref remote, application, right));
-				Assert.Equal(eErrorCode.SUCCESS_OK, list.ReInit());
-				int changed = -1;
-				list.ListCustomRowChanged += (sender, position, dataSetChanged, fillOnlyWhenFirstTime) => { changed = position; return eErrorCode.SUCCESS_OK; };
-				list.CurrentCell = new DataGridCell(1, 0);	// as a click on the row sets it
-				Assert.Equal(1, list.BindingContext[list.DataSource].Position);
-				Assert.Equal(1, changed);
-				((IDataSet)DataSetFunction.m_staticInstance).AlreadyFill = false;	// the other cases fill it from their own store
-				main.Dispose();
-			});
-		}
-
 		// Job: a button of the outlook bar keeps its window while the pointer enters it, and a click
 		// on it raises the button's click.
 		[Fact]

@@ -226,7 +226,17 @@ namespace ELDETO
 			if (!ErrorCode.FAILED(eRet))
 			{
 				if (rowFilter != null && this.DataSource != null)
-					((DataView)(this.DataSource)).RowFilter = rowFilter;
+				{
+					// As in ReInit, the grid lets go of its list while the filter changes it (under
+					// Mono a bound grid whose list goes from no rows to some loses its current cell
+					// for good); it takes the list back on its first row, as the list then stands.
+					DataView view = (DataView)(this.DataSource);
+					ResetSelection();
+					this.DataSource = null;
+					view.RowFilter = rowFilter;
+					this.DataSource = view;
+					SetCurrentPosition(0);
+				}
 
 				eRet = eErrorCode.SUCCESS_OK;
 			}

@@ -326,11 +326,9 @@ namespace ELDETO
 		{
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
 
-			// The employee id and a fresh, empty questionnaire data set are set up before any
-			// child dialog is created. Calling Init again therefore discards earlier answers and
+			// The employee id is set up before any child dialog is created. Calling Init again
 			// builds all the child dialogs anew.
 			SetSelectedId = EmplId;
-			DSAudQuestExtensive = new DataSetAudQuestExtensive();
 
 			m_coreRemoteLib = coreRemoteLib;
 			m_dataSetDiseaseFile = dataSetDisease;

@@ -53,7 +53,13 @@ namespace ELDETO
 		}
 		
 		private DSGenAudQuestExtensive.AudQuestExtensiveRow m_QuestRow;
-		private DataSetAudQuestExtensive DSAudQuestExtensive;
+		/// <summary>
+		/// A new questionnaire goes into the shared set, which the audiogram window reads and saves.
+		/// </summary>
+		private DataSetAudQuestExtensive DSAudQuestExtensive
+		{
+			get { return (DataSetAudQuestExtensive)DataSetAudQuestExtensive.m_staticInstance; }
+		}
 		
 		/// <summary>
 		/// Setting this list reloads the medication disease selection through
@@ -594,12 +600,20 @@ namespace ELDETO
 		}
 		/// <summary>
 		/// Shows the row's answers in the controls and detail dialogs; the boxes come back from
-		/// the two bit maps through SetCheckBoxes. Without a row the controls keep their state.
+		/// the two bit maps through SetCheckBoxes. Without a row the controls keep their state and
+		/// the detail dialogs whose notes and dates the row takes start from their defaults.
 		/// </summary>
 		private void OnQuestExtensiveRowChanged(EventArgs e)
 		{
 			if (m_QuestRow == null)
+			{
+				OtologicHistoryDlg.ResetDialog();
+				MedicalHistoryDlg.ResetDialog();
+				FirearmsDlg.ResetDialog();
+				HearingAidDlg.ResetDialog();
+				MilitaryServiceDlg.ResetDialog();
 				return;
+			}
 			rblOtologicInjury.SelectedValue = m_QuestRow["fOtolInjury"];
 			rblOtologicAches.SelectedValue = m_QuestRow["fOtolAches"];
 			rblOtologicInfection.SelectedValue = m_QuestRow["fOtolInfection"];

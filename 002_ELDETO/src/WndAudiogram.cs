@@ -684,20 +684,27 @@ namespace ELDETO
 
         public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
         {
-            return SaveQuestionnaires(m_remoteLib, ref PeriodicWasEdited, ref ExtensiveWasEdited);
+            return SaveQuestionnaires(m_remoteLib, CurrentAudiogramId, PeriodicDlg, ExtensiveDlg, ref PeriodicWasEdited, ref ExtensiveWasEdited);
         }
 
         /// <summary>
         /// The audiogram row itself is sent by the toolbar; the questionnaires answered since the
-        /// last save go to the server here, before it. Shared with WndClinicalAudiogram.
+        /// last save go to the server here, after it, with the id the server gave the audiogram.
+        /// Shared with WndClinicalAudiogram.
         /// </summary>
-        internal static eErrorCode SaveQuestionnaires(IClientRemote remoteLib, ref bool periodicWasEdited, ref bool extensiveWasEdited)
+        internal static eErrorCode SaveQuestionnaires(IClientRemote remoteLib, int audiogramId, DlgPeriodic periodicDlg, DlgExtensive extensiveDlg, ref bool periodicWasEdited, ref bool extensiveWasEdited)
         {
             eErrorCode err = eErrorCode.SUCCESS_OK;
             if (periodicWasEdited)
+            {
+                periodicDlg.QuestPeriodicRow["fAudAudiogramId"] = audiogramId;
                 err = remoteLib.UpdateDataSet(ref DataSetAudQuestPeriodic.m_staticInstance);
+            }
             if (ErrorCode.SUCCEED(err) && extensiveWasEdited)
+            {
+                extensiveDlg.QuestExtensiveRow.fAudAudiogramId = audiogramId;
                 err = remoteLib.UpdateDataSet(ref DataSetAudQuestExtensive.m_staticInstance);
+            }
             if (ErrorCode.SUCCEED(err))
                 periodicWasEdited = extensiveWasEdited = false;
             return err;
@@ -748,7 +755,8 @@ namespace ELDETO
         }
 
         /// <summary>
-        /// The extensive questionnaire of the current audiogram, kept like the periodic one.
+        /// The extensive questionnaire of the current audiogram, kept like the periodic one; the
+        /// dialog keeps the employee id its Init gave it, and a new answer takes the audiogram id.
         /// </summary>
         internal static bool ShowExtensive(Form owner, DlgExtensive dlg, Func<int> audiogramId)
         {
@@ -758,9 +766,10 @@ namespace ELDETO
             {
                 int id = audiogramId();
                 DataRow[] rows = DataSetAudQuestExtensive.m_staticInstance.Tables[tableNameExtensive].Select("fAudAudiogramId = " + id);
-                dlg.SetSelectedId = id;
                 dlg.QuestExtensiveRow = rows.Length > 0 ? (DSGenAudQuestExtensive.AudQuestExtensiveRow)rows[0] : null;
                 ok = dlg.ShowDialog() == DialogResult.OK;
+                if (ok && rows.Length == 0 && dlg.QuestExtensiveRow != null)
+                    dlg.QuestExtensiveRow.fAudAudiogramId = id;
                 err = eErrorCode.SUCCESS_OK;
             }
             catch (Exception exc)

@@ -435,12 +435,12 @@ namespace ELDETO
         }
 
         /// <summary>
-        /// The clinical audiogram row is sent by the toolbar; the questionnaires go before it, as
-        /// for the screening audiograms.
+        /// The clinical audiogram row is sent by the toolbar; the questionnaires go after it, with
+        /// its id, as for the screening audiograms.
         /// </summary>
         public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
         {
-            return WndAudiogram.SaveQuestionnaires(m_remoteLib, ref PeriodicWasEdited, ref ExtensiveWasEdited);
+            return WndAudiogram.SaveQuestionnaires(m_remoteLib, CurrentClinicalAudiogramId, PeriodicDlg, ExtensiveDlg, ref PeriodicWasEdited, ref ExtensiveWasEdited);
         }
 
         private int CurrentClinicalAudiogramId

@@ -89,7 +89,7 @@ namespace ELDETO.Tests.Part002
 			return store;
 		}
 
-		static ToolbarChildControl Toolbar(Control parent)
+		internal static ToolbarChildControl Toolbar(Control parent)
 		{
 			foreach (Control control in parent.Controls)
 			{
@@ -101,7 +101,7 @@ namespace ELDETO.Tests.Part002
 		}
 
 		// The audiogram window of employee 7, shown to an administrator against the server holding store.
-		static WndAudiogram ShowWindow(DataSet store)
+		internal static WndAudiogram ShowWindow(DataSet store)
 		{
 			Part009Host.Server.Store = store;
 			TestApplication application = new TestApplication();

@@ -1,5 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ELDETO.Tests.Part009;
 using Xunit;
 
 namespace ELDETO.Tests.Part002
@@ -8,9 +13,152 @@ namespace ELDETO.Tests.Part002
 	[CollectionDefinition("Part002", DisableParallelization = true)]
 	public class Part002Collection { }
 
-	[Collection("Part002")]
+	[Collection("Part009")]
 	public class QuestionnaireTests
 	{
+		// As a user: once dlg is on the screen, answer runs on it (its own OK closes it); a dialog
+		// left open after that is cancelled, and every message box is closed, its text (or a
+		// failure of answer) kept.
+		static Timer Answer(Form dlg, List<string> boxes, Action answer)
+		{
+			int state = 0;
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
+				{
+					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+					if (text != null)
+					{
+						boxes.Add((string)text.GetValue(form));
+						form.Close();
+					}
+				}
+				if (state == 0 && dlg.Visible)
+				{
+					state = 1;
+					dlg.BeginInvoke((MethodInvoker)delegate
+					{
+						try
+						{
+							Assert.True(Screen.PrimaryScreen.Bounds.Contains(dlg.Bounds), dlg.Name + " " + dlg.Bounds);
+							answer();
+						}
+						catch (Exception e) { boxes.Add(e.ToString()); }
+						state = 2;
+					});
+				}
+				else if (state == 2 && dlg.Visible)
+					dlg.DialogResult = DialogResult.Cancel;
+			};
+			timer.Start();
+			return timer;
+		}
+
+		static T Field<T>(object owner, string name)
+		{
+			return RefDataTests.Field<T>(owner, name);
+		}
+
+		// A new test of employee 7 in its window, typed and ready to be saved.
+		static WndAudiogram NewTest(out ToolbarChildControl toolbar)
+		{
+			WndAudiogram wnd = AudiogramTests.ShowWindow(AudiogramTests.Site());
+			toolbar = AudiogramTests.Toolbar(wnd);
+			Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+			foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
+				wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
+				box.Text = "10";
+			Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
+			return wnd;
+		}
+
+		// The questionnaire row saved with the new test, under the id the server gave the test.
+		static DataRow Saved(string table)
+		{
+			object id = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fAudAudiogramId > 2").Single()["fAudAudiogramId"];
+			return Part009Host.Server.Store.Tables[table].Select("fAudAudiogramId = " + id).Single();
+		}
+
+		// Job: the periodic questionnaire answered on a new test is stored with the test and comes
+		// back ticked when it is opened again.
+		[Fact]
+		public void PeriodicAnswersOfANewTestAreSavedWithIt()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				ToolbarChildControl toolbar;
+				WndAudiogram wnd = NewTest(out toolbar);
+				DlgPeriodic dlg = Field<DlgPeriodic>(wnd, "PeriodicDlg");
+				List<string> boxes = new List<string>();
+				using (Answer(dlg, boxes, () =>
+				{
+					Assert.Equal("", Field<TextBox>(dlg, "tbNbHours").Text);
+					Field<CheckBox>(dlg, "ckbNoise").Checked = true;
+					Field<TextBox>(dlg, "tbNbHours").Text = "6";
+					Field<CheckBox>(dlg, "ckbMedication").Checked = true;
+					Field<CheckedListBox>(dlg, "clbMedication").SetItemChecked((int)DlgPeriodic.ClbMedications.DIABETES, true);
+					Field<RadioButton>(dlg, "rbEarAchesRE").Checked = true;
+					Field<Button>(dlg, "buOK").PerformClick();
+				}))
+					Field<Button>(wnd, "buPeriodic").PerformClick();
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				Assert.Empty(boxes);
+				DataRow saved = Saved("AudQuestPeriodic");
+				Assert.Equal(6, saved["fExposedHours"]);
+				Assert.Equal(true, saved["fMedsDiabetes"]);
+				bool ticked = false;
+				using (Answer(dlg, boxes, () => ticked = dlg.IsMedication(DlgPeriodic.ClbMedications.DIABETES) && dlg.ExposedHours == 6))
+					Field<Button>(wnd, "buPeriodic").PerformClick();
+				Assert.True(ticked);
+				wnd.Dispose();
+			});
+		}
+
+		// Job: the extensive questionnaire of a new test, firearms details included, is stored with
+		// the test and comes back ticked when it is opened again.
+		[Fact]
+		public void ExtensiveAnswersOfANewTestAreSavedWithIt()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				ToolbarChildControl toolbar;
+				WndAudiogram wnd = NewTest(out toolbar);
+				DlgExtensive dlg = Field<DlgExtensive>(wnd, "ExtensiveDlg");
+				DlgFirearms firearms = Field<DlgFirearms>(dlg, "FirearmsDlg");
+				List<string> boxes = new List<string>();
+				using (Answer(dlg, boxes, () =>
+				{
+					Field<CheckBox>(dlg, "ckbLoudMusic").Checked = true;
+					Field<RadioButton>(dlg, "rbRingingLE").Checked = true;
+					Field<CheckBox>(dlg, "ckbFirearms").Checked = true;
+					using (Answer(firearms, boxes, () =>
+					{
+						Assert.Equal("", Field<TextBox>(firearms, "tbTimesYear").Text);
+						Assert.Equal("", Field<TextBox>(firearms, "tbRoundYear").Text);
+						Field<RadioButton>(firearms, "rbRightHand").Checked = true;
+						Field<TextBox>(firearms, "tbTimesYear").Text = "12";
+						Field<Button>(firearms, "buOK").PerformClick();
+					}))
+						Field<Button>(dlg, "buFirearms").PerformClick();
+					Field<Button>(dlg, "buOK").PerformClick();
+				}))
+					Field<Button>(wnd, "buExtensive").PerformClick();
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				Assert.Empty(boxes);
+				DataRow saved = Saved("AudQuestExtensive");
+				Assert.Equal(7, saved["fEmployeeId"]);
+				Assert.Equal(3, saved["fOtolRinging"]);	// left ear
+				Assert.Equal("12", saved["fOtherFireYearly"]);
+				Assert.Equal("", saved["fOtherFireRounds"]);
+				bool ticked = false;
+				using (Answer(dlg, boxes, () => ticked = Field<CheckBox>(dlg, "ckbLoudMusic").Checked && Field<RadioButton>(dlg, "rbRingingLE").Checked))
+					Field<Button>(wnd, "buExtensive").PerformClick();
+				Assert.True(ticked);
+				wnd.Dispose();
+			});
+		}
+
 		static DataRow PeriodicRow(DataTable table)
 		{
 			DataRow row = table.NewRow();

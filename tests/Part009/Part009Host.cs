@@ -24,6 +24,7 @@ namespace ELDETO.Tests.Part009
 	{
 		public DataSet Store = new DataSet();
 		public List<DataSet> Updates = new List<DataSet>();
+		int nextId = 100;
 
 		public override object InitializeLifetimeService() { return null; }
 		public eErrorCode Init() { return eErrorCode.SUCCESS_OK; }
@@ -44,6 +45,14 @@ namespace ELDETO.Tests.Part009
 		{
 			DataSet dataset = surrogate.ConvertToDataSet();
 			Updates.Add(dataset.Copy());
+			// as a database's identity column: a new row with the client's temporary (negative) key gets the next one
+			foreach (DataTable table in dataset.Tables)
+				foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
+					if (table.PrimaryKey.Length == 1 && row[table.PrimaryKey[0]] is int && (int)row[table.PrimaryKey[0]] < 0)
+					{
+						table.PrimaryKey[0].ReadOnly = false;
+						row[table.PrimaryKey[0]] = nextId++;
+					}
 			dataset.AcceptChanges();
 			Store.Merge(dataset);
 			surrogate = new DataSetSurrogate(dataset);

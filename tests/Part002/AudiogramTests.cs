@@ -90,7 +90,7 @@ namespace ELDETO.Tests.Part002
 			return store;
 		}
 
-		static ToolbarChildControl Toolbar(Control parent)
+		internal static ToolbarChildControl Toolbar(Control parent)
 		{
 			foreach (Control control in parent.Controls)
 			{
@@ -102,7 +102,7 @@ namespace ELDETO.Tests.Part002
 		}
 
 		// The audiogram window of employee 7, shown to an administrator against the server holding store.
-		static WndAudiogram ShowWindow(DataSet store, TestApplication application = null)
+		internal static WndAudiogram ShowWindow(DataSet store, TestApplication application = null)
 		{
 			Part009Host.Server.Store = store;
 			application = application ?? new TestApplication();

@@ -99,6 +99,9 @@ namespace ELDETO.Tests.Part002
 					Field<CheckBox>(dlg, "ckbMedication").Checked = true;
 					Field<CheckedListBox>(dlg, "clbMedication").SetItemChecked((int)DlgPeriodic.ClbMedications.DIABETES, true);
 					Field<RadioButton>(dlg, "rbEarAchesRE").Checked = true;
+					Field<CheckBox>(dlg, "ckbHPD").Checked = true;
+					ComboBox model = Field<ComboBox>(dlg, "cbbModel");
+					model.SelectedIndex = model.FindStringExact("Canal caps");
 					Field<Button>(dlg, "buOK").PerformClick();
 				}))
 					Field<Button>(wnd, "buPeriodic").PerformClick();
@@ -107,6 +110,7 @@ namespace ELDETO.Tests.Part002
 				DataRow saved = Saved("AudQuestPeriodic");
 				Assert.Equal(6, saved["fExposedHours"]);
 				Assert.Equal(true, saved["fMedsDiabetes"]);
+				Assert.Equal(4, saved["fHPDId"]);	// the model picked by its text, not the one at its place in a sorted list
 				bool ticked = false;
 				using (Answer(dlg, boxes, () => ticked = dlg.IsMedication(DlgPeriodic.ClbMedications.DIABETES) && dlg.ExposedHours == 6))
 					Field<Button>(wnd, "buPeriodic").PerformClick();

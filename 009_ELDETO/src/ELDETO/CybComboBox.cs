@@ -84,6 +84,16 @@ namespace ELDETO
 			}
 		}
 
+		/// <summary>
+		/// A list filled from a data source keeps the source's order, as a bound list can't be sorted
+		/// on .NET: sorted by Mono, its texts no longer stood at the places of their values.
+		/// </summary>
+		protected override void SetItemsCore(System.Collections.IList value)
+		{
+			this.Sorted = false;
+			base.SetItemsCore(value);
+		}
+
 		/// <summary>Réinitialise la BackColor à la valeur par défaut.</summary>
 		public override void ResetBackColor()
 		{

@@ -215,13 +215,12 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
-		// Job: schedules with their details. ListCSchedule opens WndSchedule on the schedule's first day,
-		// with its stored times; a changed end time is written on that day's detail row, and the save
-		// sends it to ScheduleDetails, dropping the detail that lies outside the schedule's dates.
-		[Fact]
-		public void ScheduleListOpensWndScheduleThatSavesTheDayDetails()
+		// Schedule 7 ("Day", 2026-01-05 to 01-09) with its first day's details (8:00 to 16:00) and a detail
+		// row that lies outside its dates, opened from the schedule list.
+		static readonly DateTime ScheduleDay = new DateTime(2026, 1, 5);
+		static void OpenSchedule(Action<WndSchedule, ToolbarChildControl> edit)
 		{
-			DateTime day = new DateTime(2026, 1, 5);
+			DateTime day = ScheduleDay;
 			DataSetSchedule schedules = new DataSetSchedule();
 			schedules.Schedule.AddScheduleRow("Day", "Day shift", day, day.AddDays(4)).fScheduleId = 7;
 			DataSetScheduleDetails details = new DataSetScheduleDetails();
@@ -230,7 +229,16 @@ namespace ELDETO.Tests.Part006
 			DataSet store = new DataSet();
 			store.Merge(schedules);
 			store.Merge(details);
-			OpenAndEdit<WndSchedule>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSchedule.GetStaticInstance("Schedules", "Schedule", ref r, a, u, out p), (wnd, toolbar) =>
+			OpenAndEdit<WndSchedule>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSchedule.GetStaticInstance("Schedules", "Schedule", ref r, a, u, out p), edit);
+		}
+
+		// Job: schedules with their details. ListCSchedule opens WndSchedule on the schedule's first day,
+		// with its stored times; a changed end time is written on that day's detail row, and the save
+		// sends it to ScheduleDetails, dropping the detail that lies outside the schedule's dates.
+		[Fact]
+		public void ScheduleListOpensWndScheduleThatSavesTheDayDetails()
+		{
+			OpenSchedule((wnd, toolbar) =>
 			{
 				DateTimePicker to1 = Find<DateTimePicker>(wnd, "dtpTo1");
 				Assert.Equal(new TimeSpan(16, 0, 0), to1.Value.TimeOfDay);
@@ -240,7 +248,7 @@ namespace ELDETO.Tests.Part006
 				to1.Value = to1.Value.Date.AddHours(17);
 				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
 				DataTable sent = Part009Host.Server.Updates.Last().Tables["ScheduleDetails"];
-				Assert.Equal(day.AddHours(17), sent.Rows.Cast<DataRow>().Single(r => r.RowState == DataRowState.Modified)["fEnd1"]);
+				Assert.Equal(ScheduleDay.AddHours(17), sent.Rows.Cast<DataRow>().Single(r => r.RowState == DataRowState.Modified)["fEnd1"]);
 				Assert.Equal(2, sent.Rows.Cast<DataRow>().Single(r => r.RowState == DataRowState.Deleted)["fScheduleDetailsId", DataRowVersion.Original]);
 			});
 		}
@@ -345,20 +353,12 @@ namespace ELDETO.Tests.Part006
 		[Fact]
 		public void WndScheduleUneditedClosesWithoutAskingAndEditedAsks()
 		{
-			DateTime day = new DateTime(2026, 1, 5);
-			DataSetSchedule schedules = new DataSetSchedule();
-			schedules.Schedule.AddScheduleRow("Day", "Day shift", day, day.AddDays(4)).fScheduleId = 7;
-			DataSetScheduleDetails details = new DataSetScheduleDetails();
-			details.ScheduleDetails.AddScheduleDetailsRow(7, day.AddHours(8), day.AddHours(16), day, day, day, day).fScheduleDetailsId = 1;
-			DataSet store = new DataSet();
-			store.Merge(schedules);
-			store.Merge(details);
-			OpenAndEdit<WndSchedule>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSchedule.GetStaticInstance("Schedules", "Schedule", ref r, a, u, out p), (wnd, toolbar) =>
+			OpenSchedule((wnd, toolbar) =>
 			{
 				Assert.Empty(ClientToolTests.MessageBoxes(() => wnd.Close()));
 				Assert.True(wnd.IsDisposed);
 			});
-			OpenAndEdit<WndSchedule>(store, (ref IClientRemote r, ELDETOClient a, UserRight u, out IPanelListCustom p) => ListCSchedule.GetStaticInstance("Schedules", "Schedule", ref r, a, u, out p), (wnd, toolbar) =>
+			OpenSchedule((wnd, toolbar) =>
 			{
 				DateTimePicker to1 = Find<DateTimePicker>(wnd, "dtpTo1");
 				to1.Focus();

@@ -685,7 +685,8 @@ namespace ELDETO
                         {
                             DateTimePicker picker = def.control as DateTimePicker;
                             DateTime shown = DateTime.MinValue;
-                            binding.Format += delegate { if (picker != null) shown = picker.Value; };
+                            if (picker != null)
+                                binding.Format += delegate { shown = picker.Value; };
                             binding.Parse += delegate (object sender, ConvertEventArgs e)
                             {
                                 Binding bound = (Binding)sender;

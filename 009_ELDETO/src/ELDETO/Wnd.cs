@@ -709,11 +709,12 @@ namespace ELDETO
         /// </summary>
         public override bool ValidateChildren()
         {
+            MethodInfo validateControl = typeof(ContainerControl).GetMethod("ValidateControl", BindingFlags.Instance | BindingFlags.NonPublic);
             Control active = this;
             while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
                 active = ((ContainerControl)active).ActiveControl;
             for (; active != this; active = active.Parent)
-                if (active.CausesValidation && !(bool)typeof(ContainerControl).GetMethod("ValidateControl", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { active }))
+                if (active.CausesValidation && !(bool)validateControl.Invoke(this, new object[] { active }))
                     break;
             return true;
         }

@@ -753,7 +753,7 @@ FUNC_END:
 			this.buOk.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.buOk.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.buOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.buOk.Location = new System.Drawing.Point(65, 139);
+			this.buOk.Location = new System.Drawing.Point(65, 160);
 			this.buOk.Name = "buOk";
 			this.buOk.Size = new System.Drawing.Size(80, 24);
 			this.buOk.TabIndex = 2;
@@ -810,7 +810,7 @@ FUNC_END:
 			this.buttonCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.buttonCancel.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.buttonCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.buttonCancel.Location = new System.Drawing.Point(201, 139);
+			this.buttonCancel.Location = new System.Drawing.Point(201, 160);
 			this.buttonCancel.Name = "buttonCancel";
 			this.buttonCancel.Size = new System.Drawing.Size(80, 24);
 			this.buttonCancel.TabIndex = 3;
@@ -885,7 +885,7 @@ FUNC_END:
 			this.AcceptButton = this.buOk;
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.CancelButton = this.buttonCancel;
-			this.ClientSize = new System.Drawing.Size(338, 170);
+			this.ClientSize = new System.Drawing.Size(338, 192);
 			this.Controls.Add(this.GBSelect);
 			this.Controls.Add(this.buOk);
 			this.Controls.Add(this.gbTarget);

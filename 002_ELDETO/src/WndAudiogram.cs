@@ -922,6 +922,9 @@ namespace ELDETO
                 if (ErrorCode.SUCCEED(err))
                 {
                     BaselineDlg.ShowDialog();
+                    // The boxes show the flags the dialog set before the save and Compute read them.
+                    cbREBaseline.DataBindings["Checked"].ReadValue();
+                    cbLEBaseline.DataBindings["Checked"].ReadValue();
                     object id = ((DataRowView)this.BindingContext[m_defaultView].Current).Row["f" + tableName + "Id"];
                     // Pre-exposure is disabled when the employee has no baseline audiogram at all,
                     // or when the current audiogram is itself one of the baselines.

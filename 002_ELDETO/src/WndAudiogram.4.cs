@@ -17,6 +17,9 @@ namespace ELDETO
 			// The last test is the latest of the employee's saved tests (a new one is not in the
 			// table before its save); its thresholds and the age factors are read before comparing.
 			SelectedRows = m_defaultView.Table.Select("fEmployeeId = " + m_employeeId, "fExaminationTime ASC");
+			// A first test has no earlier one to compare with: the save goes on with no dialog.
+			if (SelectedRows.Length == 0)
+				return eError;
 			patient.birthDate = employeeInfoControl.BirthDate;
 			patient.sex = employeeInfoControl.IsWoman;
 			patient.age = Convert.ToInt16(Math.Round((dtpExamDate.Value - patient.birthDate).Days / 365d, 0));

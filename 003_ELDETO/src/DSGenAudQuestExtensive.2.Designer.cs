@@ -225,10 +225,10 @@ namespace ELDETO {
                 base.Columns.Add(this.columnfOtolSurDestruc);
                 this.columnfOtolSurMastoidec = new global::System.Data.DataColumn("fOtolSurMastoidec", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfOtolSurMastoidec);
-                this.columnfOtolSurReconst = new global::System.Data.DataColumn("fOtolSurReconst", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfOtolSurReconst);
                 this.columnfOtolSurOther = new global::System.Data.DataColumn("fOtolSurOther", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfOtolSurOther);
+                this.columnfOtolSurReconst = new global::System.Data.DataColumn("fOtolSurReconst", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfOtolSurReconst);
                 this.columnfOtolSurAddInfo = new global::System.Data.DataColumn("fOtolSurAddInfo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfOtolSurAddInfo);
                 this.columnfOtolSurDateRE = new global::System.Data.DataColumn("fOtolSurDateRE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);

@@ -152,6 +152,45 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// Job: a first test, with no earlier one to compare with, is saved with "chk OSHA" and
+		// "chk ISO" ticked and no variation dialog.
+		[Fact]
+		public void FirstTestWithTheChecksTickedIsSavedWithNoVariationCheck()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet store = Site();
+				foreach (DataRow row in store.Tables["AudAudiogram"].Select())
+					row.Delete();
+				store.AcceptChanges();
+				WndAudiogram wnd = ShowWindow(store);
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+				foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
+					wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
+					box.Text = "45";
+				RefDataTests.Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
+				RefDataTests.Field<CheckBox>(wnd, "chkOSHA").Checked = true;
+				RefDataTests.Field<CheckBox>(wnd, "chkISO").Checked = true;
+				bool shown = false;
+				Timer answer = new Timer { Interval = 50 };
+				answer.Tick += (s, e) =>
+				{
+					frmVariationCheck dlg = Application.OpenForms.OfType<frmVariationCheck>().FirstOrDefault();
+					shown |= dlg != null;
+					if (dlg != null)
+						dlg.Close();
+				};
+				answer.Start();
+				toolbar.CompareTestResults();	// as the Save button does before it saves
+				answer.Dispose();
+				Assert.False(shown);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				Assert.Equal(45, Part009Host.Server.Store.Tables["AudAudiogram"].Rows.Cast<DataRow>().Single()["fNR4000"]);
+				wnd.Dispose();
+			});
+		}
+
 		[Fact]
 		public void ThresholdsTypedIntoTheTestAreComputedAgainstTheBaselineAndSaved()
 		{
@@ -292,6 +331,49 @@ namespace ELDETO.Tests.Part002
 				});
 				RefDataTests.Field<Button>(wnd, "buBaseline").PerformClick();
 				Assert.Equal(new int[] { 2, 2 }, listed);
+				wnd.Dispose();
+			});
+		}
+
+		// Job: the test shown, picked in both grids of the Baseline dialog, is saved as the
+		// baseline of both ears in place of the earlier one, and its shift is computed against itself.
+		[Fact]
+		public void ShownTestPickedAsTheBaselineIsSavedAsTheBaseline()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet store = Site();
+				DataRow shown = store.Tables["AudAudiogram"].Select("fAudAudiogramId = 2")[0];
+				shown["fNR2000"] = shown["fNR3000"] = shown["fNR4000"] = 40;	// 30 dB past the 2010 baseline
+				store.AcceptChanges();
+				WndAudiogram wnd = ShowWindow(store);
+				wnd.BindingContext[wnd.GetDefaultView()].Position = 1;
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.LastRow(""));
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				DlgBaseline dlg = RefDataTests.Field<DlgBaseline>(wnd, "BaselineDlg");
+				Timer pick = new Timer { Interval = 50 };
+				pick.Tick += delegate
+				{
+					if (!dlg.Visible)
+						return;
+					pick.Stop();
+					foreach (string name in new string[] { "dgfRightEar", "dgfLeftEar" })
+					{
+						DataGrid grid = RefDataTests.Field<DataGrid>(dlg, name);
+						grid.BindingContext[grid.DataSource].Position = 1;	// the 2020 test
+					}
+					RefDataTests.Field<Button>(dlg, "buOk").PerformClick();
+				};
+				pick.Start();
+				RefDataTests.Field<Button>(wnd, "buBaseline").PerformClick();
+				pick.Dispose();
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				DataRow earlier = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fAudAudiogramId = 1")[0];
+				DataRow saved = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fAudAudiogramId = 2")[0];
+				Assert.Equal(new object[] { false, false, true, true },
+					new object[] { earlier["fIsRBaseline"], earlier["fIsLBaseline"], saved["fIsRBaseline"], saved["fIsLBaseline"] });
+				Assert.Equal(0, Convert.ToInt32(saved["fRSTSOSHA"]));	// against itself, not the 2010 test
 				wnd.Dispose();
 			});
 		}

@@ -130,6 +130,7 @@ namespace ELDETO.Tests.Part002
 				WndAudiogram wnd = NewTest(out toolbar);
 				DlgExtensive dlg = Field<DlgExtensive>(wnd, "ExtensiveDlg");
 				DlgFirearms firearms = Field<DlgFirearms>(dlg, "FirearmsDlg");
+				DlgOtologicHistory otologic = Field<DlgOtologicHistory>(dlg, "OtologicHistoryDlg");
 				List<string> boxes = new List<string>();
 				using (Answer(dlg, boxes, () =>
 				{
@@ -145,6 +146,12 @@ namespace ELDETO.Tests.Part002
 						Field<Button>(firearms, "buOK").PerformClick();
 					}))
 						Field<Button>(dlg, "buFirearms").PerformClick();
+					using (Answer(otologic, boxes, () =>
+					{
+						Field<RadioButton>(otologic, "rbTimpReconstLE").Checked = true;	// other surgery left unticked
+						Field<Button>(otologic, "buOK").PerformClick();
+					}))
+						Field<Button>(dlg, "buOtologicHistory").PerformClick();
 					Field<Button>(dlg, "buOK").PerformClick();
 				}))
 					Field<Button>(wnd, "buExtensive").PerformClick();
@@ -155,8 +162,10 @@ namespace ELDETO.Tests.Part002
 				Assert.Equal(3, saved["fOtolRinging"]);	// left ear
 				Assert.Equal("12", saved["fOtherFireYearly"]);
 				Assert.Equal("", saved["fOtherFireRounds"]);
+				Assert.Equal(new object[] { 3, false }, new object[] { saved["fOtolSurReconst"], saved["fOtolSurOther"] });	// each in its own column
 				bool ticked = false;
-				using (Answer(dlg, boxes, () => ticked = Field<CheckBox>(dlg, "ckbLoudMusic").Checked && Field<RadioButton>(dlg, "rbRingingLE").Checked))
+				using (Answer(dlg, boxes, () => ticked = Field<CheckBox>(dlg, "ckbLoudMusic").Checked && Field<RadioButton>(dlg, "rbRingingLE").Checked
+					&& Field<RadioButton>(otologic, "rbTimpReconstLE").Checked && !Field<CheckBox>(otologic, "ckbOtherSurgery").Checked))
 					Field<Button>(wnd, "buExtensive").PerformClick();
 				Assert.True(ticked);
 				wnd.Dispose();

@@ -480,5 +480,69 @@ namespace ELDETO.Tests.Part006
 				Close(ini);
 			});
 		}
+
+		// Job: a click on a list gives it the keyboard, for Up/Down and the toolbar. Adams has two
+		// clinical tests, Doe none: after a click on Adams' second test, Print opens the clinical
+		// report, not the employees'; once that is closed, a click on Doe gives the employee list
+		// the keys (the clinical list follows him), and a click on the outlook bar's other header
+		// leaves them there.
+		[Fact]
+		public void AClickOnAListGivesItTheKeyboard()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet store = Site();
+				DataSetEmployee employees = new DataSetEmployee();
+				foreach (string name in new[] { "Adams", "Doe" })
+					employees.Employee.AddEmployeeRow("E-" + name, true, new DateTime(2001, 2, 3), new DateTime(2099, 1, 1), false, "", name, "Al", "", "", "", new DateTime(1970, 5, 4), false, 0,
+						"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0).fEmployeeId = name == "Adams" ? 1 : 2;
+				DataSetAudClinicalAudiogram.m_staticInstance = new DataSetAudClinicalAudiogram();
+				DataSet clinical = new DataSetAudClinicalAudiogram();
+				foreach (int id in new[] { 1, 2 })
+				{
+					DataRow row = clinical.Tables["AudClinicalAudiogram"].NewRow();
+					row["fAudClinicalAudiogramId"] = id;
+					row["fEmployeeId"] = 1;
+					row["fExaminationTime"] = new DateTime(2023 + id, 3, 4);
+					clinical.Tables["AudClinicalAudiogram"].Rows.Add(row);
+				}
+				store.Merge(employees);
+				store.Merge(clinical);
+				store.AcceptChanges();
+				Part009Host.Server.Store = store;
+				string ini = NewIni();
+				ELDETOClient client = LoggedIn(ini);
+				((ArrayList)Field(client, "m_iELDETOClientLicenseList")).AddRange((ArrayList)Field(client, "m_iELDETOClientAllList"));	// past the licence check
+				client.DisplayEmployeeList(false, false, false, null);	// as the Employees button does
+				ListCustom employeeList = (ListCustom)client.GetCurrentListCustom();
+				ListCustom clinicalList = (ListCustom)((IPanelListCustom)Field(client, "m_listCMedicalFile")).GetListCustom();
+				ToolBar toolbar = Find<ToolBar>(client, "toolBar1");
+				Action<Control, System.Drawing.Rectangle> click = (control, at) =>
+				{
+					foreach (int message in new[] { 0x201, 0x202 })		// WM_LBUTTONDOWN, WM_LBUTTONUP
+					{
+						Message m = Message.Create(control.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(((at.Y + at.Height / 2) << 16) | (at.X + at.Width / 2)));
+						control.WindowTarget.OnMessage(ref m);
+					}
+					Application.DoEvents();
+				};
+
+				click(clinicalList, clinicalList.GetCellBounds(1, 0));
+				Type report = null;
+				WhenShown<Dlg>(dlg => { report = dlg.GetType(); dlg.DialogResult = DialogResult.Cancel; });
+				click(toolbar, toolbar.Buttons[2].Rectangle);	// Print
+				Assert.Equal("DlgClinicalAudiogramRpt", report.Name);
+
+				click(employeeList, employeeList.GetCellBounds(1, 0));	// Doe
+				Assert.Equal(0, clinicalList.RowCount());
+				Assert.True(employeeList.Focused, "the list clicked holds the keys");
+
+				OutlookBar bar = (OutlookBar)Field(client, "m_outlookBar");
+				Control header = bar.Controls.Cast<Control>().First(c => c.Tag is OutlookBarCategory && c.Tag != bar.SelectedCategory);
+				click(header, header.ClientRectangle);
+				Assert.True(employeeList.Focused, "the list keeps the keys after a header");
+				Close(ini);
+			});
+		}
 	}
 }

@@ -8,11 +8,12 @@ namespace ELDETO
 	public class CybToolBar : System.Windows.Forms.ToolBar
 	{
         /// <summary>
-        /// Constructor only runs the empty InitializeComponent, so the toolbar keeps every default
-        /// of the base ToolBar.
+        /// A click on the toolbar leaves the keyboard focus where it was, as the Windows toolbar
+        /// does (Mono's takes it), so its buttons act on the list that holds it.
         /// </summary>
         public CybToolBar() {
             InitializeComponent();
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         private void InitializeComponent() {

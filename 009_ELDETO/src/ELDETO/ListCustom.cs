@@ -510,9 +510,9 @@ namespace ELDETO
 			{
 				DataGrid.HitTestInfo myHitTest = HitTest(e.X, e.Y);
 
+				this.Focus();
 				if (e.Button == MouseButtons.Right)
 				{
-					this.Focus();
 					if (myHitTest.Type == DataGrid.HitTestType.Cell || myHitTest.Type == DataGrid.HitTestType.RowHeader)
 					{
 						MenuItem menuItem = m_iApplication.GetNewCustomMenuItem();

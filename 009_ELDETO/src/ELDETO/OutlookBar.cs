@@ -181,10 +181,13 @@ namespace ELDETO
 			for (int i = 0; i < Categories.Count; i++)
 			{
 				OutlookBarCategory category = (OutlookBarCategory)Categories[i];
-				Button header = new Button();
+				// A label, as the buttons below are: a click on it leaves the keyboard focus where it
+				// was (a focused header would be disposed here, and the keys lost with it).
+				Label header = new Label();
 				header.Text = category.Text;
 				header.Height = 24;
-				header.FlatStyle = FlatStyle.Flat;
+				header.BorderStyle = BorderStyle.FixedSingle;
+				header.TextAlign = ContentAlignment.MiddleCenter;
 				header.BackColor = SystemColors.Control;
 				header.ForeColor = SystemColors.ControlText;
 				header.Tag = category;

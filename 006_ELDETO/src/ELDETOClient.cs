@@ -1051,6 +1051,7 @@ namespace ELDETO
 				if (ErrorCode.FAILED(err)) goto L0;
 
 				dlg.ShowDialog(this);
+				dlg.Dispose();
 
 			}
 			catch (Exception e)

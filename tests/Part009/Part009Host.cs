@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Http;
@@ -139,15 +140,39 @@ namespace ELDETO.Tests.Part009
 		}
 
 		// Runs a case on its own single-threaded apartment thread, as the client's windows run.
+		// The forms shown there are disposed on that thread when the case ends, and what the case
+		// leaves is finalized then, while no window is drawn: under Mono a form left to its
+		// finalizer lays its owner out on the finalizer thread, beside the windows being drawn.
 		public static void OnUiThread(Action action)
 		{
 			Exception failure = null;
-			Thread thread = new Thread(() => { try { action(); } catch (Exception e) { failure = e; } });
+			List<Form> shown = new List<Form>();
+			EventHandler added = (form, e) => shown.Add((Form)form);
+			Thread thread = new Thread(() =>
+			{
+				FormAdded("add", added);
+				try { action(); } catch (Exception e) { failure = e; }
+				try
+				{
+					FormAdded("remove", added);
+					for (int i = shown.Count - 1; i >= 0; i--)
+						shown[i].Dispose();
+				}
+				catch (Exception e) { failure = failure ?? e; }
+			});
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
 			thread.Join();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 			if (failure != null)
 				throw new Exception("UI thread failed", failure);
+		}
+
+		// Mono's Application tells of each form it shows through its internal FormAdded event.
+		static void FormAdded(string accessor, EventHandler handler)
+		{
+			typeof(Application).GetMethod(accessor + "_FormAdded", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { handler });
 		}
 	}
 }

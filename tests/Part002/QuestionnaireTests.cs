@@ -17,7 +17,7 @@ namespace ELDETO.Tests.Part002
 	public class QuestionnaireTests
 	{
 		// As a user: once dlg is on the screen, answer runs on it (its own OK closes it); a dialog
-		// left open after that is cancelled, and every message box is closed, its text (or a
+		// still open a tick after that is cancelled, and every message box is closed, its text (or a
 		// failure of answer) kept.
 		static Timer Answer(Form dlg, List<string> boxes, Action answer)
 		{
@@ -49,6 +49,8 @@ namespace ELDETO.Tests.Part002
 					});
 				}
 				else if (state == 2 && dlg.Visible)
+					state = 3;	// a tick due while the answer ran comes before its own OK closes the dialog
+				else if (state == 3 && dlg.Visible)
 					dlg.DialogResult = DialogResult.Cancel;
 			};
 			timer.Start();

@@ -378,6 +378,48 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// Job: NITTS compares a test before an exposure with one after it on the same day: both,
+		// made in the window, keep their times, and the later names the earlier as its pre-exposure.
+		[Fact]
+		public void SameDayTestAfterTheExposureNamesTheEarlierAsItsPreExposure()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				WndAudiogram wnd = ShowWindow(Site());
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				DateTime before = DateTime.Today.AddDays(-1).AddHours(8), after = before.AddHours(2);
+				foreach (DateTime time in new DateTime[] { before, after })
+				{
+					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+					RefDataTests.Field<CybDateTimePicker>(wnd, "dtpExamDate").Value = time;	// as a user picks it
+					foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
+						wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
+						box.Text = "10";
+					RefDataTests.Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
+					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				}
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				DlgNITTSPreexposure dlg = RefDataTests.Field<DlgNITTSPreexposure>(wnd, "NITTSPreexposureDlg");
+				Timer pick = new Timer { Interval = 50 };
+				pick.Tick += delegate
+				{
+					if (!dlg.Visible)
+						return;
+					pick.Stop();
+					RefDataTests.Field<CheckedListBox>(dlg, "cklbAudAudiogram").SetItemChecked(0, true);	// the earlier test, the only one listed
+					RefDataTests.Field<Button>(dlg, "buOk").PerformClick();
+				};
+				pick.Start();
+				RefDataTests.Field<Button>(wnd, "btNITTSPreexposure").PerformClick();
+				pick.Dispose();
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				DataRow[] tests = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fExaminationTime >= '" + before.Date.ToString("yyyy-MM-dd") + "'", "fExaminationTime");
+				Assert.Equal(new object[] { before, after }, tests.Select(test => test["fExaminationTime"]).ToArray());
+				Assert.Equal(tests[0]["fAudAudiogramId"], tests[1]["fNITTSPreExposureAudId"]);
+				wnd.Dispose();
+			});
+		}
+
 		// Job: Print on a test previews that employee's audiogram report, with his baseline.
 		[Fact]
 		public void PrintShowsTheEmployeesReportWithHisBaseline()

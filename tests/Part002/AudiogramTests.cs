@@ -117,6 +117,16 @@ namespace ELDETO.Tests.Part002
 			return wnd;
 		}
 
+		// A new test added in the window and typed: 10 dB at each frequency of both ears, by technician 1.
+		internal static void AddTypedTest(WndAudiogram wnd, ToolbarChildControl toolbar)
+		{
+			Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+			foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
+				wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
+				box.Text = "10";
+			RefDataTests.Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
+		}
+
 		// Job: with "chk OSHA" ticked, the Save button compares the new test with the employee's
 		// last one and lists the ears whose thresholds moved past the level in the variation dialog.
 		[Fact]
@@ -390,12 +400,8 @@ namespace ELDETO.Tests.Part002
 				DateTime before = DateTime.Today.AddDays(-1).AddHours(8), after = before.AddHours(2);
 				foreach (DateTime time in new DateTime[] { before, after })
 				{
-					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
+					AddTypedTest(wnd, toolbar);
 					RefDataTests.Field<CybDateTimePicker>(wnd, "dtpExamDate").Value = time;	// as a user picks it
-					foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
-						wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
-						box.Text = "10";
-					RefDataTests.Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
 					Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
 				}
 				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());

@@ -67,11 +67,7 @@ namespace ELDETO.Tests.Part002
 		{
 			WndAudiogram wnd = AudiogramTests.ShowWindow(AudiogramTests.Site());
 			toolbar = AudiogramTests.Toolbar(wnd);
-			Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.AddRecord());
-			foreach (TextBox box in new TextBox[] { wnd.tbRE05, wnd.tbRE1, wnd.tbRE2, wnd.tbRE3, wnd.tbRE4, wnd.tbRE6, wnd.tbRE8,
-				wnd.tbLE05, wnd.tbLE1, wnd.tbLE2, wnd.tbLE3, wnd.tbLE4, wnd.tbLE6, wnd.tbLE8 })
-				box.Text = "10";
-			Field<ComboBox>(wnd, "cbbTechnician").SelectedValue = 1;
+			AudiogramTests.AddTypedTest(wnd, toolbar);
 			return wnd;
 		}
 

@@ -500,11 +500,11 @@ namespace ELDETO
                 if (serviceWebController.Status != ServiceControllerStatus.Running)
                 {
                     serviceWebController.Start();
-                    // TimeSpan(long) counts 100-nanosecond ticks, so TIMEOUT_SERVICE of 6,000,000
-                    // gives 0.6 seconds. If the web service is not Running by then, WaitForStatus
-                    // throws System.ServiceProcess.TimeoutException, which the catch below reports
-                    // as ERR_EXCEPTION even though the start request was already sent.
-                    serviceWebController.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(TIMEOUT_SERVICE));
+                    // TIMEOUT_SERVICE is read as milliseconds. If the web service is not Running by
+                    // then, WaitForStatus throws System.ServiceProcess.TimeoutException, which the
+                    // catch below reports as ERR_EXCEPTION even though the start request was already
+                    // sent.
+                    serviceWebController.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromMilliseconds(TIMEOUT_SERVICE));
                 }
                 result = SetWebServiceStatusButton();
                 if (ErrorCode.FAILED(result))

@@ -96,7 +96,7 @@ namespace ELDETO
             {
                 for (int i = 0; i < cklbMandatoryReview.Items.Count; i++)
                 {
-                    if (i == 0)
+                    if (i == 0 && cklbMandatoryReview.CheckedItems.Count > 0)
                     {
                         strFormula += (strFormula != null) ? " and (" : "(";
                     }

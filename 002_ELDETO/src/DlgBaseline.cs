@@ -13,8 +13,8 @@ namespace ELDETO
 
         #region fields
         /// <summary>
-        /// Id of the test that was the right-ear reference when the dialog loaded. It stays 0 when
-        /// there is none, and OK treats 0 as "no previous reference to clear".
+        /// Id of the test flagged as the right-ear reference, read when the dialog loads and updated
+        /// by OK. It stays 0 when there is none, and OK treats 0 as "no previous reference to clear".
         /// </summary>
         private int oldREBaseId;
         private int oldLEBaseId;
@@ -38,8 +38,8 @@ namespace ELDETO
         private int m_EmployeeId;
         private bool m_EmplIsWoman;
         /// <summary>
-        /// Ids of the tests chosen as references for the caller. Init creates the list and OK
-        /// appends the right-ear id, then the left-ear id. One id can appear twice when the same
+        /// Ids of the tests chosen as references for the caller. Init creates the list and each OK
+        /// clears it and appends the right-ear id, then the left-ear id. One id can appear twice when the same
         /// test is the reference for both ears.
         /// </summary>
         private ArrayList m_BaseLineAudiogramId;
@@ -88,6 +88,7 @@ namespace ELDETO
             BaseLELevels = new AudiogramLevelObject();
             DTREBaseDate = DateTime.Now;
             DTLEBaseDate = DateTime.Now;
+            m_BaseLineAudiogramId.Clear();
 
 
             try
@@ -121,6 +122,7 @@ namespace ELDETO
                             dr = ((DataSetAudAudiogram)m_DSAudAudiogram).AudAudiogram.FindByfAudAudiogramId(oldREBaseId);
                             dr.fIsRBaseline = false;
                         }
+                        oldREBaseId = currentID;
                     }
                     else
                     {
@@ -157,6 +159,7 @@ namespace ELDETO
                             dr = ((DataSetAudAudiogram)m_DSAudAudiogram).AudAudiogram.FindByfAudAudiogramId(oldLEBaseId);
                             dr.fIsLBaseline = false;
                         }
+                        oldLEBaseId = currentID;
                     }
                     else
                     {

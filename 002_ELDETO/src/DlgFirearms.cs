@@ -371,9 +371,10 @@ namespace ELDETO
 			string sBuf = null ;
 
 			sOut = LORREFENCortiStringRes.GetInstance().RES_FIREARMS_TITLE + " \r\n" ;
-			// SelectedItem is cast to State. ToString therefore needs a selection in each list.
-			// After Init alone there is none.
-			sOut += "\t" + LORREFENCortiStringRes.GetInstance().RES_FIREARMS_HAND + ((State)(rblTriggerHand.SelectedItem)).DisplayMember + "\r\n";
+			// SelectedItem is cast to State. A list with no selection, as after Init alone,
+			// gives no line.
+			if (rblTriggerHand.SelectedItem != null)
+				sOut += "\t" + LORREFENCortiStringRes.GetInstance().RES_FIREARMS_HAND + ((State)(rblTriggerHand.SelectedItem)).DisplayMember + "\r\n";
 			sOut += "\t" + LORREFENCortiStringRes.GetInstance().RES_FIREARMS_SINCE + DTPSince.Value.ToShortDateString() + "\r\n";
 
 			// Empty fields are left out of the summary. For example, "12" times a year is
@@ -393,7 +394,8 @@ namespace ELDETO
 			}
 
 			// Unlike the lines above, this label gets a space before the chosen answer.
-			sOut += "\t" + LORREFENCortiStringRes.GetInstance().RES_FIREARMS_HPD + " " + ((State)(rblHPDFrequency.SelectedItem)).DisplayMember + "\r\n";
+			if (rblHPDFrequency.SelectedItem != null)
+				sOut += "\t" + LORREFENCortiStringRes.GetInstance().RES_FIREARMS_HPD + " " + ((State)(rblHPDFrequency.SelectedItem)).DisplayMember + "\r\n";
 			
 			return sOut;
 		}

@@ -1433,23 +1433,23 @@ namespace ELDETO
                 if (QueryDlg.EmplAgeFrom != "")
                 {
                     selectStr = selectStr + (selectStr != null ? " and " : "") + "{AudGroupRpt.fAge} in " + QueryDlg.EmplAgeFrom;
-                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge > " + QueryDlg.EmplAgeFrom;
+                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge >= " + QueryDlg.EmplAgeFrom;
                 }
                 else
                 {
                     selectStr = selectStr + (selectStr != null ? " and " : "") + "{AudGroupRpt.fAge} in 0";
-                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge > 0";
+                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge >= 0";
                 }
                 if (QueryDlg.EmplAgeTo != "")
                 {
                     // This completes the "in X" range started just above, so it takes no " and ".
                     selectStr = selectStr + " to " + QueryDlg.EmplAgeTo;
-                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge < " + QueryDlg.EmplAgeTo;
+                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge <= " + QueryDlg.EmplAgeTo;
                 }
                 else
                 {
                     selectStr = selectStr + " to 99999";
-                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge < 64000";
+                    m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fAge <= 64000";
                 }
             }
             #endregion
@@ -1700,6 +1700,8 @@ namespace ELDETO
             System.Collections.ArrayList	Empllist    = new System.Collections.ArrayList();
             System.Collections.ArrayList	Questlist   = new System.Collections.ArrayList();
             DataRow[]				wRows       = null;
+
+            m_SelectedEmployeeList.Clear();
 
             if (m_EmplTableSelect != null)
             {
@@ -2999,6 +3001,7 @@ namespace ELDETO
             DataRow[]                   wRows;
             object[]                            patternNull = new Object[((DataSetAudGroupRpt)m_DSGroupRpt).AudGroupRpt.Columns.Count];
             ArrayList                   wList = new ArrayList();
+            int                         wNextKey = -1;
 
             #region Modify Data Set By Medical
             // Only when grouping by medical history is each row split into one row per flag set in
@@ -3086,11 +3089,10 @@ namespace ELDETO
                             DataSetAudGroupRpt.AudGroupRptRow wRow = ((DataSetAudGroupRpt)m_DSGroupRpt).AudGroupRpt.NewAudGroupRptRow();
                             wRow.ItemArray = (object[])patternNull;
 
-                            // The key for an extra row is the original row's key with the flag
-                            // value appended as text, then negated. For example, key 42 with flag
-                            // 8 gives "428" and so -428. Negative keys stay apart from the
-                            // positive employee ids used for the first row of each employee.
-                            wRow["fAudGroupRptId"] = -Convert.ToInt32(wRow["fAudGroupRptId"] + ((State)wList[j]).ValueMember.ToString());
+                            // Each extra row takes the next free negative key, counting down from
+                            // -1. Negative keys stay apart from the positive employee ids used
+                            // for the first row of each employee.
+                            wRow["fAudGroupRptId"] = wNextKey--;
                             wRow["fMedical"] = Convert.ToInt32(((State)wList[j]).ValueMember);
                             wRow["fMedicalDesc"] = ((State)wList[j]).DisplayMember;
 
@@ -3182,9 +3184,8 @@ namespace ELDETO
                             DataSetAudGroupRpt.AudGroupRptRow wRow = ((DataSetAudGroupRpt)m_DSGroupRpt).AudGroupRpt.NewAudGroupRptRow();
                             wRow.ItemArray = (object[])patternNull;
 
-                            // Same key rule as the medical split. For example, key 42 with flag 16
-                            // becomes -4216.
-                            wRow["fAudGroupRptId"] = -Convert.ToInt32(wRow["fAudGroupRptId"] + ((State)wList[j]).ValueMember.ToString());
+                            // Same key rule as the medical split: the next free negative key.
+                            wRow["fAudGroupRptId"] = wNextKey--;
                             wRow["fNoisy"] = Convert.ToInt32(((State)wList[j]).ValueMember);
                             wRow["fNoisyDesc"] = ((State)wList[j]).DisplayMember;
 

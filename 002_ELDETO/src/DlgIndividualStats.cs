@@ -271,6 +271,7 @@ namespace ELDETO
 				ErrorCode.GetInstance().AddException(exc, errorCode);
 			}
 
+			Visible = true;
 			ErrorCode.GetInstance().ShowErrorMessage(this, errorCode);
 		}
 

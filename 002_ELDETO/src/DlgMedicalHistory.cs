@@ -512,7 +512,7 @@ namespace ELDETO
 			string m_toString=null;
             m_toString = LORREFENCortiStringRes.GetInstance().RES_MEDHIST_TITLE + " \r\n";
 			// The unboxing cast requires SelectedValue to hold an int.
-			if ((int)(rblSkull.SelectedValue)!=1)
+			if (rblSkull.SelectedValue != null && (int)(rblSkull.SelectedValue)!=1)
 			{
 				m_toString = m_toString + "\t\t" +LORREFENCortiStringRes.GetInstance().RES_MEDHIST_SKULL;
                 foreach (State item in STATE_HEAD_INJURY)
@@ -536,7 +536,7 @@ namespace ELDETO
 					m_toString = m_toString + "\t\t" + DlgAddInfoSkull.AddInfo + "\r\n";
 				}
 			}
-			if ((int)(rblConcussion.SelectedValue)!=1)
+			if (rblConcussion.SelectedValue != null && (int)(rblConcussion.SelectedValue)!=1)
 			{
 				m_toString = m_toString + "\t\t" + LORREFENCortiStringRes.GetInstance().RES_MEDHIST_CONCUS; 
                 foreach (State item in STATE_HEAD_INJURY)

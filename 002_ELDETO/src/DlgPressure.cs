@@ -194,7 +194,7 @@ namespace ELDETO
 			{
 				// Equals compares boxed values, so a value of another numeric type than the State
 				// values never matches.
-				if(theState.ValueMember.Equals(rblPressure.SelectedValue))
+				if(theState.ValueMember.Equals(m_Pressure))
 				{
 					st += "\t" + LORREFENCortiStringRes.GetInstance().RES_PRESSURE_DUE + theState.DisplayMember + "\r\n";	
 					break;

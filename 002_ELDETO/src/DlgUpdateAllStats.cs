@@ -130,7 +130,7 @@ namespace ELDETO
                 {
                     rowsJur[0]["fIsCurrent"] = true;
                     rowsJur[0]["fPresbyacusis"] = rbYes.Checked;
-                    tbActual.Text = rowsJur[0]["fName"].ToString();
+                    tbActual.Invoke((MethodInvoker)(() => tbActual.Text = rowsJur[0]["fName"].ToString()));
                     DataRow[] oldRowsJur = DataSetAudJurisdiction.m_staticInstance.Tables["AudJurisdiction"].Select("fAudJurisdictionId = " + m_oldJurisdictionId);
                     if (oldRowsJur.Length > 0)
                     {

@@ -767,7 +767,8 @@ LError:
             switch (m_CieTemplate)
             {
                 case 0: // OSHA
-                    if (m_AudiogramMap.ContainsKey(m_EmployeeMap[rowData[4]].ToString() + "_" + rowData[5] + "_" + rowData[87]))
+                    if (m_EmployeeMap.ContainsKey(rowData[4]) &&
+                        m_AudiogramMap.ContainsKey(m_EmployeeMap[rowData[4]].ToString() + "_" + rowData[5] + "_" + rowData[87]))
                     {
                         ((DataSetAudQuestPeriodic)m_DSPeriodicQst).AudQuestPeriodic.BeginLoadData();
 

@@ -156,10 +156,9 @@ namespace ELDETO
                 goto Label_End;
 
             iRet = eErrorCode.SUCCESS_OK;
-        // SUCCESS_OK is returned even when reading the key or Init fails; iRet holds the real
-        // result but is not returned.
+        // iRet holds the result of reading the key and of Init, and is returned to the caller.
         Label_End:
-            return eErrorCode.SUCCESS_OK;
+            return iRet;
         }
 
         protected override eErrorCode CreateDataSetForList(ref DataSet dataSetList)

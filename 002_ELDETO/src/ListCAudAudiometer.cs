@@ -100,9 +100,9 @@ namespace ELDETO
                 goto Label_End;
 
             iRet = eErrorCode.SUCCESS_OK;
-        // SUCCESS_OK is returned whatever Init returned.
+        // The result of Init is returned to the caller.
         Label_End:
-            return eErrorCode.SUCCESS_OK;
+            return iRet;
         }
 
         protected override eErrorCode CreateDataSetForList(ref DataSet dataSetList)
@@ -148,14 +148,21 @@ namespace ELDETO
                 m_staticInstance.m_dllDirectory = dllDirectory;
 
                 // The placeholder picture must exist in the dll directory; if it is missing,
-                // OpenRead throws before Init and the instance stays set without being
-                // initialised.
-                FileStream file = File.OpenRead(dllDirectory + "\\" + EMPTY_IMAGE);
-                m_staticInstance.m_imgEmpty = new byte[file.Length];
-                // A single Read call is relied on to fill the whole buffer; the length is cast to
-                // int, so the file must stay under 2 GB.
-                file.Read(m_staticInstance.m_imgEmpty, 0, (int)file.Length);
-                file.Close();
+                // OpenRead throws before Init and the instance is cleared again.
+                try
+                {
+                    FileStream file = File.OpenRead(dllDirectory + "\\" + EMPTY_IMAGE);
+                    m_staticInstance.m_imgEmpty = new byte[file.Length];
+                    // A single Read call is relied on to fill the whole buffer; the length is cast to
+                    // int, so the file must stay under 2 GB.
+                    file.Read(m_staticInstance.m_imgEmpty, 0, (int)file.Length);
+                    file.Close();
+                }
+                catch
+                {
+                    m_staticInstance = null;
+                    throw;
+                }
 
                 // Init the ListC
                 if (ErrorCode.FAILED(iRet = m_staticInstance.Init(titles, title, ref remoteLib, iApplication, userRight,

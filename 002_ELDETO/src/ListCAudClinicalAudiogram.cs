@@ -207,7 +207,7 @@ namespace ELDETO
                 }
             }
 
-            return eErrorCode.SUCCESS_OK;
+            return errorCode;
         }
 
         // ----------------------------------------------------------------------------
@@ -410,7 +410,15 @@ namespace ELDETO
 
                 // The disease file is read before Init. On any failure the static instance is
                 // cleared so the next call starts over, and listC is returned null.
-                errorCode = m_staticInstance.ReadDiseaseDataSetFile();
+                try
+                {
+                    errorCode = m_staticInstance.ReadDiseaseDataSetFile();
+                }
+                catch
+                {
+                    m_staticInstance = null;
+                    throw;
+                }
                 if (!ErrorCode.FAILED(errorCode))
                 {
                     // dependListCustom is dereferenced here, so it must be non-null when the

@@ -123,7 +123,7 @@ namespace ELDETO
                 errorCode = eErrorCode.SUCCESS_OK;
             }
 
-            return eErrorCode.SUCCESS_OK;
+            return errorCode;
         }
 
         // --------------------------------------------------------------------------------

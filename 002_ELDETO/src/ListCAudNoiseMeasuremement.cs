@@ -138,7 +138,7 @@ namespace ELDETO
                 errorCode = eErrorCode.SUCCESS_OK;
             }
 
-            return eErrorCode.SUCCESS_OK;
+            return errorCode;
         }
 
         // ----------------------------------------------------------------------------
@@ -238,6 +238,7 @@ namespace ELDETO
                                                   "fAudNoiseMeasurementId");
                 if (ErrorCode.FAILED(errorCode))
                 {
+                    m_staticInstance = null;
                     listC = m_staticInstance;
                     return errorCode;
                 }

@@ -111,7 +111,7 @@ namespace ELDETO
                 errorCode = eErrorCode.SUCCESS_OK;
             }
 
-            return eErrorCode.SUCCESS_OK;
+            return errorCode;
         }
 
         // ----------------------------------------------------------------------------
@@ -169,10 +169,18 @@ namespace ELDETO
                 m_staticInstance.m_dllDirectory = dllDirectory;
 
                 // read the empty image file
-                FileStream stream = File.OpenRead(dllDirectory + "\\" + EMPTY_IMAGE);
-                m_staticInstance.m_imageEmpty = new byte[stream.Length];
-                stream.Read(m_staticInstance.m_imageEmpty, 0, Convert.ToInt32(stream.Length));
-                stream.Close();
+                try
+                {
+                    FileStream stream = File.OpenRead(dllDirectory + "\\" + EMPTY_IMAGE);
+                    m_staticInstance.m_imageEmpty = new byte[stream.Length];
+                    stream.Read(m_staticInstance.m_imageEmpty, 0, Convert.ToInt32(stream.Length));
+                    stream.Close();
+                }
+                catch
+                {
+                    m_staticInstance = null;
+                    throw;
+                }
 
                 errorCode = m_staticInstance.Init(titles,
                                                   title,

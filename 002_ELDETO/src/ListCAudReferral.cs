@@ -480,16 +480,15 @@ namespace ELDETO
 					leR[EMPLOYEE_EMPLNAME_COLUMN] = "";
 				}
 
-				// Age defaults to 0. The name is set only when both an employee row and an
-				// audiogram row exist for the employee id.
+				// Age defaults to 0. The name is set only when both an employee row and the
+				// referral's audiogram row exist.
 				leR[EMPLOYEE_EMPLAGE_COLUMN] = 0;
 				lstrEmployee = "fEmployeeId = " + leR["fEmployeeId"];
 				lDrEmployee = ((DSGenEmployee) DataSetEmployee.m_staticInstance).Employee.Select(lstrEmployee);
 
-				// Looks up audiograms by employee id alone and takes the first match. The age
-				// therefore comes from whichever of that employee's audiograms Select returns
-				// first.
-				lstrAudAudiogram = "fEmployeeId = " + leR["fEmployeeId"];
+				// Looks up the referral's own audiogram by its id, so the age comes from that
+				// audiogram.
+				lstrAudAudiogram = "fAudAudiogramId = '" + leR["fAudAudiogramId"] + "'";
 				lDrAudAudiogram = ((DSGenAudAudiogram) DataSetAudAudiogram.m_staticInstance).AudAudiogram.Select(lstrAudAudiogram);
 
 				if ( lDrEmployee.Length != 0  &&  lDrAudAudiogram.Length != 0)
@@ -628,7 +627,15 @@ namespace ELDETO
                 m_staticInstance.m_IsLORREFENUser = IsLORREFENUser;
                 // The disease file is read before Init, so a failure here leaves no instance and
                 // skips Init.
-                error = m_staticInstance.ReadDiseaseDataSetFile();
+                try
+                {
+                    error = m_staticInstance.ReadDiseaseDataSetFile();
+                }
+                catch
+                {
+                    m_staticInstance = null;
+                    throw;
+                }
                 if (ErrorCode.FAILED(error))
                 {
                     m_staticInstance = null;

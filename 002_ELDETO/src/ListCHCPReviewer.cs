@@ -128,7 +128,7 @@ namespace ELDETO
 			}
 
 			// return
-			return eErrorCode.SUCCESS_OK;
+			return error;
 		}
 
 		/// <summary>

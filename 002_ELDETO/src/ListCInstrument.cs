@@ -165,7 +165,7 @@ namespace ELDETO
 			}
 
 			// return
-			return eErrorCode.SUCCESS_OK;
+			return error;
 		}
 
 		/// <summary>

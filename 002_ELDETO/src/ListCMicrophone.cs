@@ -164,7 +164,7 @@ namespace ELDETO
 			}
 
 			// return
-			return eErrorCode.SUCCESS_OK;
+			return error;
 		}
 
 		/// <summary>

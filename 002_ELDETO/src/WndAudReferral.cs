@@ -546,7 +546,7 @@ namespace ELDETO
 			eRetCode = eErrorCode.SUCCESS_OK;
 			END_LABEL:
 
-			return eErrorCode.SUCCESS_OK;
+			return eRetCode;
 		}
 
 		public eErrorCode SaveDS(string ThisControlName, ObjectToolBar.eTypeCommand eCommandType)
@@ -880,6 +880,7 @@ namespace ELDETO
 			this.cbReviewedby.TabIndex = ((int)(resources.GetObject("cbReviewedby.TabIndex")));
 			this.cbReviewedby.Text = resources.GetString("cbReviewedby.Text");
 			this.cbReviewedby.Visible = ((bool)(resources.GetObject("cbReviewedby.Visible")));
+			this.cbReviewedby.SelectedIndexChanged += new System.EventHandler(this.cbReviewedby_SelectedIndexChanged);
 			// 
 			// cbbReviewOption
 			// 
@@ -906,6 +907,7 @@ namespace ELDETO
 			this.cbbReviewOption.TabIndex = ((int)(resources.GetObject("cbbReviewOption.TabIndex")));
 			this.cbbReviewOption.Text = resources.GetString("cbbReviewOption.Text");
 			this.cbbReviewOption.Visible = ((bool)(resources.GetObject("cbbReviewOption.Visible")));
+			this.cbbReviewOption.SelectedIndexChanged += new System.EventHandler(this.cbbReviewOption_SelectedIndexChanged);
 			// 
 			// lbReviewedby
 			// 

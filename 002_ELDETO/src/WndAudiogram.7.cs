@@ -581,7 +581,7 @@ namespace ELDETO
                         this.freq.sixk = 7;
                         break;
                     case 24: this.freq.onek = 7;
-                        this.freq.twok = 4;
+                        this.freq.twok = 5;
                         this.freq.threek = 4;
                         this.freq.fourk = 4;
                         this.freq.sixk = 7;

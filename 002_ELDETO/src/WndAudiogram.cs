@@ -316,7 +316,7 @@ namespace ELDETO
             audioname = pbcAudiometer.Text.ToLower();
             // Audiometer names that contain "symphony" open a separate dialog and return at once,
             // so no test window, no hide and no error message follow.
-            if (audioname.IndexOf("symphony") > 0)
+            if (audioname.IndexOf("symphony") >= 0)
             {
                 // staticVar is assigned before the dialog is created.
                 staticVar = this;

@@ -85,7 +85,7 @@ namespace ELDETO {
 		{
 			lbAudiometerInterface.Text = m_iAudiometer.Company + " " + m_iAudiometer.Product + " " + m_iAudiometer.Model;
 			lbSerialNumber.Text = m_iAudiometer.SerialNumber;
-			lbCalibration.Text = m_iAudiometer.Calibration.ToLongTimeString();
+			lbCalibration.Text = m_iAudiometer.Calibration.ToShortDateString();
 
 			return eErrorCode.SUCCESS_OK;
 		}
@@ -240,8 +240,8 @@ namespace ELDETO {
 		}
 
 		/// <summary>
-		/// Worker thread body. Any exception ends the loop without the close path, so the
-		/// connection stays open and the buttons keep their running state.
+		/// Worker thread body. Any exception ends the loop, and the connection is still closed
+		/// and, while the window has its handle, the buttons are returned to their idle state.
 		/// </summary>
 		private void Run()
 		{
@@ -276,6 +276,9 @@ namespace ELDETO {
 			{
 				ret = eErrorCode.ERR_EXCEPTION;
 				ErrorCode.GetInstance().AddException(ex, ret);
+				// close connection and toggle button state.
+				CloseConnection();
+				if (IsHandleCreated) ChangeButtonState(false);
 			}
 
 			ErrorCode.GetInstance().ShowErrorMessage(this, ret);				

@@ -13,7 +13,7 @@ namespace ELDETO
 			double dose = 0;
 			double twa = 0;
 			
-			twa = Convert.ToDouble(tbTWA.Text);
+			if (!double.TryParse(tbTWA.Text, out twa)) twa = 0;
 			// A zero exchange rate q would divide by zero, so any zero input shows "Unknow".
 			if (q != 0 && Lc != 0 && twa != 0)
 			{

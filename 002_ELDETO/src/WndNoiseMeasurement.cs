@@ -152,6 +152,10 @@ public partial class WndNoiseMeasurement : Wnd, IEnableControl, IValidateControl
                         dTWA = AudFormula.DBAFreqToTWA( ONLL );
                     }
                 }
+                else
+                {
+                    return eErrorCode.SUCCESS_OK;
+                }
             }
             else
             {// Use the TWA Min / TWA Max value

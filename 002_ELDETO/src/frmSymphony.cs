@@ -360,6 +360,11 @@ namespace ELDETO
                     string[] fileslist = Directory.GetFiles(resultFolder, "*.csv");                   
                     // Reads only the first CSV in the export folder, then closes the form, which
                     // also closes _client in OnClosing.
+                    if (fileslist.Length == 0)
+                    {
+                        timer1.Enabled = true; // export not written yet; check again on the next tick
+                        return;
+                    }
                     readFile(fileslist[0]);
                     this.Close();
                 
@@ -398,6 +403,8 @@ namespace ELDETO
             // "25". Lines matching no pair leave the boxes unchanged, and a later line with the
             // same pair overwrites an earlier one.
             string[] words = d.Split(',');
+            if (words.Length < 16)
+                return;
 
         
             if (words[7] == "1000" && words[9]=="Left")

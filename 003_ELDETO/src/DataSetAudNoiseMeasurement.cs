@@ -112,8 +112,8 @@ namespace ELDETO
 			DataRow[] noiseMeasurementRows = tblAudNoiseMeasure.Select("fFunctionId = " + functionId + " AND fDepartmentId = " + departmentId + " AND fDemographicId = " + demographicId, "fDate");
 			if (noiseMeasurementRows.Length > 0)
 			{
-				// A test taken before the first measurement still gets the earliest TWA, not 0.
-				if (AudiogramTest < Convert.ToDateTime(noiseMeasurementRows[0]["fDate"]))
+				// A test taken on or before the first measurement date still gets the earliest TWA, not 0.
+				if (AudiogramTest <= Convert.ToDateTime(noiseMeasurementRows[0]["fDate"]))
 				{
 					dTWAValueReturn = Convert.ToDouble(noiseMeasurementRows[0]["fTWA"]);
 				}

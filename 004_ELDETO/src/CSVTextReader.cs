@@ -53,7 +53,7 @@ namespace ELDETO
                 {
                     Separator = separator;
 
-                    reader = new StreamReader(filename, Encoding.UTF7);
+                    reader = new StreamReader(filename, Encoding.Default, true);
                     retVal = eErrorCode.SUCCESS_OK;
                 }
             }

@@ -137,11 +137,11 @@ namespace ELDETO
                 {
                     if (line != null)
                     {
-                        line = line + Separator + column;
+                        line = line + Separator + QuoteField(column);
                     }
                     else
                     {
-                        line = column;
+                        line = QuoteField(column);
                     }
                 }
                 try
@@ -157,6 +157,14 @@ namespace ELDETO
                 }
             }
             return retVal;
+        }
+        private string QuoteField(string column)
+        {
+            if (column != null && ((!string.IsNullOrEmpty(Separator) && column.Contains(Separator)) || column.StartsWith("\"")))
+            {
+                return "\"" + column.Replace("\"", "\"\"") + "\"";
+            }
+            return column;
         }
         public eErrorCode WriteLine(string data)
         {

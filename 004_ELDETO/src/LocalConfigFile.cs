@@ -2,6 +2,8 @@ using System;
 using System.Xml;
 using System.IO;
 using System.Text;
+using System.Collections;
+using System.Collections.Specialized;
 
 namespace ELDETO
 {    
@@ -25,6 +27,10 @@ namespace ELDETO
 
         private bool AtEnd;
 
+        // Attributes of the open section that was read from the file; they are written when the
+        // section is closed, so that a later SetString for that section replaces a value.
+        private ListDictionary sectionAttributes;
+
         #endregion // Private attributes
 
         #region Private methods
@@ -35,17 +41,35 @@ namespace ELDETO
         /// </summary>
         private void FinalizeFile()
         {
+            // A section left open in the writer is closed first so the remaining elements stay under the root.
+            if (lastElement != null)
+            {
+                EndSection();
+            }
             // copy rest of the file to 'writer'
             while (reader.Read())
             {
                 reader.MoveToContent();
-                if (reader.NodeType == XmlNodeType.Element)
+                if ((reader.NodeType == XmlNodeType.Element) && (reader.Name != "root"))
                 {
                     writer.WriteStartElement(reader.LocalName);
                     writer.WriteAttributes(reader, true);
                     writer.WriteEndElement();
                 }
             }
+        }
+
+        private void EndSection()
+        {
+            if (sectionAttributes != null)
+            {
+                foreach (DictionaryEntry attribute in sectionAttributes)
+                {
+                    writer.WriteAttributeString((string)attribute.Key, (string)attribute.Value);
+                }
+                sectionAttributes = null;
+            }
+            writer.WriteEndElement();
         }
 
         private void SetNewString(string a_pSection, string a_pName, string a_value)
@@ -105,6 +129,7 @@ namespace ELDETO
             {
                 reader.MoveToContent();
                 if ((reader.NodeType == XmlNodeType.Element) &&
+                    (reader.Name != "root") &&
                     (reader.Name != a_pSection))
                 {
                     writer.WriteStartElement(reader.LocalName);
@@ -567,11 +592,23 @@ namespace ELDETO
             {
                 // The section's element is still open in the writer, so the attribute is simply
                 // added to it.
-                writer.WriteAttributeString(a_pName, a_value);
+                if (sectionAttributes != null)
+                {
+                    sectionAttributes[a_pName] = a_value;
+                }
+                else
+                {
+                    writer.WriteAttributeString(a_pName, a_value);
+                }
                 erReturned = eErrorCode.SUCCESS_OK;
             }
             else
             {
+                // A section left open by an earlier call is closed before anything else is copied.
+                if (lastElement != null)
+                {
+                    EndSection();
+                }
                 // Elements before the wanted section are copied unchanged. Those elements are then
                 // behind the reader and can no longer be changed.
                 while (reader.Read())
@@ -584,20 +621,16 @@ namespace ELDETO
                         bWritten = true;
 
                         writer.WriteStartElement(reader.LocalName);
+                        sectionAttributes = new ListDictionary();
                         while (reader.MoveToNextAttribute() && reader.NodeType != XmlNodeType.Element)
                         {
-                            if (reader.Name == a_pName)
-                            {
-                                writer.WriteAttributeString(a_pName, a_value);
-                            }
-                            else
-                            {
-                                writer.WriteAttributeString(reader.LocalName, reader.Value);
-                            }
+                            sectionAttributes[reader.LocalName] = reader.Value;
                         }
+                        sectionAttributes[a_pName] = a_value;
 
+                        reader.MoveToElement();
                         // The method returns with the section still open in the writer, so further
-                        // attributes for it can be appended.
+                        // attributes for it can be set until it is closed.
                         lastElement = reader.LocalName;
                         erReturned = eErrorCode.SUCCESS_OK;
 
@@ -617,13 +650,10 @@ namespace ELDETO
                 // Section not found, write at the end a new entry
                 if (!bWritten)
                 {
-                    // When lastElement is null, nothing was copied, and the attribute goes on the
-                    // open root element.
-                    if (lastElement != null)
-                    {
-                        writer.WriteStartElement(a_pSection);
-                    }
+                    // The section is started as a new element and stays open for further attributes.
+                    writer.WriteStartElement(a_pSection);
                     writer.WriteAttributeString(a_pName, a_value);
+                    lastElement = a_pSection;
 
                     // From here on the reader is used up, so later writes go through SetNewString.
                     AtEnd = true;

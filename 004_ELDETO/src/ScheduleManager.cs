@@ -164,6 +164,7 @@ namespace ELDETO
               eeResult = this.RunState(ref bFinish);
               if (ErrorCode.FAILED(eeResult))
               {
+                autoResetEvent.WaitOne(MINIMUM_SLEEP, false);
                 goto RETURN_FUNCTION;
               }
               if (bFinish)

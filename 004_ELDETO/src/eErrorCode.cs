@@ -261,8 +261,6 @@ namespace ELDETO
         public override bool Equals(object obj)
         {
             eErrorCode other = obj as eErrorCode;
-            // ReferenceEquals is used rather than == so this null test does not go through the
-            // overloaded operator, which reads the index field of both sides.
             if (ReferenceEquals(other, null))
                 return false;
             return (this.index == other.index);
@@ -282,7 +280,7 @@ namespace ELDETO
         /// </summary>
         public static bool operator !=(eErrorCode a, eErrorCode b)
         {
-            return !(a.index == b.index);
+            return !(a == b);
         }
         /// <summary>
         /// Compares numbers, not references. A code rebuilt from an int compares equal to the
@@ -290,6 +288,10 @@ namespace ELDETO
         /// </summary>
         public static bool operator ==(eErrorCode a, eErrorCode b)
         {
+            if (ReferenceEquals(a, b))
+                return true;
+            if (ReferenceEquals(a, null) || ReferenceEquals(b, null))
+                return false;
             return (a.index == b.index);
         }
         /// <summary>

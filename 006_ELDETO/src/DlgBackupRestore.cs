@@ -571,7 +571,9 @@ FUNC_END:
 						}
 					}			
 		
-					currentBackupRestoreList.Export (TargetDir, siteId, siteName, false, true, false);
+					eCode = currentBackupRestoreList.Export (TargetDir, siteId, siteName, false, true, false);
+					if(ErrorCode.FAILED(eCode))
+						goto FUNC_END;
 					foreach (ImportExportList l in  BackupRestoreListArray)
 					{
 						eCode = l.Export (TargetDir, siteId, siteName, false, true, false);

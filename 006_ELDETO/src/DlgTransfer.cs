@@ -45,6 +45,7 @@ namespace ELDETO
 
             String[] selectedFiles;
             string selectedFileFolder = "";
+            String restoreErrors = "";
 
             this.openFileDialog1.Filter = "lorrefen files (*.lorrefen)|*.lorrefen|All files (*.*)|*.*";
             this.openFileDialog1.InitialDirectory = "C:\\" ;
@@ -58,7 +59,8 @@ namespace ELDETO
                 selectedFiles = this.openFileDialog1.FileNames;
                 foreach (String ofile in selectedFiles)
                 {
-                    selectedFileFolder = ofile.Substring(0,ofile.LastIndexOf(".lorrefen"));
+                    int extIndex = ofile.LastIndexOf(".lorrefen", StringComparison.OrdinalIgnoreCase);
+                    selectedFileFolder = extIndex >= 0 ? ofile.Substring(0, extIndex) : Path.Combine(Path.GetDirectoryName(ofile), Path.GetFileNameWithoutExtension(ofile));
                     try
                     {
                         Directory.CreateDirectory(selectedFileFolder);
@@ -75,14 +77,23 @@ namespace ELDETO
                     {
                         String filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Melrarel_Restore_Report.txt");
                         File.AppendAllText(filePath,ex.Message + Environment.NewLine);
+                        restoreErrors += ofile + ": " + ex.Message + Environment.NewLine;
+                        try
+                        {
+                            Directory.Delete(selectedFileFolder, true);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        continue;
                     }
 
                     //list of decompressed files
                     String[] filePaths = Directory.GetFiles(selectedFileFolder);
                     
                     // The report is deleted before each restore, so after the loop it holds only
-                    // entries from the last archive. Whether it exists then decides which closing
-                    // message is shown.
+                    // entries from the last archive. Whether it exists, and the errors caught here,
+                    // then decide which closing message is shown.
                     if (File.Exists(rfile) == true)
                     {
                         File.Delete(rfile);
@@ -96,8 +107,9 @@ namespace ELDETO
                         {
                             Restore.Restore r = new Restore.Restore(selectedFileFolder, System.Environment.MachineName, ref fConnect);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            restoreErrors += ofile + ": " + ex.Message + Environment.NewLine;
                         }
                     }
                     else
@@ -123,7 +135,12 @@ namespace ELDETO
                 if (File.Exists(rfile) == true)
                 {
                     MessageBox.Show("Restore is finished within " + tsp.TotalSeconds.ToString() + " seconds." + Environment.NewLine + Environment.NewLine
-                                    + "Error(s) happened were reported in " + rfile);
+                                    + "Error(s) happened were reported in " + rfile + Environment.NewLine + restoreErrors);
+                }
+                else if (restoreErrors != "")
+                {
+                    MessageBox.Show("Restore is finished within " + tsp.TotalSeconds.ToString() + " seconds." + Environment.NewLine + Environment.NewLine
+                                    + "Error(s) happened:" + Environment.NewLine + restoreErrors);
                 }
                 else
                 {

@@ -50,8 +50,8 @@ namespace ELDETO
     }
 
     /// <summary>
-    /// The result of WndComm.Init is not returned: this method always reports success, even when
-    /// the window failed to initialise.
+    /// The result of WndComm.Init is returned, so a window that failed to initialise is reported
+    /// to the caller.
     /// </summary>
     protected override eErrorCode CreateNewWindows(bool isAddState, string sort, int position, out Wnd window)
     {
@@ -63,7 +63,7 @@ namespace ELDETO
       {
         errCode = eErrorCode.SUCCESS_OK;
       }
-      return eErrorCode.SUCCESS_OK;
+      return errCode;
     }
 
     /// <summary>

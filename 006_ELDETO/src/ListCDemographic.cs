@@ -45,7 +45,7 @@ namespace ELDETO
       return errCode;
     }
     /// <summary>
-    /// Like the other panels, this returns success whatever WndDemography.Init returns.
+    /// Returns the error from WndDemography.Init when it fails.
     /// </summary>
     protected override eErrorCode CreateNewWindows(bool isAddState, string sort, int position, out Wnd window)
     {
@@ -57,7 +57,7 @@ namespace ELDETO
       {
         errCode = eErrorCode.SUCCESS_OK;
       }
-      return eErrorCode.SUCCESS_OK;
+      return errCode;
     }
     protected override eErrorCode CreateDataSetForList(ref DataSet dataSetList)
     {

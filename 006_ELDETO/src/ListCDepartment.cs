@@ -43,7 +43,7 @@ namespace ELDETO
     }
 
     /// <summary>
-    /// Always returns success, even when WndDepartment.Init fails.
+    /// Returns the result of WndDepartment.Init.
     /// </summary>
     protected override eErrorCode CreateNewWindows(bool isAddState, string sort, int position, out Wnd window)
     {
@@ -55,7 +55,7 @@ namespace ELDETO
       {
         errCode = eErrorCode.SUCCESS_OK;
       }
-      return eErrorCode.SUCCESS_OK;
+      return errCode;
     }
 
     /// <summary>

@@ -134,7 +134,7 @@ namespace ELDETO
 			WndEmployeeHistory	wnd			= new WndEmployeeHistory();
 			window							= wnd;
 			// -1 means no employee is selected. If the lookup fails, the window is returned
-			// without Init and the call still reports success.
+			// without Init and the call reports the error.
 			int					employeeId	= -1;
 			
 			error = m_dependListCustom.GetCurrentKeyId(ref employeeId);
@@ -147,7 +147,7 @@ namespace ELDETO
 				}
 			}
 
-			return eErrorCode.SUCCESS_OK;
+			return error;
 		}
 
 		// Create the dataset used by the list.

@@ -66,7 +66,7 @@ namespace ELDETO
 
 			eErr = eErrorCode.SUCCESS_OK;
 		Label_End:
-			return eErrorCode.SUCCESS_OK;
+			return eErr;
 		}
 		
 		protected override eErrorCode CreateDataSetForList(ref DataSet dataSetList)

@@ -219,6 +219,10 @@ namespace ELDETO
             {
                 CalcAge(dtpHiring.Value, dtpDeparture.Value, out iAge);
             }
+            else
+            {
+                CalcAge(dtpHiring.Value, DateTime.Now, out iAge);
+            }
             tbSeniority.Text = iAge.ToString();
         }
 

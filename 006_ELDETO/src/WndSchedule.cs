@@ -1060,6 +1060,7 @@ L_END:
 			// Cancel drops the new-schedule state and any pending time edits.
 			IsNewSchedule = false;
 			IsEdit = false;
+			this.gbSelectedDate.Enabled = true;
 			eReturnCode = eErrorCode.SUCCESS_OK;
 			return eReturnCode;
 		}

@@ -364,7 +364,7 @@ namespace ELDETO
                 UserRight tempUserRight = tempClient.CreateNewUserRight();
                 if (tempUserRight != null)
                 {
-                    tempUserRight.Init(ref this.m_remoteLib, this.iApplication);
+                    eError = tempUserRight.Init(ref this.m_remoteLib, this.iApplication);
                     if (ErrorCode.FAILED(eError))
                     {
                         goto Label_1;

@@ -143,17 +143,20 @@ namespace ELDETO
 					demographyId = r.fId; 
 					// Follows fParentId upward until -1, appending each description with ", ", so
 					// "City" under "Region" gives "City, Region, ".
+					bool found;
 					do
 					{
+						found = false;
 						foreach(DataRow row in this.Demographic.Rows)
 						{
 							if((int)row["fId"] == (int)demographyId)
 							{	
 								demographyId = row["fParentId"];	
 								Demogdesc += row["fDescription"].ToString() +", ";
+								found = true;
 							}
 						}
-					}while((int)demographyId != -1);
+					}while(found && (int)demographyId != -1);
 				}
 			}
 			else

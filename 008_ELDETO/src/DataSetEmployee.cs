@@ -229,6 +229,11 @@ public class DataSetEmployee : DSGenEmployee, IDataSet
             {
                 goto Error;
             }
+            foreach (char c in ssnNumber)
+            {
+                if (c < '0' || c > '9')
+                    goto Error;
+            }
             int[] oddTem= new int[4];
             int rest =0;
             int cell = 0;

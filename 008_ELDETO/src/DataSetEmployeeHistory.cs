@@ -45,10 +45,12 @@ namespace ELDETO
 		public DataSetEmployeeHistory () : base(){}
 
 		/// <summary>
-		/// Only rows of the same employee whose start or end date falls strictly inside (start,
-		/// end) match; dates are compared as short date strings, so times are ignored. With start 1
-		/// Mar and end 31 Mar, a row starting 10 Mar matches, but one starting exactly 1 Mar
-		/// matches only through its end date.
+		/// Rows of the same employee whose start or end date falls strictly inside (start, end), or
+		/// that start on or before start and end after end or have no end date, match; dates are
+		/// compared as short date strings, so times are ignored. With start 1 Mar and end 31 Mar, a
+		/// row starting 10 Mar matches, and one starting exactly 1 Mar matches through its end
+		/// date or by covering the whole range. An open current row, which ends on the same
+		/// CybDateTime.MaxValue as a new current row, does not match: saving that row closes it.
 		/// </summary>
 		public bool IsOverlapping(DataRow currentDataRow, DateTime start, DateTime end, int EmplId)
 		{
@@ -61,7 +63,9 @@ namespace ELDETO
 			strWhere += "fStartDate > '" + start.ToShortDateString() + "' AND " ;
 			strWhere += "fStartDate < '" + end.ToShortDateString() + "') OR (" ;
 			strWhere += "fEndDate > '" + start.ToShortDateString() + "' AND " ;
-			strWhere += "fEndDate < '" + end.ToShortDateString() + "'))" ;
+			strWhere += "fEndDate < '" + end.ToShortDateString() + "') OR (" ;
+			strWhere += "fStartDate <= '" + start.ToShortDateString() + "' AND " ;
+			strWhere += "(fEndDate > '" + end.ToShortDateString() + "' OR fEndDate IS NULL)))" ;
 
 			dataRows = EmployeeHistory.Select(strWhere);
 

@@ -56,7 +56,7 @@ namespace ELDETO
             int demogId=0;
             int scheduleId = 0;
             DataRow newRow;
-            DateTime birthDate, hiringDate;
+            DateTime birthDate, hiringDate = new DateTime(1979, 1, 1);
             // Open-ended end date for the current history entry.
             DateTime EndDate = new System.DateTime(9998, 12, 31);
 
@@ -124,9 +124,9 @@ namespace ELDETO
                         drFound = ((DataSetEmployee)m_DSEmployee).Employee.Select(strFilter);
                         if (drFound.Length != 0)
                         {
-                            // Keyed by the note column; a second row with the same note throws
-                            // from Hashtable.Add.
-                            m_EmployeeMap.Add(rowData[1], drFound[0]["fEmployeeId"]);
+                            // Keyed by the note column; a later row with the same note replaces
+                            // the earlier entry.
+                            m_EmployeeMap[rowData[1]] = drFound[0]["fEmployeeId"];
                         }
                     }
                     break;
@@ -219,10 +219,9 @@ namespace ELDETO
                             return ret;
                         }
 
-                        // The schedule start and end, and the history start, use the raw hiring
-                        // column rather than the defaulted hiringDate, so this column must hold a
-                        // date here.
-                        ret = ImportSchedule("default", System.Convert.ToDateTime(rowData[3]), System.Convert.ToDateTime(rowData[3]), out scheduleId);
+                        // The schedule start and end, and the history start, use hiringDate,
+                        // which holds the default when the hiring column is empty.
+                        ret = ImportSchedule("default", hiringDate, hiringDate, out scheduleId);
                         if (ErrorCode.FAILED(ret))
                         {
                             return ret;
@@ -251,7 +250,7 @@ namespace ELDETO
                                 newRow["fDepartmentId"] = divId;
                                 newRow["fDemographicId"] = demogId;
                                 newRow["fScheduleId"] = scheduleId;
-                                newRow["fStartDate"] = System.Convert.ToDateTime(rowData[3]);
+                                newRow["fStartDate"] = hiringDate;
                                 newRow["fEndDate"] = EndDate;
                                 newRow["fWorkingStatus"] = DataSetEmployeeHistory.eWorkerStatus.PERMANENT;
                                 // The new entry is marked current and permanent, running from the

@@ -266,7 +266,7 @@ namespace ELDETO
 			{
 				if (tn.GetNodeCount(true) == 0)
 				{
-					this.TreeViewChildsMap.Add(tn.FullPath, 0);
+					this.TreeViewChildsMap.Add(tn.FullPath, tn);
 				}
 				else
 				{
@@ -599,19 +599,19 @@ namespace ELDETO
 					foreach (string node in this.TreeViewChildsMap.Keys)
 					{
 						demogText			= null; 
-						// A description containing ';' splits into pieces that find no row or the
-						// wrong one, so that level goes missing from the line.
-						foreach (string nodeText in node.Split(this.tvDemogPick.PathSeparator.ToCharArray()))
+						// The levels are walked from the leaf up to the root and prepended, so the
+						// line still runs from the root down.
+						for (TreeNode pathNode = (TreeNode)this.TreeViewChildsMap[node]; pathNode != null; pathNode = pathNode.Parent)
 						{
-							// Only the first row with a given description is used, so two nodes
-							// sharing a description both write the first one's code and note.
-							query = "fDescription = '" + CybExpression.FixString(nodeText) + "'";
+							// Each level is looked up by its own id, so nodes sharing a
+							// description keep their own code and note.
+							query = "fId = " + ((ObjectNode)pathNode.Tag).id;
 							rows = ((DataSetDemographic)DSDemog).Demographic.Select(query);
 							if (rows.Length != 0)
 							{
-								demogText += rows[0]["fCode"] + this.tvDemogPick.PathSeparator;
-								demogText += rows[0]["fDescription"] + this.tvDemogPick.PathSeparator;
-								demogText += rows[0]["fNote"] + this.tvDemogPick.PathSeparator;
+								demogText = rows[0]["fCode"] + this.tvDemogPick.PathSeparator +
+									rows[0]["fDescription"] + this.tvDemogPick.PathSeparator +
+									rows[0]["fNote"] + this.tvDemogPick.PathSeparator + demogText;
 							}
 						}
 						err				= writer.WriteLine(demogText);
@@ -1391,8 +1391,8 @@ namespace ELDETO
 			DataSet localDataSet		= new DataSetDemographic();
 			DataSetDemographic importDataSet = new DataSetDemographic();
 			eErrorCode err				= eErrorCode.ERR_UNDEFINED;
-			// In CSV mode new rows are numbered 1, 2, 3 ... by this local counter, not from the
-			// ids already in the table.
+			// In CSV mode new rows are numbered by this local counter, which starts past the
+			// largest fId already in the table.
 			int key						= 1;
 			m_DemographicMap			= new Hashtable();
 
@@ -1406,6 +1406,11 @@ namespace ELDETO
 					err					= m_remoteLib.FillDataSet(ref localDataSet);
 					if(ErrorCode.FAILED(err)){
 						return err;
+					}
+					foreach(DataRow drExisting in ((DataSetDemographic)localDataSet).Demographic.Rows){
+						if(Convert.ToInt32(drExisting["fId"]) >= key){
+							key			= Convert.ToInt32(drExisting["fId"]) + 1;
+						}
 					}
 					err					= reader.Open(m_directory, ";");
 					if(ErrorCode.FAILED(err)){

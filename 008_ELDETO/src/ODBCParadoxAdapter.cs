@@ -1200,6 +1200,7 @@ namespace ELDETO
 
 						if (bDemog != "")
 						{
+							aDemographicID = 0;
 							aErrorCode = FindDemographicId(ref aDemographicID, bDemog, DSPEmpl.Tables[0].Rows[r]["NoEmpl"].ToString());
 							if (ErrorCode.FAILED(aErrorCode))
 							{
@@ -1295,9 +1296,11 @@ namespace ELDETO
 						}
 					}
 
-					// The returned code is not checked, and aScheduleId keeps the previous row's
-					// value when no schedule is built.
+					// A failed schedule save stops the conversion, and aScheduleId keeps the
+					// previous row's value when no schedule is built.
 					aErrorCode = CreateSchedule(DSPEmpl.Tables[0].Rows[r], ref aScheduleId,ref ScheduleCnvNb);
+					if(ErrorCode.FAILED(aErrorCode))				
+						goto END;
 
 					if(EmployeeStatus.ContainsKey(DSPEmpl.Tables[0].Rows[r]["NoEmpl"].ToString()))
 						_iWorkingStatus = (int)EmployeeStatus[DSPEmpl.Tables[0].Rows[r]["NoEmpl"].ToString()];

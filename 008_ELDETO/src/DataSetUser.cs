@@ -77,10 +77,11 @@ namespace ELDETO
             )
         {
             // Unlike the object[] overload, this only stores the values; the adapter's command is
-            // not updated here.
+            // not updated here. The password's pattern characters are escaped, so it matches
+            // only itself.
             this.parameters = new object[2];
             ((object[])this.parameters)[0] = userLogin;
-            ((object[])this.parameters)[1] = userPassword;
+            ((object[])this.parameters)[1] = userPassword.Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_").Replace("[", "\\[");
 
             this.haveParameters = true;
         }

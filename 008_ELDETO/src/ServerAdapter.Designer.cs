@@ -266,7 +266,7 @@ namespace ELDETO
       this.sqlSelectCommand2.CommandText = "SELECT fUserId, fLastName, fFirstName, fUserLogin, fPassword, fEmail1, fEmail2, " +
     "fLanguage, fUserRightsGroup, fUseSpecificRight, fNote, fIsLORREFENUser FROM [User] WH" +
     "ERE (CAST(fUserLogin AS NVARCHAR(20)) LIKE @fUserLogin) AND (CAST(fPassword AS NV" +
-    "ARCHAR(20)) LIKE @fPassword)";
+    "ARCHAR(20)) LIKE @fPassword ESCAPE '\\')";
       this.sqlSelectCommand2.Connection = this.sqlConnectionConfig;
       this.sqlSelectCommand2.Parameters.Add(new System.Data.SqlClient.SqlParameter("@fUserLogin", System.Data.SqlDbType.NVarChar));
       this.sqlSelectCommand2.Parameters.Add(new System.Data.SqlClient.SqlParameter("@fPassword", System.Data.SqlDbType.NVarChar));

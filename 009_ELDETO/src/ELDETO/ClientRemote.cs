@@ -213,18 +213,18 @@ namespace ELDETO
 				if(!bRegistered)
 				{
 					//------------------------------------------------------------
-					// Due to new security feature, need to set
-					// the TypeFilterLevel to Full
+					// Due to new security feature, set
+					// the TypeFilterLevel to Low
 
 					// Create a ListDictionary
                     ListDictionary props = new ListDictionary();
 					props.Add("port", 0);
 					// Create the server sinkprovider and set
-					// its TypeFilterLevel to Full
+					// its TypeFilterLevel to Low
 					BinaryServerFormatterSinkProvider sinkProv = new
 						BinaryServerFormatterSinkProvider();
 					sinkProv.TypeFilterLevel =
-						TypeFilterLevel.Full;
+						TypeFilterLevel.Low;
 					// Create a TcpChannel, specifying the
 					// ListDictionary object, a client sink provider
 					// and the new server sinkprovider
@@ -305,18 +305,18 @@ namespace ELDETO
 				if(!bRegistered)
 				{
 					//------------------------------------------------------------
-					// Due to new security feature, need to set
-					// the TypeFilterLevel to Full
+					// Due to new security feature, set
+					// the TypeFilterLevel to Low
 
 					// Create a ListDictionary
                     ListDictionary props = new ListDictionary();
 					props.Add("port", 0);
 					// Create the server sinkprovider and set
-					// its TypeFilterLevel to Full
+					// its TypeFilterLevel to Low
 					BinaryServerFormatterSinkProvider servProv = new
 						BinaryServerFormatterSinkProvider();
 					servProv.TypeFilterLevel =
-						TypeFilterLevel.Full;
+						TypeFilterLevel.Low;
 					// Create the client sinkprovider
 					// Always use a BinaryClientFormatterSinkProvider
 					BinaryClientFormatterSinkProvider clientProv = 

@@ -241,7 +241,7 @@ namespace ELDETO
 			id = DlgDemogPicker.GetSelectedId;
 
 			// Set id to populate textbox
-			select = "fId >= '" + id.ToString() + "'";
+			select = "fId = '" + id.ToString() + "'";
 			demogRows = DSDemographic.Demographic.Select(select);
 
 			if(demogRows.Length != 0)

@@ -420,8 +420,8 @@ namespace ELDETO
 				i++;
 			}
 			// An empty view gives -1, which SetCurrentPosition ignores. An unmatched key on a
-			// non-empty view gives Count. For example, 5 rows and no match give position 5.
-			if(((DataView) dgfList.DataSource).Count > 0)
+			// non-empty view also gives -1. For example, 5 rows and no match give position -1.
+			if(i < ((DataView) dgfList.DataSource).Count)
 				position = i;
 			else
 				position = -1;

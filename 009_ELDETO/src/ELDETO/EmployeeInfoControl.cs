@@ -22,6 +22,7 @@ namespace ELDETO
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 			// Manually adding the EmplNumb event handler
+			tbEmplId.TextChanged -= new EventHandler(tbEmplId_TextChanged);
 			tbEmplId.TextChanged += new EventHandler(tbEmplId_TextChanged);
 		}
 		#endregion
@@ -174,8 +175,7 @@ namespace ELDETO
 		#endregion
 
 		/// <summary>
-		/// The constructor and InitializeComponent both subscribe this handler, so each text change
-		/// forwards to EmplIdChanged twice.
+		/// The handler is subscribed once, so each text change forwards to EmplIdChanged once.
 		/// </summary>
 		private void tbEmplId_TextChanged(object sender, System.EventArgs e)
 		{
@@ -194,8 +194,8 @@ namespace ELDETO
 		public eErrorCode Init(DataRow p_CurrentEmployeeRow)
 		{
 			CEmployee l_Employee = new ELDETO.CEmployee();
-			// Every column must be present and convertible; a DBNull in fDepartureDate makes
-			// Convert.ToDateTime throw even when fIsDepartureDate is false.
+			// Every column must be present and convertible; a DBNull in fDepartureDate reads as
+			// CybDateTime.MaxValue.
 			l_Employee.Init(
 				Convert.ToInt32(p_CurrentEmployeeRow["fEmployeeId"]),
 				Convert.ToBoolean(p_CurrentEmployeeRow["fActiveState"]),
@@ -207,7 +207,7 @@ namespace ELDETO
 				Convert.ToDateTime(p_CurrentEmployeeRow["fHiringDate"]),
 				// ajout de la date de depart.
 				Convert.ToBoolean(p_CurrentEmployeeRow["fIsDepartureDate"]),
-				Convert.ToDateTime(p_CurrentEmployeeRow["fDepartureDate"]));
+				p_CurrentEmployeeRow["fDepartureDate"] == DBNull.Value ? CybDateTime.MaxValue : Convert.ToDateTime(p_CurrentEmployeeRow["fDepartureDate"]));
 			return Init(l_Employee);
 		}
 		/// <summary>
@@ -228,9 +228,6 @@ namespace ELDETO
 			l_Name = cEmployee.lastName + ", ";
 			l_Name += cEmployee.firstName;
 
-			// EmplId is set before the other labels, so EmplIdChanged handlers still see the
-			// previous name, sex, number and birth date.
-			EmplId = cEmployee.employeeId;
 			if (cEmployee.isWoman)
 			{
 				l_Sex = StringRes.GetInstance().RES_EMP_FEMALE;
@@ -253,6 +250,9 @@ namespace ELDETO
 			// of whatever the employee object held.
 			m_departureDate = m_isDeparture ? cEmployee.departureDate : CybDateTime.MaxValue;
 			m_isActive = cEmployee.isActive;
+			// EmplId is set after the other labels, so EmplIdChanged handlers see the
+			// new name, sex, number and birth date.
+			EmplId = cEmployee.employeeId;
 			//
 			l_retCode = eErrorCode.SUCCESS_OK;
 			return l_retCode;

@@ -649,8 +649,8 @@ namespace ELDETO
         public eErrorCode Init(Form p_ParentForm,DataView p_DSSearch, string p_tableName, ObjSearchBy[] p_SearchList)
         {
             eErrorCode result = eErrorCode.ERR_UNDEFINED;
-            // This overload passes no ISearchBar.
-            result = Init(p_ParentForm, null, p_DSSearch, p_tableName, p_SearchList);
+            // This overload uses the parent form as the ISearchBar when it implements it.
+            result = Init(p_ParentForm, p_ParentForm as ISearchBar, p_DSSearch, p_tableName, p_SearchList);
             return result;
         }
 

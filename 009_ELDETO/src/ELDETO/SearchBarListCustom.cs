@@ -320,12 +320,30 @@ namespace ELDETO
 								}
 
 								//Se c'e' stato un errore nel modificare la expressione di ricerca esco
-								if (!searchExpressionModified) break;
+								if (!searchExpressionModified)
+								{
+									if (!bChangeSort)
+									{
+										eResult = listCustom.ChangeSortAndPosition();
+
+										if (ErrorCode.FAILED(eResult)) return eResult;
+									}
+									break;
+								}
 
 								resDataRow = dataView.Table.Select(SearchExpression, sort);
 
 								//Se non ho trovato nulla, esco con uscita positiva
-								if (resDataRow.Length <= findRow) break;
+								if (resDataRow.Length <= findRow)
+								{
+									if (!bChangeSort)
+									{
+										eResult = listCustom.ChangeSortAndPosition();
+
+										if (ErrorCode.FAILED(eResult)) return eResult;
+									}
+									break;
+								}
 
 								foreach(DataRow item in resDataRow)
 								{

@@ -445,7 +445,14 @@ namespace ELDETO
 						break;
 
 					case(14) : // List
-						eErr = ListRecords();
+						if( m_indexMap.ContainsKey( e.Button ) )
+						{
+							eErr = ManageNewButton( e.Button );
+						}
+						else
+						{
+							eErr = ListRecords();
+						}
 						break;
 
 					default :	// New button

@@ -405,9 +405,9 @@ namespace ELDETO
         {
             eErrorCode error = eErrorCode.ERR_UNDEFINED;
 
-            // Asking for NO_RIGHT and inverting gives "window may open"; a category missing from
-            // the table returns false here, so it is refused.
-            if (!HaveRight(rightCategory, UserRightType.NO_RIGHT))
+            // Asking for NO_RIGHT tells whether the category is closed; a category missing from
+            // the table returns false here, so it is not refused.
+            if (HaveRight(rightCategory, UserRightType.NO_RIGHT))
             {
                 error = eErrorCode.ERR_RIGHT_CANNOT_OPEN_WINDOWS;
             }

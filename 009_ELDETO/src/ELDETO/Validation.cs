@@ -31,10 +31,12 @@ namespace ELDETO
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
 			object value = datarow[dsColumnName];
 			
-			// Walks every row of the table, including deleted ones, and compares values
+			// Walks every row of the table except deleted ones, and compares values
 			// case-insensitively through ToLower on their string forms.
 			foreach(DataRow dr in dataSet.Tables[tableName].Rows)
 			{
+				if(dr.RowState == DataRowState.Deleted)
+					continue;
 				// if datarow equals dr, then pass
 				bool passCompare = false;
 
@@ -43,16 +45,17 @@ namespace ELDETO
 				DataColumn[] pkList1 = dr.Table.PrimaryKey;
 				DataColumn[] pkList2 = datarow.Table.PrimaryKey;
 				
-				// A row counts as the same record when any one primary key column matches, not all
-				// of them; with no primary key no row is skipped, so the row always meets itself.
+				// A row counts as the same record when every primary key column matches; with no
+				// primary key no row is skipped, so the row always meets itself.
+				passCompare = pkList1.Length > 0;
 				for(int i=0; i<pkList1.Length; i++)
 				{
 					DataColumn col1 = (DataColumn)pkList1[i];
 					DataColumn col2 = (DataColumn)pkList2[i];
 
-					if(datarow[col2].Equals(dr[col1]))
+					if(!datarow[col2].Equals(dr[col1]))
 					{
-						passCompare = true;
+						passCompare = false;
 						break;
 					}
 				}
@@ -84,6 +87,8 @@ namespace ELDETO
 		private eErrorCode ValidRange(object cellValue, ObjValidation objValid, string columnName, bool errorFound)
 		{
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
+			if(Convert.IsDBNull(cellValue))
+				return ValidNotEmpty(cellValue, columnName, errorFound);
 			double dValue = Convert.ToDouble(cellValue);
 			if(dValue > objValid.max)
 			{
@@ -115,6 +120,8 @@ namespace ELDETO
 			eErrorCode err = eErrorCode.ERR_UNDEFINED;
 			// The value is converted to an integer, and a negative number is reported with the
 			// "can't be empty" code, so -1 can stand for no selection.
+			if(Convert.IsDBNull(cellValue))
+				return ValidNotEmpty(cellValue, columnName, errorFound);
 			int dValue = Convert.ToInt32(cellValue);
 			if(dValue < 0)
 			{
@@ -231,8 +238,8 @@ namespace ELDETO
 				}
 			}
 			
-			// Unlike ValidOneFalse, this fails only when the loop broke early.
-			if(!bHasFalse && i != dataSet.Tables[tableName].Rows.Count)
+			// As in ValidOneFalse, this fails only when the loop ran to the end without keeping bHasFalse set.
+			if(!bHasFalse && i == dataSet.Tables[tableName].Rows.Count)
 			{
 				err = eErrorCode.ERR_VALID_NOT_ONETRUE;
 				if(!errorFound)

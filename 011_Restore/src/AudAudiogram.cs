@@ -104,8 +104,7 @@ namespace Restore
             string fLPattern = null;
             string fRPattern = null;
             
-            // This is a running count of inserted rows, used as the new id. It assumes the target
-            // table hands out identity values 1, 2, 3 in insert order.
+            // This holds the identity value returned for the latest inserted row, used as the new id.
             int NewAudAudiogramId;
             SqlCommand command;
            
@@ -436,7 +435,7 @@ namespace Restore
                 // skipped, and the loop goes on with the next record in the same transaction.
                 try
                 {
-                    command = new SqlCommand(str1, conn, transaction);
+                    command = new SqlCommand(str1 + "; SELECT SCOPE_IDENTITY()", conn, transaction);
 
                     // AddWithValue infers each SQL type from the CLR value. For example, DateTime
                     // maps to datetime, so a value outside that type's range fails on insert.
@@ -589,7 +588,7 @@ namespace Restore
                     if (fNITTSPreExposureAudId == null)
                         command.Parameters.AddWithValue("@fNITTSPreExposureAudId", System.DBNull.Value);
                     else
-                        command.Parameters.AddWithValue("@fNITTSPreExposureAudId", System.DBNull.Value);
+                        command.Parameters.AddWithValue("@fNITTSPreExposureAudId", Find_New_Id((int)fNITTSPreExposureAudId, arrfAudAudiogramId));
                     if (fNITTSInterval == null)
                         command.Parameters.AddWithValue("@fNITTSInterval", System.DBNull.Value);
                     else
@@ -613,15 +612,15 @@ namespace Restore
                     else
                         command.Parameters.AddWithValue("@fRPattern", fRPattern);
 
-                    // A record without an fAudAudiogramId tag is not inserted. The counter and the
-                    // id map below are still advanced.
+                    // A record without an fAudAudiogramId tag is not inserted. The id map below is
+                    // still advanced.
                     if (fId != "")
                         // execute
-                        command.ExecuteNonQuery();
+                        NewAudAudiogramId = Convert.ToInt32(command.ExecuteScalar());
 
                     
 
-                    // These locals are only cleared after a successful insert, so the next record
+                    // These locals are cleared after each record, so the next record
                     // starts from null.
                     fCalibration = null;
                     fProtectorStartDate = null;
@@ -661,9 +660,7 @@ namespace Restore
                     fRPattern = null;
                    
 
-                    // This runs only after ExecuteNonQuery returns without throwing. A failed row
-                    // does not use up a new id number.
-                    NewAudAudiogramId++;
+                    // The new id is the identity value returned by the insert above.
 
                     id.NewId = NewAudAudiogramId;
                     // Every entry added here is the same id object, updated for each row.
@@ -675,6 +672,43 @@ namespace Restore
                     // id and the operation.
                     Console.WriteLine(ex.Message);
                     new Error_Report("AudAudiogram", fId, "Insert");
+
+                    fCalibration = null;
+                    fProtectorStartDate = null;
+                    fNotes = null;
+                    SerilaNumber = null;
+                    fNITTSRecommendation = null;
+                    fFunctionId = null;
+                    fDepartmentId = null;
+                    fDemographicId = null;
+                    fTechnicianId = null;
+                    fMedicalUnitId = null;
+                    fExaminationId = null;
+                    fAudAudiometerId = null;
+                    fAudProtectorId = null;
+                    fAudNoiseMeasurementId = null;
+                    fProtectorPCTUse = null;
+                    fNR500 = null;
+                    fNR1000 = null;
+                    fNR2000 = null;
+                    fNR3000 = null;
+                    fNR4000 = null;
+                    fNR6000 = null;
+                    fNR8000 = null;
+                    fNL500 = null;
+                    fNL1000 = null;
+                    fNL2000 = null;
+                    fNL3000 = null;
+                    fNL4000 = null;
+                    fNL6000 = null;
+                    fNL8000 = null;
+                    fNITTSExposureTime = null;
+                    fNITTSPreExposureAudId = null;
+                    fNITTSInterval = null;
+                    fCLLCategory = null;
+                    fCLRCategory = null;
+                    fLPattern = null;
+                    fRPattern = null;
                 }
 
                 // This skips the line after a record's closing tag before the next record starts.

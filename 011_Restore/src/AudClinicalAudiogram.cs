@@ -49,7 +49,8 @@ namespace Restore
         {
             // Holds the values the basic AudAudiogram insert needs. -1 and the date 8888/1/1 mean
             // "not given", and Insert_Basic_AudAudiogram turns them into NULL. The struct is
-            // filled once here and not reset per record.
+            // filled once here and put back to these values after each record, except the
+            // employee and examination time, which follow the shared static fields.
             Audiogram_From_ClinicalAudiogram dataAudiogram;
             dataAudiogram.fEmployeeId = -1;
             dataAudiogram.fFunctionId = -1;
@@ -79,6 +80,7 @@ namespace Restore
             dataAudiogram.SerilaNumber = "";
             dataAudiogram.fCalibration = DateTime.Parse("8888/1/1");
             dataAudiogram.fNotes = "";
+            Audiogram_From_ClinicalAudiogram emptyAudiogram = dataAudiogram;
 
             // Null means the tag was absent, and the parameter is then sent as DBNull. These
             // locals are cleared after each insert so one record's values do not carry into the
@@ -1039,7 +1041,10 @@ namespace Restore
                     // A record with no fAudAudiogramId tag is not inserted. The mapping and the
                     // basic audiogram steps below still run for it.
                     if (fId != "")
-                        cmd1.ExecuteNonQuery();
+                    {
+                        cmd1.CommandText = str1 + "; Select Cast(Scope_Identity() As int)";
+                        oldId = (int)cmd1.ExecuteScalar();
+                    }
                     fCalibration = null; fNotes = null; fRecommendation = null; fInterpretaton = null; SerilaNumber = null;
 
                     fFunctionId = null; fDepartmentId = null; fDemographicId = null; fTechnicianId = null;
@@ -1065,10 +1070,7 @@ namespace Restore
                     fValidReponse = null;
                     fANRThreshold = null; fANLThreshold = null; fBNRThreshold = null; fBNLThreshold = null;
                     fLCategory = null; fRCategory = null;
-                    // The new id is a running count, starting at 1 each run, in file order. It is
-                    // not read back from the database, so it matches only when the table's
-                    // identity values are issued the same way.
-                    oldId++;
+                    // The new id is the identity value returned by the insert above.
                     id.NewId = oldId;
                     arrfAudClinicalAudiogramId.Add(id);
                     // Clears the insert parameters so the same command can be reused for the count
@@ -1114,6 +1116,9 @@ namespace Restore
                     // Records the failing record by its old id and goes on with the next record.
                     new Error_Report("ClinicalAudAudiogram", fId, "Insert");
                 }
+                dataAudiogram = emptyAudiogram;
+                dataAudiogram.fEmployeeId = fEmployeeId;
+                dataAudiogram.fExaminationTime = fExaminationTime;
                 // Skips the line holding the record's closing tag before the next record is read.
                 readLine = sr.ReadLine();
             }

@@ -50,7 +50,7 @@ namespace Restore
         private static void Insert_Basic_AudJurisdiction(string path)
         {
             // These nullable locals are inserted as NULL when their tag is absent. They are reset
-            // only after a successful insert.
+            // after each record.
             double? fH1Low =null;
             double? fH3High= null;
             double? fH4Low = null;
@@ -250,8 +250,8 @@ namespace Restore
                     if (fNotes == null) scmd.Parameters.AddWithValue("@fNotes", System.DBNull.Value);
                     else scmd.Parameters.AddWithValue("@fNotes", fNotes);
 
-                    // The nullable values below are cleared only when the insert succeeds, so the
-                    // next record starts from NULL.
+                    // The nullable values below are cleared after each record, so the next record
+                    // starts from NULL.
                     scmd.ExecuteNonQuery();
                     //-------------------
                     fH1Low = null;
@@ -268,6 +268,7 @@ namespace Restore
                     // A failed record is reported by its old id and skipped. The rows already
                     // inserted stay in the transaction.
                     new Error_Report("AudJurisdiction",fId,"Insert");
+                    fH1Low = fH3High = fH4Low = fH4High = null; fFormulaId = null; fFormula = fNotes = null;
                 }
                 // Moves past the record's closing tag to the next record or to the root closing
                 // tag.

@@ -73,7 +73,7 @@ namespace Restore
             System.Data.SqlClient.SqlCommand scmd = conn.CreateCommand();
             System.IO.StreamReader fich = new System.IO.StreamReader(path + sourcefile);
             System.Data.SqlClient.SqlTransaction trans = conn.BeginTransaction();
-            str1 = "Insert Into AudNoiseMeasurement(fDate, fTechnicianId, fLocation, fCategory, fScientificDoc, fFunctionId, fDepartmentId, fDemographicId, fExchangeRate, fType, fInstrumentId, fobnl63, fobnl125, fobnl250, fobnl500, fobnl1000, fobnl2000, fobnl4000, fobnl8000, fobnl315, fobnl16000, fWeighting, fTWA, fCalibration, fNote) Values(@fDate, @fTechnicianId, @fLocation, @fCategory, @fScientificDoc, @fFunctionId, @fDepartmentId, @fDemographicId, @fExchangeRate, @fType, @fInstrumentId, @fobnl63, @fobnl125, @fobnl250, @fobnl500, @fobnl1000, @fobnl2000, @fobnl4000, @fobnl8000, @fobnl315, @fobnl16000, @fWeighting, @fTWA, @fCalibration, @fNote)";
+            str1 = "Insert Into AudNoiseMeasurement(fDate, fTechnicianId, fLocation, fCategory, fScientificDoc, fFunctionId, fDepartmentId, fDemographicId, fExchangeRate, fType, fInstrumentId, fobnl63, fobnl125, fobnl250, fobnl500, fobnl1000, fobnl2000, fobnl4000, fobnl8000, fobnl315, fobnl16000, fWeighting, fTWA, fCalibration, fNote) Values(@fDate, @fTechnicianId, @fLocation, @fCategory, @fScientificDoc, @fFunctionId, @fDepartmentId, @fDemographicId, @fExchangeRate, @fType, @fInstrumentId, @fobnl63, @fobnl125, @fobnl250, @fobnl500, @fobnl1000, @fobnl2000, @fobnl4000, @fobnl8000, @fobnl315, @fobnl16000, @fWeighting, @fTWA, @fCalibration, @fNote); Select Cast(SCOPE_IDENTITY() As int)";
             readLine = fich.ReadLine().Trim();
 
             //New id
@@ -305,9 +305,9 @@ namespace Restore
                     if (fNote == null) scmd.Parameters.AddWithValue("@fNote", System.DBNull.Value);
                     else scmd.Parameters.AddWithValue("@fNote", fNote);
 
-                    // The reset and the id bookkeeping below run only after a successful insert,
-                    // so a failed row neither consumes a new id nor enters the map.
-                    scmd.ExecuteNonQuery();
+                    // The optional values are cleared before the insert runs, so a failed row
+                    // does not carry them into the next. The id bookkeeping below runs only after
+                    // a successful insert, so a failed row does not enter the map.
                     //-------------------
                     fInstrumentId = null;
                     fobnl63 = null;
@@ -327,9 +327,8 @@ namespace Restore
 
 
 
-                    // For example, if the third record fails, the fourth record is the third
-                    // successful insert and is recorded with new id 3.
-                    newId = newId + 1;
+                    // The new id is the identity value the database assigned to this row.
+                    newId = Convert.ToInt32(scmd.ExecuteScalar());
                     id.NewId = newId;
                     // The mapping is appended in file order for lookups by the tables restored
                     // later.

@@ -92,6 +92,8 @@ namespace Restore
             while (readLine != null && readLine.Trim() != "</DSGenAudProtector>")
             {
                 readLine = readLine.Trim();
+                fProductName = fCompany = null;
+                fNRR = 0;
                 while (readLine != null && readLine.Trim() != "</AudProtector>")
                 {
                     readLine = readLine.Trim();
@@ -330,10 +332,9 @@ namespace Restore
                     cmd = new SqlCommand(str1, conn, sqlTrans);
 
                     // Product name, company and NRR are class fields and are sent as they stand.
-                    // They are not cleared in the reset block below, so they keep their values
-                    // from one record to the next.
-                    cmd.Parameters.AddWithValue("@fProductName", fProductName);
-                    cmd.Parameters.AddWithValue("@fCompany", fCompany);
+                    // They are cleared at the start of each record along with the other fields.
+                    cmd.Parameters.AddWithValue("@fProductName", (object)fProductName ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@fCompany", (object)fCompany ?? DBNull.Value);
                     cmd.Parameters.AddWithValue("@fNRR", fNRR);
 
                     // A field missing from a record stays null and must be sent as DBNull.Value. A

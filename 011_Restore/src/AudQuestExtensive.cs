@@ -188,6 +188,7 @@ namespace Restore
             while (readLine != null && readLine.Trim() != "</DSGenAudQuestExtensive>")
             {
                 readLine = readLine.Trim();
+                bool recordFailed = false;
 
                 try
                 {
@@ -225,9 +226,8 @@ namespace Restore
 
                         whatsItabout = "fOtolInjury";
                         // An empty element gives an empty substring, and Convert.ToInt32 throws on
-                        // it. The catch below stops the inner loop at that line. The remaining
-                        // lines of the record are then read by the outer loop as if they started a
-                        // new record.
+                        // it. The catch below skips the remaining lines of the record, and the
+                        // record is not inserted.
                         if (readLine.IndexOf("<" + whatsItabout + ">") == 0) { fOtolInjury = Convert.ToInt32(readLine.Substring(("<" + whatsItabout + ">").Length, readLine.Length - ("<" + whatsItabout + ">").Length - ("</" + whatsItabout + ">").Length)); }
 
                         whatsItabout = "fOtolAches";
@@ -512,6 +512,9 @@ namespace Restore
                 catch (Exception e)
                 {
                     Console.Write(e.Message);
+                    while (readLine != null && readLine.Trim() != "</AudQuestExtensive>") { readLine = sr.ReadLine(); }
+                    recordFailed = true;
+                    Error_Report r = new Error_Report("AudQuestExtensive", fId, "Insert");
                 }
 
                 try
@@ -677,7 +680,7 @@ namespace Restore
                     else { command.Parameters.AddWithValue("@fOtherMilitEnd", fOtherMilitEnd); }
                     // A failed insert is reported on the console only. The loop goes on with the
                     // next record inside the same transaction.
-                    try { command.ExecuteNonQuery(); } catch (Exception e) { Console.Write(e.Message); };
+                    if (!recordFailed) { try { command.ExecuteNonQuery(); } catch (Exception e) { Console.Write(e.Message); }; }
 
                     //ENDE
 

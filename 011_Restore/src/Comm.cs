@@ -37,7 +37,7 @@ namespace Restore
             SqlCommand cmd = conn.CreateCommand();
             StreamReader sr = new StreamReader(path + sourcefile);
             SqlTransaction tr = conn.BeginTransaction();
-            str1 = "Insert Into Comm (fCommType, fDescription) Values(@fCommType, @fDescription)";
+            str1 = "Insert Into Comm (fCommType, fDescription) Values(@fCommType, @fDescription); Select Scope_Identity()";
             string str; readLine = sr.ReadLine().Trim(); string loopFlag = ""; int newId = 0;
             while (readLine != null && readLine.Trim() != "</DSGenComm>")
             {
@@ -64,11 +64,8 @@ namespace Restore
                     cmd = new SqlCommand(str1, conn, tr);
                     cmd.Parameters.AddWithValue("@fCommType", fCommType);
                     cmd.Parameters.AddWithValue("@fDescription", fDescription);
-                    cmd.ExecuteNonQuery();
-                    // The new id is counted rather than read back from the database, so it holds
-                    // only while new ids start at 1 and rise by one per successful insert. A
-                    // failed row does not advance the count.
-                    newId++;
+                    // The new id is read back from the database for the inserted row.
+                    newId = Convert.ToInt32(cmd.ExecuteScalar());
                     id.NewId = newId;
                     // id is added after each insert, so whether the list gets separate entries
                     // depends on the type of id.

@@ -27,7 +27,7 @@ namespace Restore
             {
                 conn.Open();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>

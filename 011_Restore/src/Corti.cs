@@ -59,7 +59,7 @@ namespace Restore
             SqlTransaction tran = conn.BeginTransaction();
             int iId = 0;
 
-            str1 = "Insert Into HCPReviewer(fLastName, fFirstName) Values(@fLastName, @fFirstName)";
+            str1 = "Insert Into HCPReviewer(fLastName, fFirstName) Values(@fLastName, @fFirstName); SELECT CAST(SCOPE_IDENTITY() AS int)";
             readLine = sr.ReadLine().Trim();
 
             // The outer loop walks records until the dataset's closing tag. The inner loop
@@ -95,12 +95,9 @@ namespace Restore
                     sqlComm = new SqlCommand(str1, conn, tran);
                     sqlComm.Parameters.AddWithValue("@fLastName", fLastName);
                     sqlComm.Parameters.AddWithValue("@fFirstName", fFirstName);
-                    sqlComm.ExecuteNonQuery();
+                    iId = Convert.ToInt32(sqlComm.ExecuteScalar());
                     
-                    // The new id comes from counting successful inserts from 1. This matches the
-                    // identity values only while the target table is freshly created and numbers
-                    // its rows from 1 in order.
-                    iId++;
+                    // The new id is the identity value the insert actually produced.
                     id.NewId = iId;
                     // Only rows that were inserted get a mapping entry, so a failed row's old id
                     // has no entry for later lookups.
@@ -166,8 +163,7 @@ namespace Restore
             fId = "";
             String Element = "";
 
-            // fMicrophoneId is inserted exactly as it appears in the file, with no lookup in
-            // arrfMicrophoneId.
+            // fMicrophoneId is translated through arrfMicrophoneId before it is inserted.
             str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Instrument (fCompany, fProductName, fModel, fSerialNumber, fNote, fCalibrationDate, fMicrophoneId) Values(@fCompany, @fProductName, @fModel, @fSerialNumber, @fNote, @fCalibrationDate, @fMicrophoneId)";
             readLine = sr.ReadLine().Trim();
 
@@ -220,7 +216,7 @@ namespace Restore
                     Element = "fMicrophoneId";
                     if (readLine.IndexOf("<" + Element + ">") == 0)
                     {
-                        fMicrophoneId = Convert.ToInt32(readLine.Substring(("<" + Element + ">").Length, readLine.Length - ("<" + Element + ">").Length - ("</" + Element + ">").Length));
+                        fMicrophoneId = Find_New_Id(Convert.ToInt32(readLine.Substring(("<" + Element + ">").Length, readLine.Length - ("<" + Element + ">").Length - ("</" + Element + ">").Length)), arrfMicrophoneId);
                     }
 
 

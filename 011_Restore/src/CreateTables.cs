@@ -76,7 +76,7 @@ namespace Restore
                 // The backup holds users only when some are linked to the site.
                 UpdateUserTable(path);
             }
-            // The Sites update relies on the site name that InsertCompanyIntoSites stores.
+            // The Sites update relies on the site name that InsertCompanyIntoSites or IsDatabaseExisted stores.
             UpdateSitesTable(path);
             // The links must come after UpdateUserTable, because they map old user ids through
             // arrfUser.
@@ -1817,11 +1817,11 @@ namespace Restore
                     comm.Parameters.AddWithValue("@rightsGroup", rightsGroup);
                     comm.Parameters.AddWithValue("@specificRight", specificRight);
                     comm.Parameters.AddWithValue("@isBJAUser", isBJAUser);
-                    comm.ExecuteNonQuery();
-					// The new id is taken from a local counter that starts at 0 and goes up once
-					// for each insert made in this run. It is not read back from the database.
+                    comm.CommandText = sqlCmd + "; SELECT CAST(SCOPE_IDENTITY() AS int)";
+					// The new id is the identity value that this insert created, read back from
+					// the database.
 					index++; 
-					id.NewId = index;
+					id.NewId = Convert.ToInt32(comm.ExecuteScalar());
                 }
                 else {
                     sqlCmd = "Select fUserId From [User] Where fUserLogin = @userLogin";
@@ -1855,8 +1855,8 @@ namespace Restore
 		private static void UpdateSitesTable(string path)
 		{
 			// Every field goes through Update_Different_Field, which rereads the whole of
-			// ELDETOSite.xml. The row is found by the site name read in InsertCompanyIntoSites, so
-			// if the site already existed, site may not have been set by that method.
+			// ELDETOSite.xml. The row is found by the site name read in InsertCompanyIntoSites or,
+			// if the site already existed, in IsDatabaseExisted.
 			Update_Different_Field(path, "fNote", "text", "Sites", site);
 			// fMaxEmployees is the only field handled as a number. The others are copied as text.
 			Update_Different_Field(path, "fMaxEmployees", "number", "Sites", site);
@@ -1869,7 +1869,7 @@ namespace Restore
 			Update_Different_Field(path, "fPhone2", "text", "Sites", site);
 			Update_Different_Field(path, "fPhone1Ext", "text", "Sites", site);
 			Update_Different_Field(path, "fEmail1", "text", "Sites", site);
-			Update_Different_Field(path, "fEmail1", "text", "Sites", site);
+			Update_Different_Field(path, "fEmail2", "text", "Sites", site);
 			Update_Different_Field(path, "fPhone2Ext", "text", "Sites", site);		
 			
 		}
@@ -1979,8 +1979,8 @@ namespace Restore
 			ArrayList arr_FK = new ArrayList();
 			
 			// This builds the list of new user ids in the order fUserId appears in
-			// ELDETOUserRight.xml. The loop below takes them one at a time from the front, so the
-			// two must stay in step.
+			// ELDETOUserRight.xml. The loop below looks up each record's new id on its own, so a
+			// missing id does not shift later records.
 			Verify_FK_Id(arr_FK, path, "\\BJASSUSer.xml", "fUserId", "User", "fUserLogin", "\\ELDETOUserRight.xml");
 			// fUserId starts at -1. A right record that has no fUserId line is written with -1, or
 			// with the id of the previous record.
@@ -2011,12 +2011,16 @@ namespace Restore
 					}	
 					element = "fUserId";
 					
-					// The file's own user id is ignored here. The next value from arr_FK is used
-					// instead, and if arr_FK runs out, RemoveAt throws.
+					// The file's own user id is mapped through its login to the config user id.
+					// If no user is found, -1 is used.
 					if(readLine.IndexOf("<" + element + ">")== 0)
 					{
-						fUserId = (int)arr_FK[0];
-						arr_FK.RemoveAt(0);
+						string oldUserId = readLine.Substring((("<" + element + ">").Length),readLine.Length - (("<" + element + ">").Length) - (("</" + element + ">").Length));
+						string userLogin = Find_Id(path, "\\BJASSUSer.xml", element, oldUserId, "fUserLogin");
+						SqlCommand idComm = new SqlCommand("Select fUserId from [User] where fUserLogin = @value", conn_config);
+						idComm.Parameters.AddWithValue("@value", userLogin);
+						object newUserId = idComm.ExecuteScalar();
+						fUserId = (newUserId == null || newUserId == DBNull.Value) ? -1 : Convert.ToInt32(newUserId);
 					}	
 				}//end of while - get UserRight fields
 		
@@ -2231,6 +2235,7 @@ namespace Restore
 					// siteId is kept as text, because callers build the database name "ELDETO_" +
 					// siteId from it and also put it straight into SQL text.
 					siteId = result[0].ToString();
+					site = siteName;
 					result.Close();
 					return true;
 				}

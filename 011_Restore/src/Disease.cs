@@ -65,12 +65,14 @@ namespace Restore
 
             string tag = "";
             int NewId = 0;
+            bool categoryFound = true;
 
             while (readLine != null && readLine != "</DSGenDisease>")
             {
                 readLine = readLine.Trim();
+                categoryFound = true;
 
-                while (readLine != null && readLine != "</Disease>")
+                while (readLine != null && readLine.Trim() != "</Disease>")
                 {
                     readLine = readLine.Trim();
 
@@ -86,7 +88,9 @@ namespace Restore
                         // The category is taken from the precomputed queue, not from the text of
                         // the line, so both passes must see the same tags in the same order; an
                         // empty queue throws and is not caught here.
-                        fDiseaseCategoryId = (int) arrfDiseaseCategoryId[0];
+                        categoryFound = arrfDiseaseCategoryId[0] != null;
+                        if (categoryFound)
+                            fDiseaseCategoryId = (int) arrfDiseaseCategoryId[0];
                         arrfDiseaseCategoryId.RemoveAt(0);
                     }
                     tag = "fICDCode";
@@ -104,6 +108,8 @@ namespace Restore
                 }
                 try
                 {
+                    if (!categoryFound)
+                        throw new InvalidOperationException();
                     comm = new SqlCommand(str1, conn_config, tran);
                     comm.Parameters.AddWithValue("@fDiseaseCategoryId", fDiseaseCategoryId);
                     comm.Parameters.AddWithValue("@fICDCode", fICDCode);
@@ -162,13 +168,15 @@ namespace Restore
                     int counter = 0;
                     while (reader.Read())
                     {
-                        // Every matching row is added, so a description found twice pushes two ids
-                        // and shifts all later diseases onto the wrong category; no match adds
-                        // nothing and shifts them the other way.
-                        arr_FK.Add(reader[0]);
+                        // Only the first matching row is added, so each fk line gives exactly one
+                        // entry; no match adds a null entry below.
+                        if (counter == 0)
+                            arr_FK.Add(reader[0]);
                         counter++;
                     }
                     reader.Close();
+                    if (counter == 0)
+                        arr_FK.Add(null);
                 }
                 readLine = input.ReadLine();
             }

@@ -62,10 +62,10 @@ namespace Restore
             // The statement uses only parameters. QUOTED_IDENTIFIER OFF changes how double quotes
             // are read, and a SET in an ad hoc batch stays in force on the connection after this
             // statement.
-            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Employee(fEmployeeNumber, fActiveState, fHiringDate, fLastName, fFirstName, fBirthDate, fSex, fDepartureDate, fIsDepartureDate, fNote, fId1, fId2, fId3, fCity, fAddress, fState, fCountry, fZipCode, fPhone1, fPhone2, fPhone1Ext, fPhone2Ext, fEmail1, fEmail2, fContactEmail, fContactFirstName, fContactLastName, fContactPhone, fContactPhoneExt, fPreferedHand, fRace)  Values(@fEmployeeNumber, @fActiveState, @fHiringDate, @fLastName, @fFirstName, @fBirthDate, @fSex, @fDepartureDate, @fIsDepartureDate, @fNote, @fId1, @fId2, @fId3, @fCity, @fAddress, @fState, @fCountry, @fZipCode, @fPhone1, @fPhone2, @fPhone1Ext, @fPhone2Ext, @fEmail1, @fEmail2, @fContactEmail, @fContactFirstName, @fContactLastName, @fContactPhone, @fContactPhoneExt, @fPreferedHand, @fRace)";
+            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Employee(fEmployeeNumber, fActiveState, fHiringDate, fLastName, fFirstName, fBirthDate, fSex, fDepartureDate, fIsDepartureDate, fNote, fId1, fId2, fId3, fCity, fAddress, fState, fCountry, fZipCode, fPhone1, fPhone2, fPhone1Ext, fPhone2Ext, fEmail1, fEmail2, fContactEmail, fContactFirstName, fContactLastName, fContactPhone, fContactPhoneExt, fPreferedHand, fRace)  Values(@fEmployeeNumber, @fActiveState, @fHiringDate, @fLastName, @fFirstName, @fBirthDate, @fSex, @fDepartureDate, @fIsDepartureDate, @fNote, @fId1, @fId2, @fId3, @fCity, @fAddress, @fState, @fCountry, @fZipCode, @fPhone1, @fPhone2, @fPhone1Ext, @fPhone2Ext, @fEmail1, @fEmail2, @fContactEmail, @fContactFirstName, @fContactLastName, @fContactPhone, @fContactPhoneExt, @fPreferedHand, @fRace) SELECT SCOPE_IDENTITY()";
             
-            // These optional fields are locals and are set back to null after each successful
-            // insert, so a record that omits one of them stores NULL. The static fields above are
+            // These optional fields are locals and are set back to null after each insert
+            // attempt, so a record that omits one of them stores NULL. The static fields above are
             // never reset, so a record that omits one of those keeps the value from the record
             // before it.
             DateTime? fDepartureDate = null;
@@ -94,8 +94,7 @@ namespace Restore
             int? fRace = null;
 
             readLine = sr.ReadLine();
-            // Counts successful inserts only. This count becomes the new id, so the first row
-            // inserted gets 1, and a failed row does not use up a number.
+            // Counts successful inserts only.
             int x = 0;
             fId = "";
 
@@ -467,10 +466,24 @@ namespace Restore
 
                     // Runs inside th. A failure goes to the catch below, and the loop goes on with
                     // the next record in the same transaction.
-                    comm.ExecuteNonQuery();
+                    object newId = comm.ExecuteScalar();
 
-                    // Reached only after a successful insert. When an insert fails, these values
-                    // stay set and carry into the next record unless that record supplies its own.
+                    x++;
+                    // The new id is the key the database assigned to the inserted row.
+                    id.NewId = Convert.ToInt32(newId);
+                    arrfEmployeeId.Add(id);
+                }
+                catch (Exception e)
+                {
+                    // fId is the last employee id parsed. It is empty if no record so far had that
+                    // tag, and it comes from the previous record if this one had none.
+                    Console.WriteLine("Basic Employee" + "\r\n" + fId + "\r\n" + e.Message);
+                    new Error_Report("Employee", fId, "Insert");
+                }
+                finally
+                {
+                    // Reached after every insert attempt, so one record's values do not carry
+                    // into the next record.
                     fDepartureDate = null;
                     fIsDepartureDate = null;
                     fNote = null;
@@ -496,18 +509,6 @@ namespace Restore
                     fPreferedHand = null;
                     fRace = null;
                     
-                    x++;
-                    // The new id is the count of successful inserts, not a key read back from the
-                    // database.
-                    id.NewId = x;
-                    arrfEmployeeId.Add(id);
-                }
-                catch (Exception e)
-                {
-                    // fId is the last employee id parsed. It is empty if no record so far had that
-                    // tag, and it comes from the previous record if this one had none.
-                    Console.WriteLine("Basic Employee" + "\r\n" + fId + "\r\n" + e.Message);
-                    new Error_Report("Employee", fId, "Insert");
                 }
 
                 // Skips the line after </Employee>, which is either the next record's opening tag

@@ -42,13 +42,15 @@ namespace Restore
             SqlTransaction transaction = conn.BeginTransaction();
             str1 = "Insert Into Examination ("
                 + "fCode, fDescription) Values("
-                + "@fCode, @fDescription)";
+                + "@fCode, @fDescription); Select Cast(Scope_Identity() As int)";
             readLine = sr.ReadLine();
             readLine = readLine.Trim();
             String fieldname = "";
             int i = 0;
             while (readLine != null && readLine.Trim() != "</DSGenExamination>")
             {
+                fCode = null;
+                fDescription = null;
                 readLine = readLine.Trim();
                 while (readLine != null && readLine.Trim() != "</" + "Examination" + ">")
                 {
@@ -82,14 +84,11 @@ namespace Restore
                 try
                 {
                     command = new SqlCommand(str1, conn, transaction);
-                    command.Parameters.AddWithValue("@fCode", fCode);
-                    command.Parameters.AddWithValue("@fDescription", fDescription);
-                    command.ExecuteNonQuery();
-                    // The new id is assumed to be the count of successful inserts, starting at 1.
-                    // A failed insert does not increase i, so the numbering stays in step with an
-                    // identity column only when the table starts out empty.
+                    command.Parameters.AddWithValue("@fCode", (object)fCode ?? DBNull.Value);
+                    command.Parameters.AddWithValue("@fDescription", (object)fDescription ?? DBNull.Value);
+                    // The new id is read back from the identity column of the inserted row.
+                    id.NewId = Convert.ToInt32(command.ExecuteScalar());
                     i++;
-                    id.NewId = i;
                     arrfExaminationId.Add(id);
                 }
                 catch

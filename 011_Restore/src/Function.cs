@@ -42,7 +42,8 @@ namespace Restore
             str1 = "SET QUOTED_IDENTIFIER OFF " +
 				"Insert Into [Function] ("
                 + "fCode, fDescription, fNote) Values("
-                + "@fCode, @fDescription, @fNote)";
+                + "@fCode, @fDescription, @fNote) "
+                + "SELECT CAST(SCOPE_IDENTITY() AS int)";
             
             readLine = sr.ReadLine();
             readLine = readLine.Trim();
@@ -51,6 +52,7 @@ namespace Restore
             while (readLine != null && readLine.Trim() != "</DSGenFunction>")
             {
                 readLine = readLine.Trim();
+                fCode = null; fDescription = null; fNote = null;
                 while (readLine != null && readLine.Trim() != "</" + "Function" + ">")
                 {
                     readLine = readLine.Trim();
@@ -113,16 +115,14 @@ namespace Restore
                         command.Parameters.AddWithValue("@fNote", fNote);
                     }
 
-                    // When no id has been read the insert is skipped, but i still increases. As a
-                    // result, the following new ids are mapped one higher than the rows actually
-                    // inserted.
+                    // When no id has been read the insert is skipped and nothing is added to the
+                    // map; otherwise the new id is read back from the inserted row.
                     if (fId != "")
                     {
-                        command.ExecuteNonQuery();
+                        i = Convert.ToInt32(command.ExecuteScalar());
+                        id.NewId = i;
+                        arrfFunctionId.Add(id);
                     }
-                    i++;
-                    id.NewId = i;
-                    arrfFunctionId.Add(id);
                 }
                 catch (Exception es)
                 {

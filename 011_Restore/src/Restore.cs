@@ -78,8 +78,9 @@ namespace Restore
             String tempStr;
             try
             {
-                // When the closing tag is not on this line, the computed length is negative and
-                // Substring throws, which sends control to the multi-line path below.
+                // When the closing tag is not on this line, an exception is thrown, which sends
+                // control to the multi-line path below.
+                if (readLine.IndexOf("</" + idx + ">") < 0) throw new FormatException();
                 tempStr = readLine.Substring(("<" + idx + ">").Length, readLine.Length - ("<" + idx + ">").Length - ("</" + idx + ">").Length);
             }catch{
                 tempStr = readLine.Substring(("<" + idx + ">").Length);
@@ -94,7 +95,7 @@ namespace Restore
                     readLine =
                         sr.ReadLine().Trim();
                 }
-                tempStr = tempStr + readLine.Substring(0, readLine.Length - ("</" + idx +
+                tempStr = tempStr + " " + readLine.Substring(0, readLine.Length - ("</" + idx +
                     ">").Length);
             }
             // Removes every "amp;", which turns an escaped "&amp;" back into "&". It also removes
@@ -164,7 +165,7 @@ namespace Restore
                             if (type == "doublenumber")
                             {
                                 updateValueDoubleNumber = Convert.ToDouble(readLine.Substring(("<" + field + ">").Length,
-                                readLine.Length - ("<" + field + ">").Length - ("</" + field + ">").Length));
+                                readLine.Length - ("<" + field + ">").Length - ("</" + field + ">").Length), System.Globalization.CultureInfo.InvariantCulture);
                             }
                             if (type == "datetime")
                             {                                
@@ -177,6 +178,7 @@ namespace Restore
                             {
                                 try
                                 {
+                                    if (readLine.IndexOf("</" + field + ">") < 0) throw new FormatException();
                                     updateValueText = readLine.Substring(("<" + field + ">").Length, readLine.Length - ("<" + field + ">").Length - ("</" + field + ">").Length);
                                 }catch{
                                     updateValueText = readLine.Substring(("<" + field + ">").Length);
@@ -187,7 +189,7 @@ namespace Restore
                                             readLine;
                                         readLine = sr.ReadLine().Trim();
                                     }
-                                    updateValueText = updateValueText +
+                                    updateValueText = updateValueText + " " +
                                         readLine.Substring(0, readLine.Length - ("</" + field +
                                         ">").Length);
                                 }
@@ -230,7 +232,7 @@ namespace Restore
                         }
                         if (type == "doublenumber")
                         {
-                            str2 = "Update [" + db + "] Set " + field + " = " + updateValueDoubleNumber +
+                            str2 = "Update [" + db + "] Set " + field + " = " + updateValueDoubleNumber.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                 " Where (f" + db + "Id=" + num + ")";
                             cmd = new SqlCommand(str2, conn, tran);
                         }
@@ -247,8 +249,8 @@ namespace Restore
                             str2 = "SET QUOTED_IDENTIFIER OFF Update [" + db + "] Set " + field +
                                 " = @fieldtext Where (f" + db + "Id=" + num + ")";
                             cmd = new SqlCommand(str2, conn, tran);
-                            // The value is passed as an NChar parameter of size 50.
-                            cmd.Parameters.Add("@fieldtext", System.Data.SqlDbType.NChar, 50, field);
+                            // The value is passed as an NVarChar parameter of unlimited size.
+                            cmd.Parameters.Add("@fieldtext", System.Data.SqlDbType.NVarChar, -1, field);
                             cmd.Parameters["@fieldtext"].Value = updateValueText;
                         }
                         if (type == "image")

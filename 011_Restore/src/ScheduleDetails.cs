@@ -51,6 +51,9 @@ namespace Restore
             while (readLine != null && readLine.Trim() != "</DSGenScheduleDetails>")
             {
                 readLine = readLine.Trim();
+                fId = "";
+                fScheduleId = 0;
+                fStart1 = fEnd1 = DateTime.Parse("1/1/1900");
                 while (readLine != null && readLine.Trim() != "</ScheduleDetails>")
                 {
                     readLine = readLine.Trim();
@@ -87,8 +90,8 @@ namespace Restore
                     cmd.Parameters.AddWithValue("@fScheduleId", fScheduleId);
                     cmd.Parameters.AddWithValue("@fStart1", fStart1);
                     cmd.Parameters.AddWithValue("@fEnd1", fEnd1);
-                    // fId is not cleared between blocks, so a block without an id tag reuses the
-                    // previous block's id.
+                    // fId is cleared at the start of each block, so a block without an id tag is
+                    // skipped.
                     if (fId != "")
                     {
                         cmd.ExecuteNonQuery();

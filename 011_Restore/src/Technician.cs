@@ -45,13 +45,16 @@ namespace Restore
             // this session.
             str1 = "SET QUOTED_IDENTIFIER OFF " +
                 "Insert Into Technician(fCode, fLastName) " +
-                "Values(@fCode, @fLastName)";
+                "Values(@fCode, @fLastName) " +
+                "SELECT SCOPE_IDENTITY()";
 
             readLine = sr.ReadLine().Trim();
             int NewId = 0;
             while (readLine != null && readLine.Trim() != "</DSGenTechnician>")
             {
                 readLine = readLine.Trim();
+                fCode = null;
+                fLastName = null;
                 while (readLine != null && readLine.Trim() != "</Technician>")
                 {
                     readLine = readLine.Trim();
@@ -73,12 +76,10 @@ namespace Restore
                 try
                 {
                     cmd = new SqlCommand(str1, conn, transaction);
-                    cmd.Parameters.AddWithValue("@fCode", fCode);
-                    cmd.Parameters.AddWithValue("@fLastName", fLastName);
-                    cmd.ExecuteNonQuery();
-                    // The new id is counted per successful insert, not read back from the
-                    // database, so it lines up with real identity values only on an empty table.
-                    NewId++;
+                    cmd.Parameters.AddWithValue("@fCode", (object)fCode ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@fLastName", (object)fLastName ?? DBNull.Value);
+                    // The new id is read back from the database after each successful insert.
+                    NewId = Convert.ToInt32(cmd.ExecuteScalar());
                     id.NewId = NewId;
                     // A struct copy is stored, so reusing id for the next row leaves earlier
                     // entries unchanged.

@@ -52,6 +52,7 @@ namespace Restore
             // when reading runs past the end.
             while (readLine != "</DSGenVersionConfig>")
             {
+                object vVersion = DBNull.Value, vDateModify = DBNull.Value, vType = DBNull.Value;
                 while (readLine != "</VersionConfig>")
                 {
                     del = "fVersionId";
@@ -65,25 +66,28 @@ namespace Restore
                     if (readLine.IndexOf("<" + del + ">") == 0)
                     {
                         fVersion = Convert.ToInt32(readLine.Substring(("<" + del + ">").Length, readLine.Length - ("<" + del + ">").Length - ("</" + del + ">").Length));
+                        vVersion = fVersion;
                     }
                     del = "fDateModify";
                     if (readLine.IndexOf("<" + del + ">") == 0)
                     {
                         fDateModify = DateTime.Parse(readLine.Substring(("<" + del + ">").Length, readLine.Length - ("<" + del + ">").Length - ("</" + del + ">").Length));
+                        vDateModify = fDateModify;
                     }
                     del = "fType";
                     if (readLine.IndexOf("<" + del + ">") == 0)
                     {
                         fType = readLine.Substring(("<" + del + ">").Length, readLine.Length - ("<" + del + ">").Length - ("</" + del + ">").Length);
+                        vType = fType;
                     }
                     readLine = sr.ReadLine().Trim();
                 }       // while readLine VersionConfig
                 try
                 {
                     cmd = new SqlCommand(str1, conn_config, transaction);
-                    cmd.Parameters.AddWithValue("@fVersion", fVersion);
-                    cmd.Parameters.AddWithValue("@fDateModify", fDateModify);
-                    cmd.Parameters.AddWithValue("@fType", fType);
+                    cmd.Parameters.AddWithValue("@fVersion", vVersion);
+                    cmd.Parameters.AddWithValue("@fDateModify", vDateModify);
+                    cmd.Parameters.AddWithValue("@fType", vType);
                     cmd.ExecuteNonQuery();
                 }
                 catch (Exception err)

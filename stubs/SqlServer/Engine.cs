@@ -1,6 +1,6 @@
 // Stand-in for SQL Server: runs each T-SQL statement on SQLite (one file per database), translating
 // only what the project's own SQL uses: variables, IF/ELSE, sysobjects/OBJECT_ID/OBJECTPROPERTY,
-// sys.databases, @@IDENTITY, IDENTITY columns, [names], N'..', dbo., COLLATE, ON [PRIMARY],
+// sys.databases, @@IDENTITY, SCOPE_IDENTITY(), IDENTITY columns, [names], N'..', dbo., COLLATE, ON [PRIMARY],
 // constraints added by ALTER TABLE, GETDATE, DATEDIFF, UPDATE ... FROM, TOP.
 using System;
 using System.Collections.Generic;
@@ -469,6 +469,7 @@ namespace SqlServer
 				if (k.IsName && u == "DBO" && i + 1 < to && t[i + 1].IsOp(".")) { i++; continue; }
 				if (k.Kind == K.Word && u == "COLLATE") { i++; continue; }
 				if (k.Kind == K.Var && k.Text == "@@identity") { sb.Append(" last_insert_rowid()"); continue; }
+				if (k.IsName && u == "SCOPE_IDENTITY" && i + 2 < to && t[i + 1].IsOp("(") && t[i + 2].IsOp(")")) { sb.Append(" last_insert_rowid()"); i += 2; continue; }
 				if (k.IsName && u == "SYSOBJECTS")
 				{
 					sb.Append(" (SELECT lower(name) AS id, name, 'U' AS xtype FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%') sysobjects");

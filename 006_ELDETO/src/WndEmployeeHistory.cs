@@ -242,7 +242,7 @@ namespace ELDETO
 			//Récupère l'employée courant
 			if(DataSetEmployee.m_staticInstance.Tables["Employee"].Rows.Count > 0)
 			{
-				// Every field read here must hold a value. Convert on DBNull throws. Reset only
+				// Every field read here but the departure date must hold a value. Convert on DBNull throws. Reset only
 				// runs when the Employee table is empty. When it has rows but none match,
 				// cEmployee keeps its constructor state.
 				DataRow[] rows = DataSetEmployee.m_staticInstance.Tables["Employee"].Select("fEmployeeId=" + employeeId);
@@ -251,7 +251,7 @@ namespace ELDETO
 					DataRow row = rows[0];
 					
 					this.cEmployee.Init(Convert.ToInt32(row["fEmployeeId"]), Convert.ToBoolean(row["fActiveState"]), row["fEmployeeNumber"].ToString(), row["fFirstName"].ToString(), 
-						row["fLastName"].ToString(), Convert.ToBoolean(row["fSex"]), Convert.ToDateTime(row["fBirthDate"]), Convert.ToDateTime(row["fHiringDate"]), Convert.ToBoolean(row["fIsDepartureDate"]), Convert.ToDateTime(row["fDepartureDate"]));
+						row["fLastName"].ToString(), Convert.ToBoolean(row["fSex"]), Convert.ToDateTime(row["fBirthDate"]), Convert.ToDateTime(row["fHiringDate"]), Convert.ToBoolean(row["fIsDepartureDate"]), row["fDepartureDate"] == DBNull.Value ? CybDateTime.MaxValue : Convert.ToDateTime(row["fDepartureDate"]));
 				}
 			}
 			else

@@ -166,8 +166,8 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
       goto Error;
 
     // cEmployee is reset only when the table is empty. An id with no matching row leaves cEmployee
-    // as it was. Convert.ToDateTime throws on DBNull, so each date column of the found row must
-    // hold a value.
+    // as it was. Convert.ToDateTime throws on DBNull, so each date column of the found row but
+    // the departure date must hold a value.
     if(DataSetEmployee.m_staticInstance.Tables["Employee"].Rows.Count > 0)
     {
       DataRow[] rowsEmployee = DataSetEmployee.m_staticInstance.Tables["Employee"].Select("fEmployeeId=" + employeeId);
@@ -182,7 +182,7 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
           Convert.ToDateTime(	foundEmployee["fBirthDate"]),
           Convert.ToDateTime(	foundEmployee["fHiringDate"]),
           Convert.ToBoolean(	foundEmployee["fIsDepartureDate"]),
-          Convert.ToDateTime(	foundEmployee["fDepartureDate"]));
+          foundEmployee["fDepartureDate"] == DBNull.Value ? CybDateTime.MaxValue : Convert.ToDateTime(	foundEmployee["fDepartureDate"]));
       }
     }
     else
@@ -309,7 +309,7 @@ public class WndPeriodicity:Wnd, IEnableControl, IToolBarControl, IValidateContr
           Convert.ToDateTime(	foundEmployee["fBirthDate"]),
           Convert.ToDateTime(	foundEmployee["fHiringDate"]),
           Convert.ToBoolean(	foundEmployee["fIsDepartureDate"]),
-          Convert.ToDateTime(	foundEmployee["fDepartureDate"]));
+          foundEmployee["fDepartureDate"] == DBNull.Value ? CybDateTime.MaxValue : Convert.ToDateTime(	foundEmployee["fDepartureDate"]));
       }
     }
     else

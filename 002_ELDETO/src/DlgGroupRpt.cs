@@ -1464,25 +1464,25 @@ namespace ELDETO
                     if (QueryDlg.EmplTWAFrom != "")
                     {
                         selectStr = selectStr + (selectStr != null ? " and " : "") + "{AudGroupRpt.fTWAAvg} in " + QueryDlg.EmplTWAFrom;
-                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg > " + QueryDlg.EmplTWAFrom;
+                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg >= " + QueryDlg.EmplTWAFrom;
 
                     }
                     else
                     {
                         selectStr = selectStr + (selectStr != null ? " and " : "") + "{AudGroupRpt.fTWAAvg} in 0";
-                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg > 0";
+                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg >= 0";
 
                     }
                     if (QueryDlg.EmplTWATo != "")
                     {
                         selectStr = selectStr + " to " + QueryDlg.EmplTWATo;
-                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg < " + QueryDlg.EmplTWATo;
+                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg <= " + QueryDlg.EmplTWATo;
 
                     }
                     else
                     {
                         selectStr = selectStr + " to 99999";
-                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg < 64000";
+                        m_GroupRptSelect = m_GroupRptSelect + (m_GroupRptSelect != null ? " AND " : "") + "fTWAAvg <= 64000";
 
                     }
                 }

@@ -210,30 +210,80 @@ namespace ELDETO.Tests.Part002
 			}
 		}
 
-		[Fact]
-		public void ExtensiveAnswersOfTheRowAreShownWithTheirEar()
+		// A complete answer set of employee 7: "no" (1) to every choice, nothing ticked, no dates
+		// or notes; change then sets the answers of the case. Returns the summary of the row.
+		static string ExtensiveSummary(Action<DataRow> change)
 		{
-			LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
 			DataSetAudQuestExtensive ds = new DataSetAudQuestExtensive();
 			DataRow row = ds.Tables["AudQuestExtensive"].NewRow();
-			// a complete answer set: "no" (1) to every choice, nothing ticked, no dates or notes
 			foreach (DataColumn column in row.Table.Columns)
 				row[column] = column.DataType == typeof(bool) ? (object)false : column.DataType == typeof(string) ? (object)""
 					: column.DataType == typeof(DateTime) ? (object)new DateTime(2020, 1, 1) : Convert.ChangeType(1, column.DataType);
 			row["fEmployeeId"] = 7;
 			row["fAudAudiogramId"] = 3;
-			row["fOtolAches"] = 3;		// left ear
+			change(row);
 			ds.Tables["AudQuestExtensive"].Rows.Add(row);
 			IClientRemote remote = null;
 			using (DlgExtensive dlg = new DlgExtensive())
 			{
 				Assert.Equal(eErrorCode.SUCCESS_OK, dlg.Init(7, ref remote, new DataSetDisease(), eAudiogramTypeMap.ISAUDIOGRAM));
 				dlg.QuestExtensiveRow = (DSGenAudQuestExtensive.AudQuestExtensiveRow)row;
-				string text = dlg.ToString();
-				Assert.StartsWith(res.RES_EXTEND_TITLE, text);
-				Assert.Contains(res.RES_QUEST_EARLE, text);
-				Assert.DoesNotContain(res.RES_QUEST_EARBIL, text);
+				return dlg.ToString();
 			}
+		}
+
+		[Fact]
+		public void ExtensiveAnswersOfTheRowAreShownWithTheirEar()
+		{
+			LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+			string text = ExtensiveSummary(row => row["fOtolAches"] = 3);		// left ear
+			Assert.StartsWith(res.RES_EXTEND_TITLE, text);
+			Assert.Contains(res.RES_QUEST_EARLE, text);
+			Assert.DoesNotContain(res.RES_QUEST_EARBIL, text);
+		}
+
+		[Fact]
+		public void ExtensiveDetailsLeftUnansweredAreLeftOutOfTheSummary()
+		{
+			LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+			// firearms and a head injury ticked, with no trigger hand, protection, skull or concussion answer stored
+			string text = ExtensiveSummary(row =>
+			{
+				row["fOtherFirearms"] = true;
+				row["fOtherFireTrigger"] = row["fOtherFireHPD"] = DBNull.Value;
+				row["fMedHistorty"] = eMedDiseaseMap.HEADINJURY;
+				row["fMedInjurySkull"] = row["fMedInjuryConcus"] = DBNull.Value;
+			});
+			Assert.Contains(res.RES_FIREARMS_TITLE, text);
+			Assert.DoesNotContain(res.RES_FIREARMS_HAND, text);
+			Assert.Contains(res.RES_MEDHIST_TITLE, text);
+			Assert.DoesNotContain(res.RES_MEDHIST_SKULL, text);
+		}
+
+		// A cause of ear pressure picked and then cancelled is not told: the summary keeps the one stored.
+		[Fact]
+		public void PressureCauseCancelledIsLeftOutOfTheSummary()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				LORREFENCortiStringRes res = LORREFENCortiStringRes.GetInstance();
+				using (DlgPressure dlg = new DlgPressure())
+				{
+					Assert.Equal(eErrorCode.SUCCESS_OK, dlg.Init());
+					dlg.Pressure = 2;	// flying
+					List<string> boxes = new List<string>();
+					using (Answer(dlg, boxes, () =>
+					{
+						Field<RadioButton>(dlg, "rbRecentScuba").Checked = true;
+						Field<Button>(dlg, "buCancel").PerformClick();
+					}))
+						dlg.ShowDialog();
+					Assert.Empty(boxes);
+					Assert.Equal(2, dlg.Pressure);
+					Assert.Contains(res.RES_PRESSURE_FLYING, dlg.ToString());
+					Assert.DoesNotContain(res.RES_PRESSURE_SCUBA, dlg.ToString());
+				}
+			});
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace ELDETO.Tests.Part002
 		// Prints the group report as the Audiometry menu does, in the format picked, with the sort
 		// and criteria dialogs (modal) answered as soon as they show; returns the employees selected.
 		static ArrayList PrintGroupReport(RefDataApplication application, DataSet employees, DataSet audiograms, DataSet clinical,
-			string format, Action<DlgGroupSort> sort, Action<DlgQuery> query)
+			string format, Action<DlgGroupSort> sort, Action<DlgQuery> query, DataSet questionnaires = null)
 		{
 			DataSetEmployeeHistory history = new DataSetEmployeeHistory();
 			foreach (DataRow employee in employees.Tables["Employee"].Rows)
@@ -75,6 +75,9 @@ namespace ELDETO.Tests.Part002
 					query(open);
 					((Button)open.AcceptButton).PerformClick();
 				}
+				// an error box is closed, and the print then fails
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+					box.Close();
 			};
 			user.Start();
 			try
@@ -82,7 +85,7 @@ namespace ELDETO.Tests.Part002
 				using (DlgGroupRpt dlg = new DlgGroupRpt())
 				{
 					Assert.Equal(eErrorCode.SUCCESS_OK, dlg.Init(application, employees, history, functions, departments, demography, audiograms,
-						clinical, new DataSetAudJurisdiction(), new DataSetAudQuestExtensive(), ref right));
+						clinical, new DataSetAudJurisdiction(), questionnaires ?? new DataSetAudQuestExtensive(), ref right));
 					dlg.Show();
 					RefDataTests.Field<ListBox>(dlg, "listboxReportFormats").SelectedValue = format;
 					RefDataTests.Field<Button>(dlg, "buGroupSort").PerformClick();
@@ -127,6 +130,66 @@ namespace ELDETO.Tests.Part002
 				Assert.Contains("Adams", application.Printed);
 				Assert.Contains("Zeller", application.Printed);
 				Assert.DoesNotContain("Roy", application.Printed);
+			});
+		}
+
+		[Fact]
+		public void GroupReportByMedicalHistoryHasARowForEachConditionOfEachEmployee()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				AudiogramTests.Unfilled();
+				DataSetEmployee employees = new DataSetEmployee();
+				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+				DataSetAudQuestExtensive questionnaires = new DataSetAudQuestExtensive();
+				Employee(employees, 1, "E1", "Adams", false, new DateTime(1970, 1, 1));
+				Employee(employees, 16, "E16", "Zeller", false, new DateTime(1970, 1, 1));
+				Audiogram(audiograms, 1, 1, new DateTime(2020, 3, 1), true, false, 20, 20);
+				Audiogram(audiograms, 2, 16, new DateTime(2020, 3, 1), true, false, 20, 20);
+				// meningitis and tuberculosis (64), allergies and high blood pressure (4)
+				Add(questionnaires, "AudQuestExtensive", "fAudQuestExtensiveId", 1, "fAudAudiogramId", 1, "fEmployeeId", 1,
+					"fMedHistorty", eMedDiseaseMap.MENINGITIS | eMedDiseaseMap.TUBERCULOSIS, "fNoisyActivities", 0);
+				Add(questionnaires, "AudQuestExtensive", "fAudQuestExtensiveId", 2, "fAudAudiogramId", 2, "fEmployeeId", 16,
+					"fMedHistorty", eMedDiseaseMap.ALLERGIES | eMedDiseaseMap.HIGHPRESSURE, "fNoisyActivities", 0);
+				RefDataApplication application = new RefDataApplication();
+
+				PrintGroupReport(application, employees, audiograms, new DataSetAudClinicalAudiogram(), "0",
+					sort => RefDataTests.Field<RadioButton>(sort, "rbMedical").Checked = true, query => { }, questionnaires);
+				// a row under each of the four conditions: tuberculosis of employee 1 stays apart from
+				// high blood pressure of employee 16
+				Assert.Contains("AudGroupRpt (4 of 4 records)", application.Printed);
+				Assert.Contains(LORREFENCortiStringRes.GetInstance().RES_MED_TUBERCULOSIS, application.Printed);
+				Assert.Contains(LORREFENCortiStringRes.GetInstance().RES_MED_HIGHPRESSURE, application.Printed);
+			});
+		}
+
+		[Fact]
+		public void GroupReportRangesKeepTheEmployeesAtTheirBounds()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				AudiogramTests.Unfilled();
+				DataSetEmployee employees = new DataSetEmployee();
+				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+				// 50, 60 and 61 years old when tested, each at 85 dB
+				Employee(employees, 1, "E1", "Adams", false, new DateTime(1970, 1, 1));
+				Employee(employees, 2, "E2", "Roy", false, new DateTime(1960, 1, 1));
+				Employee(employees, 3, "E3", "Zeller", false, new DateTime(1959, 1, 1));
+				for (int id = 1; id <= 3; id++)
+					Audiogram(audiograms, id, id, new DateTime(2020, 3, 1), true, false, 20, 20);
+				RefDataApplication application = new RefDataApplication();
+
+				ArrayList selected = PrintGroupReport(application, employees, audiograms, new DataSetAudClinicalAudiogram(), "0",
+					sort => RefDataTests.Field<RadioButton>(sort, "rbEmployeeNumber").Checked = true, query =>
+					{
+						RefDataTests.Field<TextBox>(query, "tbAgeFrom").Text = "50";
+						RefDataTests.Field<TextBox>(query, "tbAgeTo").Text = "60";
+						RefDataTests.Field<TextBox>(query, "tbTWAFrom").Text = "85";
+						RefDataTests.Field<TextBox>(query, "tbTWATo").Text = "85";
+					});
+				// the graphics that follow the report take the employees it prints
+				Assert.Contains("AudGroupRpt (2 of 3 records)", application.Printed);
+				Assert.Equal(new object[] { 1, 2 }, selected.ToArray());
 			});
 		}
 

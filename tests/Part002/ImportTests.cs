@@ -12,8 +12,8 @@ namespace ELDETO.Tests.Part002
 	[Collection("Part009")]
 	public class ImportTests
 	{
-		[Fact]
-		public void OshaExportLineBecomesAnAudiogramOfTheImportedEmployee()
+		// An OSHA export line: a test of employee E9, Ann Roy.
+		static string[] OshaLine()
 		{
 			string[] line = Enumerable.Repeat("", 88).ToArray();
 			line[1] = "Roy"; line[2] = "E9"; line[3] = "Ann"; line[4] = "Roy"; line[6] = "2001-05-02";
@@ -26,39 +26,68 @@ namespace ELDETO.Tests.Part002
 			}
 			line[62] = "1";		// 8 kHz not tested on the right
 			line[87] = "2019-06-03";
+			return line;
+		}
+
+		// Imports the export of the lines as the Import menu does: the core list, then the audiometry list.
+		static eErrorCode Import(params string[][] lines)
+		{
 			string file = Path.GetTempFileName();
-			File.WriteAllLines(file, new[] { string.Join(",", Enumerable.Range(0, 88).Select(i => "c" + i)), string.Join(",", line) });
+			File.WriteAllLines(file, new[] { string.Join(",", Enumerable.Range(0, 88).Select(i => "c" + i)) }.Concat(lines.Select(l => string.Join(",", l))));
 			try
 			{
-				Part009Host.OnUiThread(() =>
-				{
-					AudiogramTests.Unfilled();
-					Part009Host.Server.Store = new DataSet();
-					Part009Host.Server.Updates.Clear();
-					IRemote remote = ((ClientRemote)Part009Host.Connect(new TestApplication())).GetIRemote();
-					ELDETOCustomImportList core = new ELDETOCustomImportList();
-					core.Init(ref remote);
-					Assert.Equal(eErrorCode.SUCCESS_OK, core.Import(file, 1, 0));
-					LORREFENCortiCustomImportList audiometry = new LORREFENCortiCustomImportList();
-					audiometry.Init(ref remote);
-					audiometry.CoreCustomImportList = core;
-					Assert.Equal(eErrorCode.SUCCESS_OK, audiometry.Import(file, 1, 0));
-
-					DataRow employee = Part009Host.Server.Store.Tables["Employee"].Select("fEmployeeNumber = 'E9'").Single();
-					DataRow audiogram = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fEmployeeId = " + employee["fEmployeeId"]).Single();
-					Assert.Equal(new DateTime(2019, 6, 3), audiogram["fExaminationTime"]);
-					Assert.True((bool)audiogram["fIsRBaseline"]);	// the employee's first test
-					Assert.Equal(40, Convert.ToInt32(audiogram["fNL8000"]));
-					Assert.Equal(15, Convert.ToInt32(audiogram["fNR2000"]));
-					Assert.Equal(88, Convert.ToInt32(audiogram["fNR8000"]));
-					DataRow periodic = Part009Host.Server.Store.Tables["AudQuestPeriodic"].Select("fAudAudiogramId = " + audiogram["fAudAudiogramId"]).Single();
-					Assert.True((bool)periodic["fIsExposed14h"]);
-				});
+				IRemote remote = ((ClientRemote)Part009Host.Connect(new TestApplication())).GetIRemote();
+				ELDETOCustomImportList core = new ELDETOCustomImportList();
+				core.Init(ref remote);
+				Assert.Equal(eErrorCode.SUCCESS_OK, core.Import(file, 1, 0));
+				LORREFENCortiCustomImportList audiometry = new LORREFENCortiCustomImportList();
+				audiometry.Init(ref remote);
+				audiometry.CoreCustomImportList = core;
+				return audiometry.Import(file, 1, 0);
 			}
 			finally
 			{
 				File.Delete(file);
 			}
+		}
+
+		[Fact]
+		public void OshaExportLineBecomesAnAudiogramOfTheImportedEmployee()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				AudiogramTests.Unfilled();
+				Part009Host.Server.Store = new DataSet();
+				Part009Host.Server.Updates.Clear();
+				Assert.Equal(eErrorCode.SUCCESS_OK, Import(OshaLine()));
+
+				DataRow employee = Part009Host.Server.Store.Tables["Employee"].Select("fEmployeeNumber = 'E9'").Single();
+				DataRow audiogram = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fEmployeeId = " + employee["fEmployeeId"]).Single();
+				Assert.Equal(new DateTime(2019, 6, 3), audiogram["fExaminationTime"]);
+				Assert.True((bool)audiogram["fIsRBaseline"]);	// the employee's first test
+				Assert.Equal(40, Convert.ToInt32(audiogram["fNL8000"]));
+				Assert.Equal(15, Convert.ToInt32(audiogram["fNR2000"]));
+				Assert.Equal(88, Convert.ToInt32(audiogram["fNR8000"]));
+				DataRow periodic = Part009Host.Server.Store.Tables["AudQuestPeriodic"].Select("fAudAudiogramId = " + audiogram["fAudAudiogramId"]).Single();
+				Assert.True((bool)periodic["fIsExposed14h"]);
+			});
+		}
+
+		// The audiometry list has no employee for a line whose note is not the employee's name:
+		// that line is passed over, and the lines after it are imported.
+		[Fact]
+		public void OshaExportLineWithoutItsEmployeeIsPassedOver()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				AudiogramTests.Unfilled();
+				Part009Host.Server.Store = new DataSet();
+				string[] adams = OshaLine();
+				adams[1] = "transferred"; adams[2] = "E8"; adams[4] = "Adams";
+				Assert.Equal(eErrorCode.SUCCESS_OK, Import(adams, OshaLine()));
+				DataRow roy = Part009Host.Server.Store.Tables["Employee"].Select("fEmployeeNumber = 'E9'").Single();
+				Assert.Single(Part009Host.Server.Store.Tables["AudAudiogram"].Select("fEmployeeId = " + roy["fEmployeeId"]));
+			});
 		}
 	}
 }

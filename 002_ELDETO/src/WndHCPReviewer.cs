@@ -259,6 +259,7 @@ namespace ELDETO
 			eErrReturn = LoadDataSet(false);
             if (ErrorCode.FAILED(eErrReturn))
             {
+                return eErrReturn;
             }
 
 			return eErrorCode.SUCCESS_OK;

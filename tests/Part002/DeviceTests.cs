@@ -116,6 +116,7 @@ namespace ELDETO.Tests.Part002
 					Field<Button>(wnd, "buAutomatic").PerformClick();
 					WndAudiometerTest test = (WndAudiometerTest)application.Windows.Last();
 					Assert.False(wnd.Visible);
+					Assert.Equal(new DateTime(2020, 1, 1).ToShortDateString(), Field<Control>(test, "lbCalibration").Text);
 					Field<Button>(test, "buStartTest").PerformClick();
 					// the worker asks to download (yes), then to print (no)
 					int asked = 0;
@@ -136,6 +137,58 @@ namespace ELDETO.Tests.Part002
 			}
 			finally
 			{
+				if (!audiometer.HasExited)
+					audiometer.Kill();
+				File.Delete(link);
+				File.Delete(thresholds);
+			}
+		}
+
+		[Fact]
+		public void FailedDownloadClosesTheLinkAndLetsTheTestStartAgain()
+		{
+			// The driver writes Audio.txt in the working folder: a folder of that name refuses it, so
+			// the download step throws.
+			string thresholds = Path.GetTempFileName();
+			File.WriteAllText(thresholds, "RE " + string.Join(" ", Thresholds.Take(7)) + "\nLE " + string.Join(" ", Thresholds.Skip(7)) + "\n");
+			string link = Path.Combine(Environment.CurrentDirectory, "COM96");
+			ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Audiometer.exe") + " MA728 " + thresholds + " " + link + " 1");
+			start.UseShellExecute = false;
+			start.RedirectStandardOutput = true;
+			Process audiometer = Process.Start(start);
+			File.Delete("Audio.txt");
+			Directory.CreateDirectory("Audio.txt");
+			try
+			{
+				Assert.Contains("MA728 on", audiometer.StandardOutput.ReadLine());
+				Part009Host.OnUiThread(() =>
+				{
+					TestApplication application = new TestApplication();
+					WndAudiogram wnd = OpenInModification(application, "Maico", "MA728", (byte)DataSetAudAudiometer.eInterface.AudiometerMA728, 96);
+					Field<Button>(wnd, "buAutomatic").PerformClick();
+					WndAudiometerTest test = (WndAudiometerTest)application.Windows.Last();
+					Field<Button>(test, "buStartTest").PerformClick();
+					// the worker asks to download (yes), then shows the error (OK)
+					int asked = 0;
+					for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end && (asked < 2 || !Field<Button>(test, "buStartTest").Enabled); Thread.Sleep(50))
+					{
+						Application.DoEvents();
+						foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+						{
+							DialogResult answer = asked++ == 0 ? DialogResult.Yes : DialogResult.OK;
+							box.Invoke(new MethodInvoker(() => box.DialogResult = answer));
+						}
+					}
+					Assert.Equal(2, asked);
+					Assert.True(Field<Button>(test, "buStartTest").Enabled);
+					Assert.False(Field<Sylano.IComm>(test, "m_iComm").IsOpen());
+					test.Close();
+					wnd.Dispose();
+				});
+			}
+			finally
+			{
+				Directory.Delete("Audio.txt");
 				if (!audiometer.HasExited)
 					audiometer.Kill();
 				File.Delete(link);

@@ -33,6 +33,18 @@ namespace ELDETO.Tests.Part003
 			Assert.Same(eSNRClass.B, classe);	// 25 dB at 500 Hz misses class A's 26 dB
 			Assert.True(isL);
 		}
+
+		[Fact]
+		public void AudiogramOnTheDayOfTheOnlyMeasurementGetsItsTWA()
+		{
+			DataSetAudNoiseMeasurement measurements = new DataSetAudNoiseMeasurement();
+			DataRow row = measurements.Tables["AudNoiseMeasurement"].NewRow();
+			object[] values = { 5, new DateTime(2020, 3, 1), 1, (byte)0, (byte)0, false, 1, 1, 1, (byte)2, DataSetAudNoiseMeasurement.eType.TWA, 88.0 };
+			for (int i = 0; i < values.Length; i++)
+				row[i] = values[i];
+			measurements.Tables["AudNoiseMeasurement"].Rows.Add(row);
+			Assert.Equal(88.0, measurements.GetTWA(new DateTime(2020, 3, 1), 1, 1, 1));
+		}
 	}
 
 	// Job: the standard threshold shift and classification computed for each audiogram entered.

@@ -103,9 +103,7 @@ namespace ELDETO
 				error = eErrorCode.SUCCESS_OK;
 			}
 
-			// The window is always reported as created, even when Init failed. The error from Init
-			// is not passed on.
-			return eErrorCode.SUCCESS_OK;
+			return error;
 		}
 
 		// Create the dataset used by the list.

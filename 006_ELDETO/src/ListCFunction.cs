@@ -63,15 +63,15 @@ namespace ELDETO
 			WndFunction	wnd		= new WndFunction();
 
 			window = wnd;
-			// Init errors are dropped, and the window is returned even if it is only half set up.
+			// The window is returned together with the result of its Init.
 			error = wnd.Init(ref m_remoteLib, m_iApplication, ref m_userRight);
 			if (!ErrorCode.FAILED(error))
 			{
 				error = eErrorCode.SUCCESS_OK;
 			}
 
-			// Always reports success, whatever Init returned.
-			return eErrorCode.SUCCESS_OK;
+			// Reports the result of Init.
+			return error;
 		}
 
 		// Create the dataset used by the list.

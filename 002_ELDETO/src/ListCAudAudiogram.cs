@@ -382,7 +382,16 @@ namespace ELDETO
                     goto Label_End;
                 }
 
-                if (ErrorCode.FAILED(iRet = m_staticInstance.ReadDiseaseDataSetFile()))
+                try
+                {
+                    iRet = m_staticInstance.ReadDiseaseDataSetFile();
+                }
+                catch
+                {
+                    m_staticInstance = null;
+                    throw;
+                }
+                if (ErrorCode.FAILED(iRet))
                 {
                     m_staticInstance = null;
                     goto Label_End;

@@ -536,6 +536,67 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// The referral list gives the employee's age at the referred test, not at another of the
+		// employee's tests.
+		[Fact]
+		public void ReferralListShowsTheAgeAtTheReferredTest()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet rows = new DataSet();
+				DataSetEmployee employees = new DataSetEmployee();
+				DataRow employee = employees.Tables["Employee"].NewRow();
+				object[] person = { "fEmployeeId", 1, "fEmployeeNumber", "E1", "fActiveState", true, "fHiringDate", new DateTime(2000, 1, 1),
+					"fLastName", "Doe", "fFirstName", "Jo", "fBirthDate", new DateTime(1970, 1, 1), "fSex", false, "fIsDepartureDate", false, "fDepartureDate", DateTime.MaxValue };
+				for (int i = 0; i < person.Length; i += 2)
+					employee[(string)person[i]] = person[i + 1];
+				employees.Tables["Employee"].Rows.Add(employee);
+				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+				// two invalid tests, at 30 and at 50: the latest is referred
+				foreach (object[] test in new[] { new object[] { 2, new DateTime(2000, 6, 1) }, new object[] { 3, new DateTime(2020, 6, 1) } })
+				{
+					DataRow audiogram = audiograms.Tables["AudAudiogram"].NewRow();
+					audiogram["fAudAudiogramId"] = test[0];
+					audiogram["fEmployeeId"] = 1;
+					audiogram["fExaminationTime"] = test[1];
+					audiogram["fIsValid"] = false;
+					audiograms.Tables["AudAudiogram"].Rows.Add(audiogram);
+				}
+				foreach (DataSet set in new DataSet[] { employees, audiograms })
+				{
+					set.AcceptChanges();
+					rows.Merge(set);
+				}
+				Part009Host.Server.Store = rows;
+				RefDataApplication application = new RefDataApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				try
+				{
+					Assert.Equal(eErrorCode.SUCCESS_OK, remote.LoadDataSet(false, ref DataSetAudAudiogram.m_staticInstance, ref DataSetEmployee.m_staticInstance));
+					if (WndAudPanelReferral.GetStaticInstance() != null)
+						WndAudPanelReferral.GetStaticInstance().ResetStaticInstance();
+					Reset(ListCAudReferral.GetStaticInstance());
+					IPanelListCustom panel;
+					Assert.Equal(eErrorCode.SUCCESS_OK, WndAudPanelReferral.GetStaticInstance(PlugInDirectory, false, "Referrals", "Referral",
+						ref remote, ref remote, application, Administrator(remote, application), out panel));
+					Form main = new Form();
+					main.Controls.Add(panel.GetMainControl());
+					main.Show();
+					Field<ComboBox>(panel, "cbbMandatoryReview").SelectedValue = DataSetAudReferral.eMandatoryGroups.TEST_NOT_VALID;
+
+					ListCustom list = (ListCustom)panel.GetListCustom();
+					DataRowView referral = (DataRowView)list.BindingContext[list.DataSource].Current;
+					Assert.Equal(3, referral["fAudAudiogramId"]);
+					Assert.Equal(50, referral["fEmployeeEmplAge"]);
+					main.Dispose();
+				}
+				finally
+				{
+					Release(DataSetAudReferral.m_staticInstance, DataSetAudAudiogram.m_staticInstance, DataSetEmployee.m_staticInstance);
+				}
+			});
+		}
+
 		// Job: a new noise measurement lists the site's technicians and departments, in items tall
 		// enough for Mono to draw their text.
 		[Fact]

@@ -238,6 +238,46 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
+		// A backup file cut off part-way is not restored from what could be unpacked: DlgTransfer says
+		// that errors happened, and the site keeps its employees.
+		[Fact]
+		public void CutOffBackupIsNotRestoredByDlgTransfer()
+		{
+			server.Execute("ELDETO_1", "DELETE FROM Employee");
+			server.Execute("ELDETO_1", "INSERT INTO Employee (fEmployeeNumber, fActiveState, fHiringDate, fLastName, fFirstName, fBirthDate, fSex) VALUES ('E1', 0, '2000-01-01 00:00:00.000', 'Roy', 'Ann', '1970-05-01 00:00:00.000', 1)");
+			File.WriteAllText(Path.Combine(folder, "configClient.ini"), "[BackupDir]\r\nBackup=" + folder + "\r\n");
+			Part009Host.OnUiThread(() =>
+			{
+				ELDETOClient application = OnSite();
+				List<string> messages = new List<string>();
+				using (Drive(messages, form => { if (form is DlgBackupRestore) Find<Button>(form, "buOk").PerformClick(); }))
+					Click(application, "miBackupRestoreDB_Click");
+				string backup = Directory.GetFiles(folder, "*.lorrefen").Single();
+				byte[] whole = File.ReadAllBytes(backup);
+				File.WriteAllBytes(backup, whole.Take(whole.Length / 2).ToArray());
+
+				messages.Clear();
+				using (Drive(messages, form =>
+				{
+					if (form is DlgTransfer)
+					{
+						Find<TextBox>(form, "textBox1").Text = server.SqlServer;
+						Find<Button>(form, "button1").PerformClick();
+						form.Close();
+					}
+					else if (form.Text == "Select a .lorrefen file to restore")
+						PickFile(form, backup);
+				}))
+					Click(application, "menuItem4_Click");
+				Assert.Contains("Error(s) happened", messages.Single());
+
+				DataSet employees = new DataSetEmployee();
+				Assert.Equal(eErrorCode.SUCCESS_OK, Remote.FillDataSet(ref employees));
+				Assert.Equal(new object[] { "Roy" }, employees.Tables["Employee"].Rows.Cast<DataRow>().Select(r => r["fLastName"]).ToArray());
+				application.Dispose();
+			});
+		}
+
 		// Job: custom import. The client reads the CSV file picked in DlgCustomImport and hands its
 		// new employee to the server, which refuses it at the licence check: the refusal is shown,
 		// the dialog comes back for another try, and nothing is stored.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Text;
 
@@ -62,6 +63,39 @@ namespace ELDETO
 
         StreamReader reader;
         string[] Header;
+
+        // A field that starts with a quote runs to its closing quote and may hold the separator;
+        // two quotes inside it stand for one, as CSVTextWriter writes them.
+        private string[] Split(string line, char[] sep)
+        {
+            ArrayList fields = new ArrayList();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                if (quoted && line[i] == '"' && i + 1 < line.Length && line[i + 1] == '"')
+                {
+                    field.Append('"');
+                    i++;
+                }
+                else if (line[i] == '"' && (quoted || field.Length == 0))
+                {
+                    quoted = !quoted;
+                }
+                else if (!quoted && Array.IndexOf(sep, line[i]) >= 0)
+                {
+                    fields.Add(field.ToString());
+                    field.Length = 0;
+                }
+                else
+                {
+                    field.Append(line[i]);
+                }
+            }
+            fields.Add(field.ToString());
+            return (string[])fields.ToArray(typeof(string));
+        }
+
         public eErrorCode ReadHeader(ref string[] headers)
         {
             eErrorCode retVal = eErrorCode.ERR_UNDEFINED;
@@ -77,7 +111,7 @@ namespace ELDETO
                 line = reader.ReadLine();
                 if (line != null)
                 {
-                    headers = line.Split(sep);
+                    headers = Split(line, sep);
                     Header = headers;
                     retVal = eErrorCode.SUCCESS_OK;
                 }
@@ -104,7 +138,7 @@ namespace ELDETO
 
             if (line != null)
             {
-                data = line.Split(sep);
+                data = Split(line, sep);
             }
             else
             {

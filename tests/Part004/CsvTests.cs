@@ -32,6 +32,28 @@ namespace ELDETO.Tests.Part004
 			reader.Close();
 		}
 
+		// An exported value with accents, plus signs, quotes or the separator comes back as it was.
+		[Fact]
+		public void AccentsPlusSignsAndSeparatorsInValuesAreReadBack()
+		{
+			string file = NewFile();
+			string[] values = { "Côté", "+1 514; poste 22", "\"Best\" C++" };
+			CSVTextWriter writer = new CSVTextWriter();
+			writer.Open(file, ";", FileMode.Create);
+			writer.WriteHeader(new string[] { "fName", "fPhone", "fNote" });
+			writer.WriteLine(values);
+			writer.Close();
+
+			CSVTextReader reader = new CSVTextReader();
+			reader.Open(file, ";");
+			string[] header = null, row = null;
+			bool end = false;
+			reader.ReadHeader(ref header);
+			reader.ReadLine(ref row, ref end);
+			reader.Close();
+			Assert.Equal(values, row);
+		}
+
 		[Fact]
 		public void WriterRefusesRowsThatBreakTheLayout()
 		{

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Xunit;
 
 namespace ELDETO.Tests.Part004
@@ -12,6 +13,19 @@ namespace ELDETO.Tests.Part004
 			public int Runs;
 			protected override eErrorCode Execute() { Runs++; return eErrorCode.SUCCESS_OK; }
 			protected override ScheduleBaseDef GetScheduleDef() { return Def; }
+		}
+
+		class FailingSchedule : ISchedule
+		{
+			public int Checks;
+			public eErrorCode Init(ServerConfig serverConfig) { return eErrorCode.SUCCESS_OK; }
+			public eErrorCode Load(DateTime currentDateTime) { return eErrorCode.SUCCESS_OK; }
+			public eErrorCode ValidateSchedule(DateTime currentDateTime, out TimeSpan intervalToSchedule)
+			{
+				Checks++;
+				intervalToSchedule = TimeSpan.Zero;
+				return eErrorCode.ERR_UNDEFINED;
+			}
 		}
 
 		static Schedule Make(ScheduleBase.eOCCURS_TYPE type)
@@ -86,6 +100,20 @@ namespace ELDETO.Tests.Part004
 			Assert.Equal(eErrorCode.SUCCESS_OK, s.ValidateSchedule(new DateTime(2024, 1, 8, 9, 0, 1), out wait));
 			Assert.Equal(1, s.Runs);
 			Assert.Equal(new DateTime(2024, 1, 9, 9, 0, 0), s.NextScheduleDateTime);
+		}
+
+		// The server's schedule thread checks a schedule that keeps failing again after a pause.
+		[Fact]
+		public void FailingScheduleIsCheckedAgainAfterAPause()
+		{
+			FailingSchedule failing = new FailingSchedule();
+			ScheduleManager manager = new ScheduleManager();
+			manager.Init(null);
+			manager.Add(failing);
+			manager.Start();
+			Thread.Sleep(3000);
+			manager.Kill();
+			Assert.InRange(failing.Checks, 1, 3);
 		}
 	}
 }

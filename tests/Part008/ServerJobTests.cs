@@ -179,5 +179,30 @@ namespace ELDETO.Tests.Part008
 				File.Delete(file);
 			}
 		}
+
+		// A CSV line holds code;description;note of each level from the root down; each new level
+		// is stored under the level before it, beside the levels the site already has.
+		[Fact]
+		public void CsvDemographicImportStoresNewLevelsUnderTheirParent()
+		{
+			server.Execute("ELDETO_1", "DELETE FROM Demographic");
+			server.Execute("ELDETO_1", "INSERT INTO Demographic (fCode, fDescription, fId, fParentId) VALUES ('HQ', 'Head office', 1, -1)");
+			string file = Path.Combine(Path.GetTempPath(), "Demographic_" + Guid.NewGuid().ToString("N") + ".csv");
+			File.WriteAllText(file, "PA;Plant A;;SH;Shop;;\n");
+			try
+			{
+				ELDETOImportExportList import = new ELDETOImportExportList();
+				IRemote remote = server.Remote;
+				Assert.Equal(eErrorCode.SUCCESS_OK, import.Init(ref remote));
+				Assert.Equal(eErrorCode.SUCCESS_OK, server.Remote.SetSiteId(1));
+				ImportExportObject.GetImportExportObject(import.ImportExportObjectList, ELDETOImportExportList.I_DEMOGRAPHIC).Checked = true;
+				Assert.Equal(eErrorCode.SUCCESS_OK, import.Import(file, 1, true, false));
+				Assert.Equal(server.Execute("ELDETO_1", "SELECT fId FROM Demographic WHERE fCode = 'PA'"), server.Execute("ELDETO_1", "SELECT fParentId FROM Demographic WHERE fCode = 'SH'"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
 	}
 }

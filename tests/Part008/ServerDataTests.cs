@@ -56,9 +56,25 @@ namespace ELDETO.Tests.Part008
 		[InlineData("046454287", false)]	// check digit wrong
 		[InlineData("04645428", false)]		// eight digits
 		[InlineData("04645428A", false)]	// not a number
+		[InlineData(" 46454286", false)]	// a space before eight digits
 		public void CanadianSinCheckDigit(string sin, bool valid)
 		{
 			Assert.Equal(valid, DataSetEmployee.IsSSNNumberCanada(sin));
+		}
+	}
+
+	// Job: an employee's history entries may not overlap (WndEmployeeHistory.ValidateControl).
+	public class EmployeeHistoryRuleTests
+	{
+		[Fact]
+		public void EntryWithinAnotherOverlapsItButANewCurrentOneReplacesTheOpenOne()
+		{
+			DataSetEmployeeHistory ds = new DataSetEmployeeHistory();
+			ds.EmployeeHistory.AddEmployeeHistoryRow(1, 1, 1, 1, 1, new DateTime(2020, 1, 1), new DateTime(2020, 12, 31), 0, false, null);
+			ds.EmployeeHistory.AddEmployeeHistoryRow(1, 1, 1, 1, 1, new DateTime(2021, 1, 1), CybDateTime.MaxValue, 0, true, null);
+			DataRow entry = ds.EmployeeHistory.NewRow();
+			Assert.True(ds.IsOverlapping(entry, new DateTime(2020, 3, 1), new DateTime(2020, 3, 31), 1));
+			Assert.False(ds.IsOverlapping(entry, new DateTime(2022, 6, 1), CybDateTime.MaxValue, 1));
 		}
 	}
 
@@ -147,6 +163,30 @@ namespace ELDETO.Tests.Part008
 			DataSetEmployee imported = (DataSetEmployee)target.Store[typeof(DataSetEmployee)];
 			Assert.Equal(1, imported.Employee.Count);
 			Assert.Equal("Roy", imported.Employee[0].fLastName);
+		}
+
+		// A CSV line runs code;description;note for each level from the root to the leaf.
+		[Fact]
+		public void DemographicCsvExportWritesEachLevelsOwnCodeAndNote()
+		{
+			MemoryRemote server = new MemoryRemote();
+			DataSetDemographic demog = new DataSetDemographic();
+			demog.Demographic.AddDemographicRow("PA", "Plant A", "", 1, -1);
+			demog.Demographic.AddDemographicRow("PB", "Plant B", "", 2, -1);
+			demog.Demographic.AddDemographicRow("SA", "Shop", "north", 3, 1);
+			demog.Demographic.AddDemographicRow("SB", "Shop", "south", 4, 2);
+			Save(server, demog);
+			string dir = Path.Combine(Path.GetTempPath(), "h008-demog-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+			Directory.CreateDirectory(dir);
+
+			ELDETOImportExportList export = new ELDETOImportExportList();
+			IRemote remote = server;
+			Assert.Equal(eErrorCode.SUCCESS_OK, export.Init(ref remote));
+			ImportExportObject.GetImportExportObject(export.ImportExportObjectList, ELDETOImportExportList.E_DEMOGRAPHIC).Checked = true;
+			Assert.Equal(eErrorCode.SUCCESS_OK, export.Export(dir, 1, "Plant", true, false, true));
+			string[] lines = File.ReadAllLines(Directory.GetFiles(dir, "Demographic_Export_*.csv").Single()).OrderBy(l => l).ToArray();
+			Assert.Equal(new[] { "PA;Plant A;;SA;Shop;north;", "PB;Plant B;;SB;Shop;south;" }, lines);
+			Directory.Delete(dir, true);
 		}
 	}
 }

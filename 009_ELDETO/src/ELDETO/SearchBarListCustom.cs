@@ -423,7 +423,16 @@ namespace ELDETO
 									resDataRow = dataView.Table.Select(SearchExpression, sort);
 
 									//Se non ho trovato nulla, esco con uscita positiva
-									if (resDataRow.Length <= findRow) break;
+									if (resDataRow.Length <= findRow)
+									{
+										if (!bChangeSort)
+										{
+											eResult = listCustom.ChangeSortAndPosition();
+
+											if (ErrorCode.FAILED(eResult)) return eResult;
+										}
+										break;
+									}
 
 									foreach(DataRow item in resDataRow)
 									{
@@ -481,7 +490,16 @@ namespace ELDETO
 									resDataRow = dataView.Table.Select(SearchExpression, sort);
 
 									//Se non ho trovato nulla, esco con uscita positiva
-									if (resDataRow.Length <= findRow) break;
+									if (resDataRow.Length <= findRow)
+									{
+										if (!bChangeSort)
+										{
+											eResult = listCustom.ChangeSortAndPosition();
+
+											if (ErrorCode.FAILED(eResult)) return eResult;
+										}
+										break;
+									}
 
 									foreach(DataRow item in resDataRow)
 									{

@@ -409,6 +409,15 @@ namespace ELDETO
 									break;
 								}
 							}
+							// With nothing found after a change of sort, the list still goes back to its row.
+							if (sortIsEqual == false)
+							{
+								result =this.iSearchBar.ChangeCurrentBindingContext();
+								if (ErrorCode.FAILED(result))
+								{
+									goto Error;
+								}
+							}
 							break;
 						}
 						else
@@ -508,6 +517,15 @@ namespace ELDETO
 
 									break;
 								}
+								// With nothing found after a change of sort, the list still goes back to its row.
+								if (sortIsEqual == false)
+								{
+									result =this.iSearchBar.ChangeCurrentBindingContext();
+									if (ErrorCode.FAILED(result))
+									{
+										goto Error;
+									}
+								}
 								break;
 							}
 							else if (searchSplitted.Length == 2)
@@ -592,6 +610,15 @@ namespace ELDETO
 									}
 
 									break;
+								}
+								// With nothing found after a change of sort, the list still goes back to its row.
+								if (sortIsEqual == false)
+								{
+									result =this.iSearchBar.ChangeCurrentBindingContext();
+									if (ErrorCode.FAILED(result))
+									{
+										goto Error;
+									}
 								}
 								break;
 							}

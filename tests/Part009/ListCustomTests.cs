@@ -53,6 +53,51 @@ namespace ELDETO.Tests.Part009
 			});
 		}
 
+		class SearchedFunctionList : FunctionList
+		{
+			public override ObjSearchBy[] GetObjSearchBarList() { return new ObjSearchBy[] { new ObjSearchBy("fDescription", "Description"), new ObjSearchBy("fCode", "Code") }; }
+		}
+
+		// Job: the main window's search bar sorts the list on the searched column and moves to the
+		// first hit; a search that finds nothing leaves the list on the row chosen before.
+		[Fact]
+		public void SearchThatFindsNothingKeepsTheChosenRowUnderItsNewSort()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSetFunction rows = new DataSetFunction();
+				string[] names = { "Welder", "Painter", "Clerk", "Baker" };
+				for (int i = 0; i < names.Length; i++)
+					rows.Function.AddFunctionRow(i.ToString(), names[i], null);
+				Part009Host.Server.Store = rows;
+				TestApplication application = new TestApplication();
+				IClientRemote remote = Part009Host.Connect(application);
+				UserRight right = new ELDETOUserRight();
+				right.Init(ref remote, application);
+				right.ChangeUserRight(new DSGenUserRight.UserRightRow[0], false, DataSetUser.eUserGroup.ADMINISTRATOR);
+				SearchedFunctionList list = new SearchedFunctionList();
+				SearchBarListCustom bar = application.GetSearchBarListCustom();
+				bar.Dock = DockStyle.Top;
+				Form main = new Form();
+				main.Controls.Add(list);
+				main.Controls.Add(bar);
+				main.Show();
+				Assert.Equal(eErrorCode.SUCCESS_OK, list.Init(ref remote, application, right));
+				Assert.Equal(eErrorCode.SUCCESS_OK, list.ReInit());
+				Assert.Equal(eErrorCode.SUCCESS_OK, bar.ReInit(list));	// sorts on the first search column
+				list.BindingContext[list.DataSource].Position = 2;
+				Assert.Equal("Painter", ((DataRowView)list.BindingContext[list.DataSource].Current)["fDescription"]);
+
+				System.Reflection.BindingFlags field = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+				((Control)typeof(SearchBarListCustom).GetField("tbSearch", field).GetValue(bar)).Text = "zzz";
+				((ComboBox)typeof(SearchBarListCustom).GetField("cbSearchBy", field).GetValue(bar)).SelectedIndex = 1;
+				Assert.Equal("fCode ASC", ((DataView)list.DataSource).Sort);
+				Assert.Equal("Painter", ((DataRowView)list.BindingContext[list.DataSource].Current)["fDescription"]);
+				((IDataSet)DataSetFunction.m_staticInstance).AlreadyFill = false;	// the other cases fill it from their own store
+				main.Dispose();
+			});
+		}
+
 		// Job: a button of the outlook bar keeps its window while the pointer enters it, and a click
 		// on it raises the button's click.
 		[Fact]

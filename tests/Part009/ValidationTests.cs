@@ -40,8 +40,11 @@ namespace ELDETO.Tests.Part009
 			Assert.Equal(eErrorCode.SUCCESS_OK, Check(ds, row, notEmpty));
 			row["fAge"] = DBNull.Value;
 			Assert.Equal(eErrorCode.ERR_VALID_DATA_CANT_BE_NULL, Check(ds, row, new ObjValidation("fAge", ObjValidation.validParam.NOT_NULL, "Age")));
+			ObjValidation department = new ObjValidation("fDepartmentId", ObjValidation.validParam.NOT_NEGATIVE_EMPTY, "Department");
 			row["fDepartmentId"] = -1;
-			Assert.Equal(eErrorCode.ERR_VALID_DATA_CANT_BE_EMPTY, Check(ds, row, new ObjValidation("fDepartmentId", ObjValidation.validParam.NOT_NEGATIVE_EMPTY, "Department")));
+			Assert.Equal(eErrorCode.ERR_VALID_DATA_CANT_BE_EMPTY, Check(ds, row, department));
+			row["fDepartmentId"] = DBNull.Value;	// nothing picked yet
+			Assert.Equal(eErrorCode.ERR_VALID_DATA_CANT_BE_EMPTY, Check(ds, row, department));
 		}
 
 		[Fact]

@@ -161,5 +161,34 @@ namespace ELDETO.Tests.Part009
 				main.Dispose();
 			});
 		}
+
+		// Job: a record window's employee banner shows the employee of its row; an employee still in
+		// service has no departure date (a null in the database).
+		[Fact]
+		public void EmployeeBannerShowsAnEmployeeWithoutDepartureDate()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataTable employees = new DataTable("Employee");
+				employees.Columns.Add("fEmployeeId", typeof(int));
+				employees.Columns.Add("fActiveState", typeof(bool));
+				employees.Columns.Add("fEmployeeNumber", typeof(string));
+				employees.Columns.Add("fFirstName", typeof(string));
+				employees.Columns.Add("fLastName", typeof(string));
+				employees.Columns.Add("fSex", typeof(bool));
+				employees.Columns.Add("fBirthDate", typeof(DateTime));
+				employees.Columns.Add("fHiringDate", typeof(DateTime));
+				employees.Columns.Add("fIsDepartureDate", typeof(bool));
+				employees.Columns.Add("fDepartureDate", typeof(DateTime));
+				DataRow clark = employees.Rows.Add(7, true, "40", "Cid", "Clark", false, new DateTime(1972, 1, 1), new DateTime(2000, 1, 1), false, DBNull.Value);
+
+				EmployeeInfoControl banner = new EmployeeInfoControl();
+				Assert.Equal(eErrorCode.SUCCESS_OK, banner.Init(clark));
+				Assert.Equal(7, banner.EmplId);
+				Assert.Equal("Clark, Cid", banner.EmplName);
+				Assert.False(banner.IsDeparture);
+				banner.Dispose();
+			});
+		}
 	}
 }

@@ -81,7 +81,7 @@ namespace Restore
             "Values(@fProductName, @fCompany, @fModel, @fNRR, @fNRRCompute, @fSNR, @fSNRGrade, @fSNRClass, @fSNRClassL, @fHML_H, @fHML_M, @fHML_L, @fOctaveBand, " +
             "@fStDeviation125, @fStDeviation250, @fStDeviation500, @fStDeviation1000, @fStDeviation2000, @fStDeviation3150, @fStDeviation4000, @fStDeviation6300, @fStDeviation8000, " +
             "@fMeanDeviation125, @fMeanDeviation250, @fMeanDeviation500, @fMeanDeviation1000, @fMeanDeviation2000, @fMeanDeviation3150, @fMeanDeviation4000, @fMeanDeviation6300, @fMeanDeviation8000, " +
-            "@fTestingBy, @fNote)";
+            "@fTestingBy, @fNote); Select Cast(Scope_Identity() As int)";
 
             readLine = myFile.ReadLine().Trim();
             strShowLine = "";
@@ -492,7 +492,7 @@ namespace Restore
                         cmd.Parameters.AddWithValue("@fNote", fNote);
 
 
-                    cmd.ExecuteNonQuery();
+                    autoindex = Convert.ToInt32(cmd.ExecuteScalar());
 
                     // The nullable fields are reset only after a successful insert, so a field
                     // missing from the next record is stored as NULL instead of repeating this
@@ -510,11 +510,7 @@ namespace Restore
 
 
 
-                    // New ids are counted 1, 2, 3 in insertion order and only for rows that were
-                    // inserted. If the second record fails, the third record gets NewId 2. This
-                    // mapping holds only if the target table numbers its new rows the same way,
-                    // starting from 1.
-                    autoindex++;
+                    // The new id is the identity value the insert created.
                     id.NewId = autoindex;  //新舊Id對應方法二
                     // The stored pairs are what later restore steps use to turn old AudProtector
                     // ids into new ones.

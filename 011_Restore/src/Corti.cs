@@ -164,7 +164,7 @@ namespace Restore
             String Element = "";
 
             // fMicrophoneId is translated through arrfMicrophoneId before it is inserted.
-            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Instrument (fCompany, fProductName, fModel, fSerialNumber, fNote, fCalibrationDate, fMicrophoneId) Values(@fCompany, @fProductName, @fModel, @fSerialNumber, @fNote, @fCalibrationDate, @fMicrophoneId)";
+            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Instrument (fCompany, fProductName, fModel, fSerialNumber, fNote, fCalibrationDate, fMicrophoneId) Values(@fCompany, @fProductName, @fModel, @fSerialNumber, @fNote, @fCalibrationDate, @fMicrophoneId); SELECT CAST(SCOPE_IDENTITY() AS int)";
             readLine = sr.ReadLine().Trim();
 
             while (readLine != null && readLine.Trim() != "</DSGenInstrument>")
@@ -254,7 +254,7 @@ namespace Restore
                     else
                         sqlComm.Parameters.AddWithValue("@fMicrophoneId", fMicrophoneId);
 
-                    sqlComm.ExecuteNonQuery();
+                    iId = Convert.ToInt32(sqlComm.ExecuteScalar());
                     // The optionals are cleared only after a successful insert, so the next record
                     // does not inherit them. After a failed insert they are still set when the
                     // next record is read.
@@ -264,7 +264,6 @@ namespace Restore
                     fProductName = null;
                     fCalibrationDate = (DateTime?)null;
                     fMicrophoneId = (int?)null;
-                    iId++;
                     id.NewId = iId;
                     arrfInstrumentId.Add(id);
                 }
@@ -492,7 +491,7 @@ namespace Restore
             SqlTransaction tran = conn.BeginTransaction();
             int iId = 0;
 
-            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into MedicalUnit(fCode, fDescription) Values(@fCode, @fDescription)";
+            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into MedicalUnit(fCode, fDescription) Values(@fCode, @fDescription); SELECT CAST(SCOPE_IDENTITY() AS int)";
             readLine = sr.ReadLine().Trim();
 
             while (readLine != null && readLine.Trim() != "</DSGenMedicalUnit>")
@@ -521,11 +520,9 @@ namespace Restore
                     sqlComm = new SqlCommand(str1, conn, tran);
                     sqlComm.Parameters.AddWithValue("@fCode", fCode);
                     sqlComm.Parameters.AddWithValue("@fDescription", fDescription);
-                    sqlComm.ExecuteNonQuery();
+                    iId = Convert.ToInt32(sqlComm.ExecuteScalar());
 
-                    // The new id is a running count of successful inserts, and it assumes
-                    // sequential identity values from 1.
-                    iId++;
+                    // The new id is the identity value the insert created.
                     id.NewId = iId;
                     arrfMedicalUnitId.Add(id);
                 }
@@ -578,7 +575,7 @@ namespace Restore
             SqlTransaction tran = conn.BeginTransaction();
             int iId = 0;
 
-            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Microphone(fCompany) Values(@fCompany)";
+            str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Microphone(fCompany) Values(@fCompany); SELECT CAST(SCOPE_IDENTITY() AS int)";
             readLine = sr.ReadLine().Trim();
 
             while (readLine != null && readLine.Trim() != "</DSGenMicrophone>")
@@ -602,8 +599,7 @@ namespace Restore
                 {
                     sqlComm = new SqlCommand(str1, conn, tran);
                     sqlComm.Parameters.AddWithValue("@fCompany", fCompany);
-                    sqlComm.ExecuteNonQuery();
-                    iId++;
+                    iId = Convert.ToInt32(sqlComm.ExecuteScalar());
                     id.NewId = iId;
                     arrfMicrophoneId.Add(id);
                 }

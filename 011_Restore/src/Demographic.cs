@@ -55,7 +55,7 @@ namespace Restore
             // read.
             SqlTransaction tran = conn.BeginTransaction();
             str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Demographic (fCode, fDescription, fId, fParentId) " +
-                                                                            "Values(@fCode, @fDescription, @fId, @fParentId)";
+                                                                            "Values(@fCode, @fDescription, @fId, @fParentId); Select Cast(Scope_Identity() As int)";
 
             // The first line is the XML declaration and is skipped; an empty file makes ReadLine
             // return null and Trim throws here.
@@ -123,13 +123,10 @@ namespace Restore
                     // only at the start of Restore, not per record.
                     if (fId != "")
                     {
-                        comm.ExecuteNonQuery();
+                        NewId = Convert.ToInt32(comm.ExecuteScalar());
                     }
 
-                    // New ids are counted from 1 in file order, including rows whose insert was
-                    // skipped, so the old to new map assumes the target table numbers rows the
-                    // same way.
-                    NewId++;
+                    // The new id is the identity value the insert created.
                     id.NewId = NewId;
                     // The same id object is added on every pass, so every entry of the list refers
                     // to one instance unless id is a value type.

@@ -48,7 +48,7 @@ namespace Restore
             // Only code and description are inserted; the department id is left to the database.
             str1 = "SET QUOTED_IDENTIFIER OFF Insert Into Department " +
                                          "(fCode, fDescription) " +
-                                  "Values(@fCode, @fDescription)";
+                                  "Values(@fCode, @fDescription); Select Cast(Scope_Identity() As int)";
 
             // Skips the XML declaration line; an empty file throws here on Trim.
             readLine = input.ReadLine().Trim();         //<?xml version="1.0" encoding="utf-8"?>
@@ -92,16 +92,13 @@ namespace Restore
                     comm.Parameters.AddWithValue("@fCode", fCode);
                     comm.Parameters.AddWithValue("@fDescription", fDescription);
 
-                    // A record without an fDepartmentId tag is not inserted, but still takes a new
-                    // id below.
+                    // A record without an fDepartmentId tag is not inserted.
                     if (fId != "")
                     {
-                        comm.ExecuteNonQuery();
+                        NewId = Convert.ToInt32(comm.ExecuteScalar());
                     }
 
-                    // New ids count from 1 in file order, matching the old id read for the same
-                    // record.
-                    NewId++;
+                    // The new id is the identity value the insert created.
                     id.NewId = NewId;
                     arrfDepartmentId.Add(id);
                 }

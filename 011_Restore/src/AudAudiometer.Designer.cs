@@ -128,12 +128,12 @@ namespace Restore
                     if (fCalibrationDate == null) { cmd.Parameters.AddWithValue("@fCalibrationDate", System.DBNull.Value); } else { cmd.Parameters.AddWithValue("@fCalibrationDate", fCalibrationDate); }
                     if (fCommId == null) { cmd.Parameters.AddWithValue("@fCommId", System.DBNull.Value); } else { cmd.Parameters.AddWithValue("@fCommId", fCommId); }
                     if (fNote == null) { cmd.Parameters.AddWithValue("@fNote", System.DBNull.Value); } else { cmd.Parameters.AddWithValue("@fNote", fNote); }
-                    cmd.ExecuteNonQuery();
 
                     #region initialize stuff after read in the values
                         fCommType = null; fInterface = null; fCommId = null;
                         fModel = null; fSerialNumber = null; fNote = null; fCalibrationDate = null;
                     #endregion
+                    cmd.ExecuteNonQuery();
                 }
                 catch (Exception e)
                 {

@@ -1038,13 +1038,6 @@ namespace Restore
                         cmd1.Parameters.AddWithValue("@fRCategory", DBNull.Value);
                     else
                         cmd1.Parameters.AddWithValue("@fRCategory", fRCategory);
-                    // A record with no fAudAudiogramId tag is not inserted. The mapping and the
-                    // basic audiogram steps below still run for it.
-                    if (fId != "")
-                    {
-                        cmd1.CommandText = str1 + "; Select Cast(Scope_Identity() As int)";
-                        oldId = (int)cmd1.ExecuteScalar();
-                    }
                     fCalibration = null; fNotes = null; fRecommendation = null; fInterpretaton = null; SerilaNumber = null;
 
                     fFunctionId = null; fDepartmentId = null; fDemographicId = null; fTechnicianId = null;
@@ -1070,6 +1063,14 @@ namespace Restore
                     fValidReponse = null;
                     fANRThreshold = null; fANLThreshold = null; fBNRThreshold = null; fBNLThreshold = null;
                     fLCategory = null; fRCategory = null;
+                    // The values are cleared before the insert runs, so a failed record does not
+                    // carry them into the next. A record with no fAudAudiogramId tag is not
+                    // inserted. The mapping and the basic audiogram steps below still run for it.
+                    if (fId != "")
+                    {
+                        cmd1.CommandText = str1 + "; Select Cast(Scope_Identity() As int)";
+                        oldId = (int)cmd1.ExecuteScalar();
+                    }
                     // The new id is the identity value returned by the insert above.
                     id.NewId = oldId;
                     arrfAudClinicalAudiogramId.Add(id);

@@ -492,11 +492,9 @@ namespace Restore
                         cmd.Parameters.AddWithValue("@fNote", fNote);
 
 
-                    autoindex = Convert.ToInt32(cmd.ExecuteScalar());
-
-                    // The nullable fields are reset only after a successful insert, so a field
-                    // missing from the next record is stored as NULL instead of repeating this
-                    // record's value.
+                    // The nullable fields are reset before the insert runs, so a field missing from
+                    // the next record is stored as NULL instead of repeating this record's value,
+                    // also when this insert fails.
                     fStDeviation125 = fStDeviation250 = fStDeviation500 = null;
                     fStDeviation1000 = fStDeviation2000 = fStDeviation3150 = fStDeviation4000 = null;
                     fStDeviation6300 = fStDeviation8000 = fMeanDeviation125 = fMeanDeviation250 = null;
@@ -508,7 +506,7 @@ namespace Restore
                     fOctaveBand = fNRRCompute = fSNR = fSNRGrade = fSNRClass = fHML_L = fHML_H = fHML_M = null;
                     fTestingBy = fNote = fModel = null;
 
-
+                    autoindex = Convert.ToInt32(cmd.ExecuteScalar());
 
                     // The new id is the identity value the insert created.
                     id.NewId = autoindex;  //新舊Id對應方法二

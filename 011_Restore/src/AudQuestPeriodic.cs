@@ -443,12 +443,9 @@ namespace Restore
                     if (fAudiogramType == null)
                     { cmd.Parameters.AddWithValue("@fAudiogramType", DBNull.Value); }
                     else { cmd.Parameters.AddWithValue("@fAudiogramType", fAudiogramType); }
-                    // Each row is sent inside the shared transaction. Nothing is visible to others
-                    // until trn.Commit.
-                    cmd.ExecuteNonQuery();
-                    // The answers are cleared after a successful insert, so the next record's
-                    // absent elements are stored as NULL. The ids and the raw audiogram id are not
-                    // cleared here.
+                    // The answers are cleared before the insert runs, so the next record's absent
+                    // elements are stored as NULL, also after a failed insert. The ids and the raw
+                    // audiogram id are not cleared here.
                     fIsExposed14h = null;
                     fIsExposedWork = null;
                     fUseHPD = null;
@@ -480,6 +477,9 @@ namespace Restore
                     fAddInfoMeds = null;
                     fAddInfoIncidents = null;
                     fAudiogramType = null;
+                    // Each row is sent inside the shared transaction. Nothing is visible to others
+                    // until trn.Commit.
+                    cmd.ExecuteNonQuery();
                 }
                 catch
                 {

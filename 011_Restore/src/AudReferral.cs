@@ -243,14 +243,13 @@ namespace Restore
                         cmd.Parameters.AddWithValue("@fReviewDate", DBNull.Value);
                     else
                         cmd.Parameters.AddWithValue("@fReviewDate", fReviewDate);
-                    cmd.ExecuteNonQuery();
-                    // This reset runs only after a successful insert. After a failed row, its
-                    // optional values carry into the next record unless that record overwrites
-                    // them.
+                    // This reset runs before the insert, so a failed row's optional values do not
+                    // carry into the next record.
                     fReviewDate = null;
                     fIntervalMonths = null; fR500 = null; fR1000 = null; fR2000 = null; fR3000 = null; fR4000 = null; fR6000 = null; fR8000 = null;
                     fL500 = null; fL1000 = null; fL2000 = null; fL3000 = null; fL6000 = null; fL8000 = null;
                     fRecommendation = null; fHCPReviewerID = null;
+                    cmd.ExecuteNonQuery();
                 }
                 catch { Error_Report Err_Restore = new Error_Report("AudReferral", fId, "Insert"); }
                 // Skips past the record's closing tag.

@@ -254,16 +254,15 @@ namespace Restore
                     else
                         sqlComm.Parameters.AddWithValue("@fMicrophoneId", fMicrophoneId);
 
-                    iId = Convert.ToInt32(sqlComm.ExecuteScalar());
-                    // The optionals are cleared only after a successful insert, so the next record
-                    // does not inherit them. After a failed insert they are still set when the
-                    // next record is read.
+                    // The optionals are cleared before the insert runs, so the next record does not
+                    // inherit them, also after a failed insert.
                     fNote = null;
                     fSerialNumber = null;
                     fModel = null;
                     fProductName = null;
                     fCalibrationDate = (DateTime?)null;
                     fMicrophoneId = (int?)null;
+                    iId = Convert.ToInt32(sqlComm.ExecuteScalar());
                     id.NewId = iId;
                     arrfInstrumentId.Add(id);
                 }

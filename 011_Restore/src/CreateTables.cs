@@ -2299,6 +2299,7 @@ namespace Restore
 							{
 								//value may span several lines
 								try{
+									if (readline.IndexOf("</" + field + ">") < 0) throw new FormatException();
 									strtxt = readline.Substring((("<" + field + ">").Length),readline.Length - (("<" + field + ">").Length) - (("</" + field + ">").Length));
 								}catch{
 									strtxt = readline.Substring((("<" + field + ">").Length));
@@ -2310,7 +2311,7 @@ namespace Restore
 										strtxt = strtxt + " " + readline;
 										readline = reader.ReadLine().Trim();
 									}
-									strtxt += readline.Substring(0,readline.Length - (("</" + field + ">").Length));
+									strtxt += " " + readline.Substring(0,readline.Length - (("</" + field + ">").Length));
 								}
 							}
 							val = true;

@@ -71,7 +71,7 @@ namespace Restore
             string fNote = null;
 
             System.Data.SqlClient.SqlCommand scmd = conn.CreateCommand();
-            System.IO.StreamReader fich = new System.IO.StreamReader(path + sourcefile);
+            System.IO.StreamReader fich = sr = new System.IO.StreamReader(path + sourcefile);
             System.Data.SqlClient.SqlTransaction trans = conn.BeginTransaction();
             str1 = "Insert Into AudNoiseMeasurement(fDate, fTechnicianId, fLocation, fCategory, fScientificDoc, fFunctionId, fDepartmentId, fDemographicId, fExchangeRate, fType, fInstrumentId, fobnl63, fobnl125, fobnl250, fobnl500, fobnl1000, fobnl2000, fobnl4000, fobnl8000, fobnl315, fobnl16000, fWeighting, fTWA, fCalibration, fNote) Values(@fDate, @fTechnicianId, @fLocation, @fCategory, @fScientificDoc, @fFunctionId, @fDepartmentId, @fDemographicId, @fExchangeRate, @fType, @fInstrumentId, @fobnl63, @fobnl125, @fobnl250, @fobnl500, @fobnl1000, @fobnl2000, @fobnl4000, @fobnl8000, @fobnl315, @fobnl16000, @fWeighting, @fTWA, @fCalibration, @fNote); Select Cast(SCOPE_IDENTITY() As int)";
             readLine = fich.ReadLine().Trim();

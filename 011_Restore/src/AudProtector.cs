@@ -65,7 +65,7 @@ namespace Restore
             // This command is replaced with a new one for every record inside the loop.
             cmd = conn.CreateCommand();   //此為command object
 
-            myFile = new StreamReader(path + sourcefile);
+            myFile = sr = new StreamReader(path + sourcefile);
 
             // All inserts share one transaction, committed once after the whole file has been
             // read.

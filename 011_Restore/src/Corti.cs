@@ -157,7 +157,7 @@ namespace Restore
             int? fMicrophoneId = null;
 
             SqlCommand sqlComm = conn.CreateCommand();
-            StreamReader sr = new StreamReader(path + sourcefile);
+            sr = new StreamReader(path + sourcefile);
             SqlTransaction tran = conn.BeginTransaction();
             int iId = 0;
             fId = "";

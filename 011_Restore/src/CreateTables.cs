@@ -32,6 +32,8 @@ namespace Restore
 		/// </summary>
 		public static void  createTables(string path, string server, ref string connstr)
 		{
+			// The user map is rebuilt for each backup, so it holds only this backup's users.
+			arrfUser = new ArrayList();
 			//Delete the old database if already existed			
 			if (IsDatabaseExisted(path))
 			{

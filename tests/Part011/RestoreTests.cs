@@ -94,7 +94,7 @@ namespace ELDETO.Tests.Part011
 			DataTable table = dataSet.Tables.Add(tableName);
 			for (int i = 0; i < columns.Length; i++)
 			{
-				table.Columns.Add(columns[i], rows[0][i].GetType());
+				table.Columns.Add(columns[i], Array.Find(rows, row => row[i] != DBNull.Value)[i].GetType());
 			}
 			foreach (object[] row in rows)
 			{
@@ -182,6 +182,115 @@ namespace ELDETO.Tests.Part011
 			DataTable sites = sql.Query("ELDETO_CONFIGURATION", "SELECT fSiteId FROM Sites WHERE fName = 'Again Co'");
 			Assert.Equal(1, sites.Rows.Count);
 			Assert.Equal(3, sql.Query("ELDETO_" + sites.Rows[0]["fSiteId"], "SELECT fEmployeeId FROM Employee").Rows.Count);
+		}
+
+		static string SiteDatabase(SqlStandIn sql, string site)
+		{
+			return "ELDETO_" + sql.Query("ELDETO_CONFIGURATION", "SELECT fSiteId FROM Sites WHERE fName = '" + site + "'").Rows[0][0];
+		}
+
+		// Notes as the backup writes them: over several lines, longer than 50 characters, or left out.
+		[Fact]
+		public void NotesAreRestoredWhole()
+		{
+			string longNote = "Yearly audiogram of every worker exposed to more than 85 dB";
+			string folder = Backup("Notes Co", "E300");
+			Write(folder, "ELDETOFunction.xml", "DSGenFunction", "Function", new[] { "fFunctionId", "fCode", "fDescription", "fNote" },
+				new object[] { 41, "F1", "Welder", "Works next to the press\nin hall B" },
+				new object[] { 42, "F2", "Clerk", DBNull.Value });
+			Write(folder, "ELDETOExamination.xml", "DSGenExamination", "Examination", new[] { "fExaminationId", "fCode", "fDescription", "fNote" },
+				new object[] { 51, "AUD", "Audiogram", longNote },
+				new object[] { 52, "VIS", "Vision", "Both eyes tested\nwith glasses" });
+			Write(folder, "ELDETOInstrument.xml", "DSGenInstrument", "Instrument", new[] { "fInstrumentId", "fCompany", "fNote" },
+				new object[] { 61, "Quest", "Calibrated in May\nby the maker" });
+			bool succeeded = false;
+			Restore(folder, sql.Server, ref succeeded);
+
+			string database = SiteDatabase(sql, "Notes Co");
+			DataTable functions = sql.Query(database, "SELECT fNote FROM [Function] ORDER BY fCode");
+			Assert.Equal("Works next to the press in hall B", functions.Rows[0]["fNote"]);
+			Assert.Equal(DBNull.Value, functions.Rows[1]["fNote"]);
+			DataTable examinations = sql.Query(database, "SELECT fNote FROM Examination ORDER BY fCode");
+			Assert.Equal(longNote, examinations.Rows[0]["fNote"]);
+			Assert.Equal("Both eyes tested with glasses", examinations.Rows[1]["fNote"]);
+			Assert.Equal("Calibrated in May by the maker", sql.Query(database, "SELECT fNote FROM Instrument").Rows[0]["fNote"]);
+		}
+
+		[Fact]
+		public void DecimalsAreRestoredUnderACommaCulture()
+		{
+			string folder = Backup("Comma Co", "E300");
+			Write(folder, "ELDETOExamination.xml", "DSGenExamination", "Examination", new[] { "fExaminationId", "fCode", "fDescription", "fCost" },
+				new object[] { 51, "AUD", "Audiogram", 12.5 });
+			System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+			bool succeeded = false;
+			try
+			{
+				Restore(folder, sql.Server, ref succeeded);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+
+			Assert.Equal(12.5, sql.Query(SiteDatabase(sql, "Comma Co"), "SELECT fCost FROM Examination").Rows[0]["fCost"]);
+		}
+
+		// Rows that point at other restored rows point at their new ids.
+		[Fact]
+		public void LinksFollowTheNewIds()
+		{
+			string folder = Backup("Links Co", "E300");
+			Write(folder, "ELDETOMicrophone.xml", "DSGenMicrophone", "Microphone", new[] { "fMicrophoneId", "fCompany" },
+				new object[] { 5, "Bruel" });
+			Write(folder, "ELDETOInstrument.xml", "DSGenInstrument", "Instrument", new[] { "fInstrumentId", "fCompany", "fMicrophoneId" },
+				new object[] { 8, "Quest", 5 });
+			Write(folder, "ELDETOAudAudiogram.xml", "DSGenAudAudiogram", "AudAudiogram", new[] { "fAudAudiogramId", "fEmployeeId", "fIsValid", "fExaminationTime", "fNITTSPreExposureAudId" },
+				new object[] { 31, 22, true, new DateTime(2005, 1, 10, 9, 30, 0), DBNull.Value },
+				new object[] { 32, 22, true, new DateTime(2005, 1, 10, 17, 0, 0), 31 });
+			bool succeeded = false;
+			Restore(folder, sql.Server, ref succeeded);
+
+			string database = SiteDatabase(sql, "Links Co");
+			DataTable instruments = sql.Query(database, "SELECT i.fCompany FROM Instrument i INNER JOIN Microphone m ON m.fMicrophoneId = i.fMicrophoneId WHERE m.fCompany = 'Bruel'");
+			Assert.Equal(1, instruments.Rows.Count);
+			DataTable audiograms = sql.Query(database, "SELECT fAudAudiogramId, fNITTSPreExposureAudId FROM AudAudiogram ORDER BY fExaminationTime");
+			Assert.Equal(2, audiograms.Rows.Count);
+			Assert.Equal(audiograms.Rows[0]["fAudAudiogramId"], audiograms.Rows[1]["fNITTSPreExposureAudId"]);
+		}
+
+		[Fact]
+		public void SecondSiteIsLinkedToItsOwnUser()
+		{
+			bool succeeded = false;
+			Restore(Backup("First Co", "E300"), sql.Server, ref succeeded);
+			string folder = Backup("Second Co", "E300");
+			Write(folder, "BJASSUSer.xml", "DSGenUser", "User", new[] { "fUserId", "fLastName", "fFirstName", "fUserLogin", "fPassword", "fLanguage", "fUserRightsGroup", "fUseSpecificRight", "fIsLORREFENUser" },
+				new object[] { 4, "Doe", "Bob", "bdoe", "pw", "English", 1, false, false });
+			Restore(folder, sql.Server, ref succeeded);
+
+			DataTable users = sql.Query("ELDETO_CONFIGURATION", "SELECT u.fUserLogin FROM [User] u INNER JOIN UserBySite s ON s.fUserId = u.fUserId INNER JOIN Sites t ON t.fSiteId = s.fSiteId WHERE t.fName = 'Second Co'");
+			Assert.Equal(1, users.Rows.Count);
+			Assert.Equal("bdoe", users.Rows[0]["fUserLogin"]);
+		}
+
+		// A site restored again after another one gets the fields of its own backup.
+		[Fact]
+		public void SiteRestoredAgainGetsItsOwnFields()
+		{
+			bool succeeded = false;
+			Restore(Backup("Alpha Co", "E300"), sql.Server, ref succeeded);
+			Restore(Backup("Beta Co", "E300"), sql.Server, ref succeeded);
+			string folder = Backup("Alpha Co", "E300");
+			Write(folder, "ELDETOSite.xml", "DSGenSites", "Sites", new[] { "fSiteId", "fName", "fCity", "fMaxEmployees", "fEmail2" },
+				new object[] { 12, "Alpha Co", "Laval", 50, "office@alpha.ca" });
+			Restore(folder, sql.Server, ref succeeded);
+
+			DataTable sites = sql.Query("ELDETO_CONFIGURATION", "SELECT fName, fCity, fEmail2 FROM Sites WHERE fName IN ('Alpha Co', 'Beta Co') ORDER BY fName");
+			Assert.Equal("Laval", sites.Rows[0]["fCity"]);
+			Assert.Equal("office@alpha.ca", sites.Rows[0]["fEmail2"]);
+			Assert.Equal("Montreal", sites.Rows[1]["fCity"]);
 		}
 
 		[Fact]

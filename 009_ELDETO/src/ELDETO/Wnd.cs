@@ -729,9 +729,9 @@ namespace ELDETO
                 eRet = eErrorCode.SUCCESS_OK;
                 if (currentBar != null)
                 {
-                    bool canceled = false;
-                    eRet = currentBar.SaveRecordWithMessage(ref canceled);
-                    if(!canceled)
+                    bool bContinue = false;
+                    eRet = currentBar.SaveRecordWithMessage(ref bContinue);
+                    if(!bContinue)
                     {
                         e.Cancel = true;
                     }

@@ -620,44 +620,6 @@ namespace Restore
 
                     
 
-                    // These locals are cleared after each record, so the next record
-                    // starts from null.
-                    fCalibration = null;
-                    fProtectorStartDate = null;
-                    fNotes = null;
-                    SerilaNumber = null;
-                    fNITTSRecommendation = null;
-                    fFunctionId = null;
-                    fDepartmentId = null;
-                    fDemographicId = null;
-                    fTechnicianId = null;
-                    fMedicalUnitId = null;
-                    fExaminationId = null;
-                    fAudAudiometerId = null;
-                    fAudProtectorId = null;
-                    fAudNoiseMeasurementId = null;
-                    fProtectorPCTUse = null;
-                    fNR500 = null;
-                    fNR1000 = null;
-                    fNR2000 = null;
-                    fNR3000 = null;
-                    fNR4000 = null;
-                    fNR6000 = null;
-                    fNR8000 = null;
-                    fNL500 = null;
-                    fNL1000 = null;
-                    fNL2000 = null;
-                    fNL3000 = null;
-                    fNL4000 = null;
-                    fNL6000 = null;
-                    fNL8000 = null;
-                    fNITTSExposureTime = null;
-                    fNITTSPreExposureAudId = null;
-                    fNITTSInterval = null;
-                    fCLLCategory = null;
-                    fCLRCategory = null;
-                    fLPattern = null;
-                    fRPattern = null;
                    
 
                     // The new id is the identity value returned by the insert above.
@@ -672,44 +634,46 @@ namespace Restore
                     // id and the operation.
                     Console.WriteLine(ex.Message);
                     new Error_Report("AudAudiogram", fId, "Insert");
-
-                    fCalibration = null;
-                    fProtectorStartDate = null;
-                    fNotes = null;
-                    SerilaNumber = null;
-                    fNITTSRecommendation = null;
-                    fFunctionId = null;
-                    fDepartmentId = null;
-                    fDemographicId = null;
-                    fTechnicianId = null;
-                    fMedicalUnitId = null;
-                    fExaminationId = null;
-                    fAudAudiometerId = null;
-                    fAudProtectorId = null;
-                    fAudNoiseMeasurementId = null;
-                    fProtectorPCTUse = null;
-                    fNR500 = null;
-                    fNR1000 = null;
-                    fNR2000 = null;
-                    fNR3000 = null;
-                    fNR4000 = null;
-                    fNR6000 = null;
-                    fNR8000 = null;
-                    fNL500 = null;
-                    fNL1000 = null;
-                    fNL2000 = null;
-                    fNL3000 = null;
-                    fNL4000 = null;
-                    fNL6000 = null;
-                    fNL8000 = null;
-                    fNITTSExposureTime = null;
-                    fNITTSPreExposureAudId = null;
-                    fNITTSInterval = null;
-                    fCLLCategory = null;
-                    fCLRCategory = null;
-                    fLPattern = null;
-                    fRPattern = null;
                 }
+
+                // These locals are cleared after each record, inserted or not, so the next record
+                // starts from null.
+                fCalibration = null;
+                fProtectorStartDate = null;
+                fNotes = null;
+                SerilaNumber = null;
+                fNITTSRecommendation = null;
+                fFunctionId = null;
+                fDepartmentId = null;
+                fDemographicId = null;
+                fTechnicianId = null;
+                fMedicalUnitId = null;
+                fExaminationId = null;
+                fAudAudiometerId = null;
+                fAudProtectorId = null;
+                fAudNoiseMeasurementId = null;
+                fProtectorPCTUse = null;
+                fNR500 = null;
+                fNR1000 = null;
+                fNR2000 = null;
+                fNR3000 = null;
+                fNR4000 = null;
+                fNR6000 = null;
+                fNR8000 = null;
+                fNL500 = null;
+                fNL1000 = null;
+                fNL2000 = null;
+                fNL3000 = null;
+                fNL4000 = null;
+                fNL6000 = null;
+                fNL8000 = null;
+                fNITTSExposureTime = null;
+                fNITTSPreExposureAudId = null;
+                fNITTSInterval = null;
+                fCLLCategory = null;
+                fCLRCategory = null;
+                fLPattern = null;
+                fRPattern = null;
 
                 // This skips the line after a record's closing tag before the next record starts.
                 readLine = sr.ReadLine();

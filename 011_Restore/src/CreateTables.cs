@@ -1978,12 +1978,8 @@ namespace Restore
 		private static void UpdateUserRight(string path)
 		{
 			
-			ArrayList arr_FK = new ArrayList();
-			
-			// This builds the list of new user ids in the order fUserId appears in
-			// ELDETOUserRight.xml. The loop below looks up each record's new id on its own, so a
-			// missing id does not shift later records.
-			Verify_FK_Id(arr_FK, path, "\\BJASSUSer.xml", "fUserId", "User", "fUserLogin", "\\ELDETOUserRight.xml");
+			// The loop below looks up each record's new user id on its own, so a missing id does not
+			// shift later records.
 			// fUserId starts at -1. A right record that has no fUserId line is written with -1, or
 			// with the id of the previous record.
 			int fUserId = -1;

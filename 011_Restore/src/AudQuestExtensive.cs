@@ -807,10 +807,11 @@ namespace Restore
             {
                 // At first find all audiogramms for one employee, to get the diseases from the first audiogramm
                 bool isDiabetes = false, isHypertension = false, isHighcholesterol = false, isHeartDisease = false;
-                // The join with AudAudiogram supplies fExaminationTime, so the rows come in
-                // examination order and the first row read is the earliest audiogram. A row whose
-                // audiogram id has no match in AudAudiogram is left out of the correction.
-                query = "Select AudQuestExtensive.fEmployeeId, fMedHistorty, AudQuestExtensive.fAudAudiogramId, fExaminationTime, fAudiogramType From AudQuestExtensive inner join AudAudiogram ON AudQuestExtensive.fAudAudiogramId = AudAudiogram.fAudAudiogramId Where AudQuestExtensive.fEmployeeId = @fEmployeeId Order By fExaminationTime";
+                // The joins supply fExaminationTime, from AudAudiogram for a null or "0" type and
+                // from AudClinicalAudiogram for any other type, as the ids were mapped at insert.
+                // So the rows come in examination order and the first row read is the earliest
+                // audiogram. A row whose audiogram id has no match is left out of the correction.
+                query = "Select AudQuestExtensive.fEmployeeId, fMedHistorty, AudQuestExtensive.fAudAudiogramId, Coalesce(AudAudiogram.fExaminationTime, AudClinicalAudiogram.fExaminationTime) As fExaminationTime, fAudiogramType From AudQuestExtensive left join AudAudiogram ON (fAudiogramType Is Null Or fAudiogramType = '0') And AudQuestExtensive.fAudAudiogramId = AudAudiogram.fAudAudiogramId left join AudClinicalAudiogram ON fAudiogramType <> '0' And AudQuestExtensive.fAudAudiogramId = AudClinicalAudiogram.fAudClinicalAudiogramId Where AudQuestExtensive.fEmployeeId = @fEmployeeId And (AudAudiogram.fAudAudiogramId Is Not Null Or AudClinicalAudiogram.fAudClinicalAudiogramId Is Not Null) Order By fExaminationTime";
                 comm = new SqlCommand(query, conn);
                 comm.Parameters.AddWithValue("@fEmployeeId", employee);
                 reader = comm.ExecuteReader();

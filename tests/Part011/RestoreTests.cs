@@ -260,6 +260,26 @@ namespace ELDETO.Tests.Part011
 			Assert.Equal(audiograms.Rows[0]["fAudAudiogramId"], audiograms.Rows[1]["fNITTSPreExposureAudId"]);
 		}
 
+		// Questionnaires of a clinical audiogram are ordered by that audiogram's date: the illness of
+		// the 2004 clinical test is carried into the questionnaire of the 2005 audiogram.
+		[Fact]
+		public void IllnessOfAClinicalQuestionnaireIsCarriedForward()
+		{
+			string folder = Backup("Clinical Co", "E300");
+			Write(folder, "ELDETOAudClinicalAudiogram.xml", "DSGenAudClinicalAudiogram", "AudClinicalAudiogram", new[] { "fAudClinicalAudiogramId", "fEmployeeId", "fExaminationTime" },
+				new object[] { 71, 21, new DateTime(2009, 6, 1, 8, 0, 0) },
+				new object[] { 72, 22, new DateTime(2004, 3, 1, 8, 0, 0) });
+			Write(folder, "ELDETOAudQuestExtensive.xml", "DSGenAudQuestExtensive", "AudQuestExtensive", new[] { "fAudQuestExtensiveId", "fEmployeeId", "fAudAudiogramId", "fMedHistorty", "fAudiogramType" },
+				new object[] { 81, 22, 72, 8, "1" },
+				new object[] { 82, 22, 31, 0, "0" });
+			bool succeeded = false;
+			Restore(folder, sql.Server, ref succeeded);
+
+			DataTable quests = sql.Query(SiteDatabase(sql, "Clinical Co"), "SELECT fAudiogramType, fMedHistorty FROM AudQuestExtensive ORDER BY fAudiogramType");
+			Assert.Equal(8, quests.Rows[0]["fMedHistorty"]);
+			Assert.Equal(8, quests.Rows[1]["fMedHistorty"]);
+		}
+
 		[Fact]
 		public void SecondSiteIsLinkedToItsOwnUser()
 		{

@@ -7,8 +7,8 @@ namespace Restore
     class ConnectToDatabase : Restore_Base
     {
         /// <summary>
-        /// An open failure is swallowed, and conn is left closed. Later commands on it will then
-        /// fail.
+        /// An open failure is thrown to the caller, so Restore.Init returns false at once instead
+        /// of going on with conn closed.
         /// </summary>
         public static void ConnectToLORREFENInstance(string connstr)
         {
@@ -17,7 +17,7 @@ namespace Restore
             {
                 conn.Open();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public static void ConnectToBJADatabase(ref string connstr)

@@ -320,6 +320,8 @@ namespace ELDETO.Tests.Part011
 			Restore(Backup("Nowhere Co", "E300"), "no-such-host.invalid", ref succeeded);
 
 			Assert.False(succeeded);
+			// It stops at the instance connection: no configuration connection is tried after it.
+			Assert.False(File.Exists(report));
 		}
 	}
 }

@@ -429,9 +429,9 @@ namespace ELDETO
 						ViewRow["fNITTSExposureTime"]=m_CurrentAudiogramNITTSExposureTime;
 					else
 						ViewRow["fNITTSExposureTime"]=DBNull.Value;
-					// The recommendation is stored only when it differs from the value loaded with
-					// the audiogram; an unchanged value is written as null.
-					if(m_CurrentAudiogramNITTSRecommendation!=StatsDlg.NITTSRecommendation)
+					// The recommendation is stored as the statistics dialog holds it (the value
+					// loaded with the audiogram unless changed there); an empty one is written as null.
+					if(!StatsDlg.NITTSRecommendation.Equals(""))
 						ViewRow["fNITTSRecommendation"]=StatsDlg.NITTSRecommendation;
 					else
 						ViewRow["fNITTSRecommendation"]=DBNull.Value;

@@ -426,6 +426,31 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// Job: a follow-up test whose levels are edited and saved keeps the recommendation stored with it.
+		[Fact]
+		public void EditedFollowUpTestKeepsItsRecommendation()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSet store = Site();
+				DataRow followUp = store.Tables["AudAudiogram"].Select("fAudAudiogramId = 2")[0];
+				followUp["fNITTSPreExposureAudId"] = 1;
+				followUp["fNITTSRecommendation"] = "Retest in a year";
+				store.AcceptChanges();
+				WndAudiogram wnd = ShowWindow(store);
+				wnd.BindingContext[wnd.GetDefaultView()].Position = 1;
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.LastRow(""));
+				ToolbarChildControl toolbar = Toolbar(wnd);
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.ModifyRecord());
+				wnd.tbRE4.Text = "20";
+				Assert.Equal(eErrorCode.SUCCESS_OK, toolbar.SaveRecord());
+				DataRow saved = Part009Host.Server.Store.Tables["AudAudiogram"].Select("fAudAudiogramId = 2")[0];
+				Assert.Equal(20, Convert.ToInt32(saved["fNR4000"]));
+				Assert.Equal("Retest in a year", saved["fNITTSRecommendation"]);
+				wnd.Dispose();
+			});
+		}
+
 		// Job: Print on a test previews that employee's audiogram report, with his baseline.
 		[Fact]
 		public void PrintShowsTheEmployeesReportWithHisBaseline()

@@ -95,8 +95,7 @@ namespace ELDETO
       }
 
         /// <summary>
-        /// Reset shares a single zeroed FactorObject across all seven frequencies, so writing a
-        /// centile through one frequency changes them all until each is replaced.
+        /// Reset gives each of the seven frequencies its own zeroed FactorObject.
         /// </summary>
         public  AudiogramLevelFactorObject()
         {
@@ -151,8 +150,7 @@ namespace ELDETO
         public eErrorCode Reset()
         {
             eErrorCode result = eErrorCode.ERR_UNDEFINED;
-            FactorObject factor = new FactorObject();
-            result = this.Init(factor, factor, factor, factor, factor, factor, factor);
+            result = this.Init(new FactorObject(), new FactorObject(), new FactorObject(), new FactorObject(), new FactorObject(), new FactorObject(), new FactorObject());
             if (!ErrorCode.FAILED(result))
             {
                 result = eErrorCode.SUCCESS_OK;

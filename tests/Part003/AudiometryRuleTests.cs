@@ -121,6 +121,15 @@ namespace ELDETO.Tests.Part003
 			Assert.Same(eClassification.NONE, r);
 			Assert.NotEqual(eErrorCode.SUCCESS_OK, Classify(ear, ear, null, true, out r, out l, out bil, out bestEar));
 		}
+
+		// Prediction and presbyacusis results start at zero per frequency: a centile set at 500 Hz stays there.
+		[Fact]
+		public void FactorSetAtOneFrequencyLeavesTheOthers()
+		{
+			AudiogramLevelFactorObject factors = new AudiogramLevelFactorObject();
+			factors.F500[eCentile.F50] = 12;
+			Assert.Equal(new double[] { 12, 0, 0, 0, 0, 0, 0 }, factors.ToDouble(eCentile.F50));
+		}
 	}
 
 	// Job: the referral review groups built from the audiograms held by the module (DlgAudReferralRpt).

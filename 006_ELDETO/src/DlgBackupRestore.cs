@@ -858,7 +858,7 @@ FUNC_END:
 			this.rbRestore.Size = new System.Drawing.Size(112, 16);
 			this.rbRestore.TabIndex = 2;
 			this.rbRestore.Text = "Restore";
-			this.rbRestore.Visible = false;
+			this.rbRestore.Visible = true;
 			this.rbRestore.CheckedChanged += new System.EventHandler(this.rbRestore_CheckedChanged);
 			// 
 			// rbBackup

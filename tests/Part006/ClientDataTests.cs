@@ -190,7 +190,8 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
-		// Job: backup and restore of a site. The client's Backup packs the site into a .lorrefen file;
+		// Job: backup and restore of a site. The client's dialog offers restore beside backup to a user
+		// with the add right; its Backup packs the site into a .lorrefen file;
 		// DlgTransfer restores that file straight into the database (011), where the site's lost
 		// employees come back, read through the server again.
 		[Fact]
@@ -205,8 +206,18 @@ namespace ELDETO.Tests.Part006
 			{
 				ELDETOClient application = OnSite();
 				List<string> messages = new List<string>();
-				using (Drive(messages, form => { if (form is DlgBackupRestore) Find<Button>(form, "buOk").PerformClick(); }))
+				bool restoreOffered = false;
+				using (Drive(messages, form =>
+				{
+					if (form is DlgBackupRestore)
+					{
+						RadioButton restore = Find<RadioButton>(form, "rbRestore");
+						restoreOffered = restore.Visible && restore.Enabled;	// an administrator has the add right
+						Find<Button>(form, "buOk").PerformClick();
+					}
+				}))
 					Click(application, "miBackupRestoreDB_Click");
+				Assert.True(restoreOffered);
 				Assert.Equal(new[] { StringRes.GetInstance().RES_IE_BACKUP }, messages);
 				string backup = Directory.GetFiles(folder, "*.lorrefen").Single();
 				Assert.StartsWith("Backup_", Path.GetFileName(backup));

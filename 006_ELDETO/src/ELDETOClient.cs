@@ -3433,9 +3433,6 @@ namespace ELDETO
 			{
 				if (this.m_siteId != fSiteId)
 				{
-					this.m_siteId = fSiteId;
-					this.m_siteName = fName;
-					this.m_bLogOnSite = true;
 					bool bOk = false;
 
 					err = CloseAllWnd(ref bOk);
@@ -3444,6 +3441,9 @@ namespace ELDETO
 					if (!bOk)
 						goto L0;
 
+					this.m_siteId = fSiteId;
+					this.m_siteName = fName;
+					this.m_bLogOnSite = true;
 					err = LoadDataSet();
 					if (ErrorCode.FAILED(err)) goto L0;
 

@@ -254,6 +254,30 @@ namespace ELDETO.Tests.Part006
 			});
 		}
 
+		// Job: change of site. The user picks another site but keeps an open window: the client stays
+		// on its site; picking that site again closes the windows and loads it.
+		[Fact]
+		public void SiteKeptWhileAWindowStaysOpenIsLoadedWhenPickedAgain()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				Part009Host.Server.Store = Site();
+				string ini = NewIni();
+				ELDETOClient client = LoggedIn(ini);
+				Wnd open = new Wnd();
+				System.ComponentModel.CancelEventHandler keep = (sender, e) => e.Cancel = true;	// the user answers Cancel on closing
+				open.Closing += keep;
+				open.Show();
+				Assert.Equal(eErrorCode.SUCCESS_OK, client.CurrentSiteChange(4, "South"));
+				Assert.Equal(3, client.GetCurrentSiteId());
+				open.Closing -= keep;
+				Assert.Equal(eErrorCode.SUCCESS_OK, client.CurrentSiteChange(4, "South"));
+				Assert.False(open.Visible);
+				Assert.Equal(4, client.GetCurrentSiteId());
+				Close(ini);
+			});
+		}
+
 		// Job: demography tree. The tree shows the levels under their parents; WndDemography opens
 		// on the chosen level, adds a level under it and saves it on the server, and refuses a code
 		// that a sibling already has.

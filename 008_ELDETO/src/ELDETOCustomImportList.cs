@@ -524,14 +524,23 @@ namespace ELDETO
             string[] rowData = null;
             bool EOF = false;
 
-            // The data sets are rebuilt on every call, so every lookup during this import only
-            // sees rows placed in them by the UpdateDataSet calls of this run.
+            // The data sets are rebuilt on every call and filled with the rows the site already
+            // has, so the lookups find them and only what is missing is added.
             m_DSFunction = new DataSetFunction();
             m_DSDepartment = new DataSetDepartment();
             m_DSDemography = new DataSetDemographic();
             m_DSSchedule = new DataSetSchedule();
             m_DSEmployee = new DataSetEmployee();
             m_DSEmployeeHistory = new DataSetEmployeeHistory();
+            ret = m_remoteLib.FillDataSet(ref m_DSFunction);
+            if (!ErrorCode.FAILED(ret)) ret = m_remoteLib.FillDataSet(ref m_DSDepartment);
+            if (!ErrorCode.FAILED(ret)) ret = m_remoteLib.FillDataSet(ref m_DSDemography);
+            if (!ErrorCode.FAILED(ret)) ret = m_remoteLib.FillDataSet(ref m_DSSchedule);
+            if (!ErrorCode.FAILED(ret)) ret = m_remoteLib.FillDataSet(ref m_DSEmployee);
+            if (ErrorCode.FAILED(ret))
+            {
+                return ret;
+            }
 
             // 
             // Do the job here

@@ -73,6 +73,20 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// The export imported again finds its employee stored: the employee is not added twice.
+		[Fact]
+		public void OshaExportImportedAgainKeepsOneEmployee()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				AudiogramTests.Unfilled();
+				Part009Host.Server.Store = new DataSet();
+				Assert.Equal(eErrorCode.SUCCESS_OK, Import(OshaLine()));
+				Assert.Equal(eErrorCode.SUCCESS_OK, Import(OshaLine()));
+				Assert.Single(Part009Host.Server.Store.Tables["Employee"].Select("fEmployeeNumber = 'E9'"));
+			});
+		}
+
 		// The audiometry list has no employee for a line whose note is not the employee's name:
 		// that line is passed over, and the lines after it are imported.
 		[Fact]

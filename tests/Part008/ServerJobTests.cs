@@ -170,6 +170,7 @@ namespace ELDETO.Tests.Part008
 				ELDETOCustomImportList import = new ELDETOCustomImportList();
 				IRemote remote = server.Remote;
 				Assert.Equal(eErrorCode.SUCCESS_OK, import.Init(ref remote));
+				Assert.Equal(eErrorCode.SUCCESS_OK, server.Remote.SetSiteId(1));	// the client imports into the site it is on
 				AssertLicenceRefusal(import.Import(file, 1, 1));
 				Assert.Equal(2, server.Execute("ELDETO_1", "SELECT COUNT(*) FROM Employee"));
 				Assert.Equal(0, server.Execute("ELDETO_1", "SELECT COUNT(*) FROM [Function]"));

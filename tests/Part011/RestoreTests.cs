@@ -280,6 +280,30 @@ namespace ELDETO.Tests.Part011
 			Assert.Equal(8, quests.Rows[1]["fMedHistorty"]);
 		}
 
+		// The first questionnaire and referral point at an audiogram the backup lacks, so their inserts
+		// fail; the next ones leave their answers out and get NULL, not the failed record's values.
+		[Fact]
+		public void AnswersOfAFailedRecordAreNotStoredWithTheNext()
+		{
+			string folder = Backup("Failed Co", "E300");
+			Write(folder, "ELDETOAudQuestPeriodic.xml", "DSGenAudQuestPeriodic", "AudQuestPeriodic", new[] { "fAudQuestPeriodicId", "fEmployeeId", "fAudAudiogramId", "fUseHPD", "fExposedHours" },
+				new object[] { 91, 22, 99, true, 8 },
+				new object[] { 92, 22, 31, DBNull.Value, DBNull.Value });
+			Write(folder, "ELDETOAudReferral.xml", "DSGenAudReferral", "AudReferral", new[] { "fAudReferralId", "fEmployeeId", "fAudAudiogramId", "fReviewGroup", "fReviewed", "fR500", "fRecommendation" },
+				new object[] { 95, 22, 99, 1, false, 40, 2 },
+				new object[] { 96, 22, 31, 1, false, DBNull.Value, DBNull.Value });
+			bool succeeded = false;
+			Restore(folder, sql.Server, ref succeeded);
+
+			string database = SiteDatabase(sql, "Failed Co");
+			DataTable quests = sql.Query(database, "SELECT fUseHPD, fExposedHours FROM AudQuestPeriodic");
+			Assert.Equal(1, quests.Rows.Count);
+			Assert.Equal(new object[] { DBNull.Value, DBNull.Value }, quests.Rows[0].ItemArray);
+			DataTable referrals = sql.Query(database, "SELECT fR500, fRecommendation FROM AudReferral");
+			Assert.Equal(1, referrals.Rows.Count);
+			Assert.Equal(new object[] { DBNull.Value, DBNull.Value }, referrals.Rows[0].ItemArray);
+		}
+
 		[Fact]
 		public void SecondSiteIsLinkedToItsOwnUser()
 		{

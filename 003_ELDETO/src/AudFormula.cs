@@ -1250,9 +1250,9 @@ namespace ELDETO
                 }
                 if (nbDayByWeek > 0)
                 {
-                    // Hours over the whole cycle are divided by the weekly day count. Example: a
-                    // 7-day cycle with 5 active days totalling 40 h gives 8 h per day.
-                    nbHourByDay = totalHourTemp / nbDayByWeek;
+                    // Hours over the whole cycle are divided by its active days. Example: a
+                    // 14-day cycle with 10 active days totalling 80 h gives 8 h per day.
+                    nbHourByDay = totalHourTemp / nbDayActif;
                 }
                 // This is the ratio of weekly hours to 40, capped at 1.5. The example above gives
                 // 1.0. It stays 0 when no day is active or when the schedule is not found.

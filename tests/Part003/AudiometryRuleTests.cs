@@ -45,6 +45,22 @@ namespace ELDETO.Tests.Part003
 			measurements.Tables["AudNoiseMeasurement"].Rows.Add(row);
 			Assert.Equal(88.0, measurements.GetTWA(new DateTime(2020, 3, 1), 1, 1, 1));
 		}
+
+		// The exposure time counts weekly hours over 40: a two-week schedule of ten 8-hour days is 40 h a week.
+		[Fact]
+		public void TwoWeekScheduleOfTenEightHourDaysIsAFortyHourWeek()
+		{
+			DateTime day = new DateTime(2026, 1, 5);
+			DataSetSchedule schedules = new DataSetSchedule();
+			schedules.Schedule.AddScheduleRow("Two weeks", "Mon-Fri", day, day.AddDays(13)).fScheduleId = 7;
+			DataSetScheduleDetails details = new DataSetScheduleDetails();
+			foreach (int d in new int[] { 0, 1, 2, 3, 4, 7, 8, 9, 10, 11 })
+				details.ScheduleDetails.AddScheduleDetailsRow(7, day.AddDays(d).AddHours(8), day.AddDays(d).AddHours(16), day, day, day, day);
+			double hours, ratio;
+			int days;
+			Assert.Equal(eErrorCode.SUCCESS_OK, AudFormula.GetHourByWeekAndDayByWeek(7, schedules, details, out hours, out days, out ratio));
+			Assert.Equal(new double[] { 8, 5, 1 }, new double[] { hours, days, ratio });
+		}
 	}
 
 	// Job: the standard threshold shift and classification computed for each audiogram entered.

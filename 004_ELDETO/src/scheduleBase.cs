@@ -183,7 +183,8 @@ namespace ELDETO
             eErrorCode nRetCode = eErrorCode.ERR_UNDEFINED;
 
             TimeSpan diffCurDateWithStartDate = nextStartDate - currentDateTime;
-            TimeSpan diffPositive = diffCurDateWithStartDate.Duration();
+            // A start still ahead counts as no days passed, so it is the first run.
+            TimeSpan diffPositive = diffCurDateWithStartDate > TimeSpan.Zero ? TimeSpan.Zero : diffCurDateWithStartDate.Duration();
             int nRemaining;
             // SCDailyEveryDays must be positive, since DivRem throws on zero. Example: start Jan 1
             // 09:00, every 3 days, now Jan 8 10:00 gives 7 days, quotient 2, so +6 is Jan 7 09:00.
@@ -222,7 +223,7 @@ namespace ELDETO
             DateTime curSysWeekSunday = currentDateTime.AddDays(-(int)sysCurWeekDayOfWeek);
 
             TimeSpan diffCurSysWeekWithJobWeek = (currJobSunday  - curSysWeekSunday);
-            TimeSpan diffPositive = diffCurSysWeekWithJobWeek.Duration();
+            TimeSpan diffPositive = diffCurSysWeekWithJobWeek > TimeSpan.Zero ? TimeSpan.Zero : diffCurSysWeekWithJobWeek.Duration();
             int nRemaining;
             int quotient = Math.DivRem(diffPositive.Days, nSpacingBetweenWeeks, out nRemaining);
 

@@ -87,6 +87,19 @@ namespace ELDETO.Tests.Part004
 			Assert.Equal(new DateTime(ey, em, ed, 9, 0, 0), Next(s, new DateTime(y, m, d, 10, 0, 0)));
 		}
 
+		// A start date still a month ahead is itself the first run (November 1st is a Wednesday).
+		[Theory]
+		[InlineData(ScheduleBase.eOCCURS_TYPE.DAILY)]
+		[InlineData(ScheduleBase.eOCCURS_TYPE.WEEKLY)]
+		public void FutureStartDateIsTheFirstRun(ScheduleBase.eOCCURS_TYPE type)
+		{
+			Schedule s = Make(type);
+			s.Def.SCDailyEveryDays = 3;
+			s.Def.SCWeeklyEveryXWeeks = 1;
+			s.Def.SCWeeklyOn = (int)(ScheduleBase.eDAYS.WED | ScheduleBase.eDAYS.FRI);
+			Assert.Equal(new DateTime(2023, 11, 1, 9, 0, 0), Next(s, new DateTime(2023, 10, 1, 10, 0, 0)));
+		}
+
 		[Fact]
 		public void RunsOnceWhenDueAndMovesOn()
 		{

@@ -214,6 +214,8 @@ namespace ELDETO
 			}
 			else
 			{
+				lbREBaseCurrent.Visible = false;
+				lbREbaseSTSNC.Visible = false;
 				lbREBaseDate.Text = "";
 				lbREBaseCL.Text = "";
 				lbREBase05.Text = "";
@@ -223,6 +225,8 @@ namespace ELDETO
 				lbREBase4.Text = "";
 				lbREBase6.Text = "";
 				lbREBase8.Text = "";				
+				lbREBase3.BackColor = System.Drawing.SystemColors.Control;
+				lbREBase6.BackColor = System.Drawing.SystemColors.Control;
 			}
 
 			if (m_BaselineLeftRow != null)

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
+using System.Windows.Forms;
 using ELDETO.Tests.Part009;
 using Xunit;
 using ZedGraph;
@@ -12,33 +14,42 @@ namespace ELDETO.Tests.Part002
 	[Collection("Part009")]
 	public class GraphicTests
 	{
+		// The graphic dialog of employee 7's test 2 (test 1 is the baseline of both ears), on the
+		// statistics computed for that test, not yet loaded.
+		static DlgGraphic Graphic(DataSetAudAudiogram audiograms, out DlgIndividualStats stats)
+		{
+			DataSet site = AudiogramTests.Site();
+			audiograms.Merge(site.Tables["AudAudiogram"]);
+			DataSetEmployee employees = new DataSetEmployee();
+			employees.Merge(site.Tables["Employee"]);
+			TestApplication application = new TestApplication();
+			Jurisdiction osha = new Jurisdiction(25, 26, 40, 41, true, true, true, true, true, true, true, false);
+			AudiogramLevelObject right = new AudiogramLevelObject(10, 10, 40, 40, 40, 10, 10);
+			AudiogramLevelObject left = new AudiogramLevelObject(10);
+
+			stats = new DlgIndividualStats();
+			Assert.Equal(eErrorCode.SUCCESS_OK, stats.Init(application, false, false, new DataSetFunction(), new DataSetDepartment(), new DataSetTechnician(), new DataSetAudAudiometer(), new DataSetAudProtector()));
+			Assert.Equal(eErrorCode.SUCCESS_OK, stats.SetParameter("Roy, Ann", 15, 90, false, new DateTime(2020, 3, 1), new DateTime(1970, 1, 1), true, true,
+				right, left, new AudiogramLevelObject(10), new AudiogramLevelObject(10), osha, 90, "", ""));
+			Assert.Equal(eErrorCode.SUCCESS_OK, stats.CalculateValues(true));
+
+			DlgGraphic graphic = new DlgGraphic();
+			Assert.Equal(eErrorCode.SUCCESS_OK, graphic.Init(application, stats, null, new DataSetFunction(), new DataSetDepartment(), new DataSetTechnician(), new DataSetAudAudiometer(), new DataSetAudProtector()));
+			graphic.DSAudiogram = audiograms;
+			graphic.CurrentAudiogramId = 2;
+			graphic.CurrentEmployeeRow = employees.Employee[0];
+			Assert.Equal(eErrorCode.SUCCESS_OK, stats.SetGraphicVariables(ref graphic));
+			return graphic;
+		}
+
 		[Fact]
 		public void StatisticsOfTheTestAreDrawnOnTheAudiogramPanes()
 		{
 			Part009Host.OnUiThread(() =>
 			{
-				DataSet site = AudiogramTests.Site();
 				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
-				audiograms.Merge(site.Tables["AudAudiogram"]);
-				DataSetEmployee employees = new DataSetEmployee();
-				employees.Merge(site.Tables["Employee"]);
-				TestApplication application = new TestApplication();
-				Jurisdiction osha = new Jurisdiction(25, 26, 40, 41, true, true, true, true, true, true, true, false);
-				AudiogramLevelObject right = new AudiogramLevelObject(10, 10, 40, 40, 40, 10, 10);
-				AudiogramLevelObject left = new AudiogramLevelObject(10);
-
-				DlgIndividualStats stats = new DlgIndividualStats();
-				Assert.Equal(eErrorCode.SUCCESS_OK, stats.Init(application, false, false, new DataSetFunction(), new DataSetDepartment(), new DataSetTechnician(), new DataSetAudAudiometer(), new DataSetAudProtector()));
-				Assert.Equal(eErrorCode.SUCCESS_OK, stats.SetParameter("Roy, Ann", 15, 90, false, new DateTime(2020, 3, 1), new DateTime(1970, 1, 1), true, true,
-					right, left, new AudiogramLevelObject(10), new AudiogramLevelObject(10), osha, 90, "", ""));
-				Assert.Equal(eErrorCode.SUCCESS_OK, stats.CalculateValues(true));
-
-				DlgGraphic graphic = new DlgGraphic();
-				Assert.Equal(eErrorCode.SUCCESS_OK, graphic.Init(application, stats, null, new DataSetFunction(), new DataSetDepartment(), new DataSetTechnician(), new DataSetAudAudiometer(), new DataSetAudProtector()));
-				graphic.DSAudiogram = audiograms;
-				graphic.CurrentAudiogramId = 2;
-				graphic.CurrentEmployeeRow = employees.Employee[0];
-				Assert.Equal(eErrorCode.SUCCESS_OK, stats.SetGraphicVariables(ref graphic));
+				DlgIndividualStats stats;
+				DlgGraphic graphic = Graphic(audiograms, out stats);
 				graphic.DlgGraphic_Load(graphic, EventArgs.Empty);
 
 				GraphPane pane = ((ZedGraphControl)typeof(DlgGraphic).GetField("zedGraphRE", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graphic)).GraphPane;
@@ -51,5 +62,44 @@ namespace ELDETO.Tests.Part002
 				stats.Dispose();
 			});
 		}
+
+		// Job: the group report fills one graphic dialog again for each test; the baseline rows show
+		// the baseline of the test on show, or only the "current" markers when the test is its
+		// own baseline, and nothing when it has none.
+		[Fact]
+		public void RefilledDialogShowsTheBaselineOfTheTestOnShowOnly()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+				DlgIndividualStats stats;
+				DlgGraphic graphic = Graphic(audiograms, out stats);
+				DSGenAudAudiogram.AudAudiogramRow first = audiograms.AudAudiogram.FindByfAudAudiogramId(1);
+				first["fNR3000"] = 88;		// not measured at 3000 Hz: the baseline's cell is gray
+				first["fNL3000"] = 88;
+				graphic.Show();
+				Func<string, Control> label = name => RefDataTests.Field<Control>(graphic, name);
+				Action<int, bool> fill = (id, baseline) =>
+				{
+					first.fIsRBaseline = first.fIsLBaseline = baseline;
+					graphic.CurrentAudiogramId = id;
+					graphic.DlgGraphic_Load(graphic, EventArgs.Empty);
+					RefDataTests.Field<TabControl>(graphic, "tbcGraphic").SelectedTab = RefDataTests.Field<TabPage>(graphic, "tabPageData");
+				};
+
+				fill(1, true);
+				Assert.True(label("lbREBaseCurrent").Visible && label("lbREbaseSTSNC").Visible);
+				fill(1, false);
+				foreach (string name in new string[] { "lbREBaseCurrent", "lbREbaseSTSNC" })
+					Assert.False(label(name).Visible, name);
+				fill(2, true);
+				Assert.Equal(Color.LightGray, label("lbREBase3").BackColor);
+				fill(2, false);
+				Assert.Equal(SystemColors.Control, label("lbREBase3").BackColor);
+				graphic.Dispose();
+				stats.Dispose();
+			});
+		}
+
 	}
 }

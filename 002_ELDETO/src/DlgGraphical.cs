@@ -291,6 +291,8 @@ namespace ELDETO
 			}
 			else
 			{
+				lbLEBaseCurrent.Visible = false;
+				lbLEbaseSTSNC.Visible = false;
 				lbLEBaseDate.Text = "";
 				lbLEBaseCL.Text = "";
 				lbLEBase05.Text = "";
@@ -300,6 +302,8 @@ namespace ELDETO
 				lbLEBase4.Text = "";
 				lbLEBase6.Text = "";
 				lbLEBase8.Text = "";				
+				lbLEBase3.BackColor = System.Drawing.SystemColors.Control;
+				lbLEBase6.BackColor = System.Drawing.SystemColors.Control;
 			}
 
 			if (m_DisplayRecommandations)

@@ -88,14 +88,16 @@ namespace ELDETO.Tests.Part002
 				};
 
 				fill(1, true);
-				Assert.True(label("lbREBaseCurrent").Visible && label("lbREbaseSTSNC").Visible);
+				Assert.True(label("lbREBaseCurrent").Visible && label("lbLEBaseCurrent").Visible);
 				fill(1, false);
-				foreach (string name in new string[] { "lbREBaseCurrent", "lbREbaseSTSNC" })
+				foreach (string name in new string[] { "lbREBaseCurrent", "lbREbaseSTSNC", "lbLEBaseCurrent", "lbLEbaseSTSNC" })
 					Assert.False(label(name).Visible, name);
 				fill(2, true);
 				Assert.Equal(Color.LightGray, label("lbREBase3").BackColor);
+				Assert.Equal(Color.LightGray, label("lbLEBase3").BackColor);
 				fill(2, false);
 				Assert.Equal(SystemColors.Control, label("lbREBase3").BackColor);
+				Assert.Equal(SystemColors.Control, label("lbLEBase3").BackColor);
 				graphic.Dispose();
 				stats.Dispose();
 			});

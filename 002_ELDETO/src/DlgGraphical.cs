@@ -149,12 +149,23 @@ namespace ELDETO
 			if (m_BaselineRightRow != null)
 			{
 				// When the baseline is the current audiogram itself, only the two marker labels
-				// are shown. The baseline date, classification and threshold labels are not
-				// written here, so they keep whatever text they had before.
+				// are shown. The baseline date, classification and threshold labels are emptied,
+				// as when there is no baseline.
 				if (curAudiogramId == Convert.ToInt32(m_BaselineRightRow["fAudAudiogramId"]))
 				{
 					lbREBaseCurrent.Visible = true;
 					lbREbaseSTSNC.Visible = true;
+					lbREBaseDate.Text = "";
+					lbREBaseCL.Text = "";
+					lbREBase05.Text = "";
+					lbREBase1.Text = "";
+					lbREBase2.Text = "";
+					lbREBase3.Text = "";
+					lbREBase4.Text = "";
+					lbREBase6.Text = "";
+					lbREBase8.Text = "";
+					lbREBase3.BackColor = System.Drawing.SystemColors.Control;
+					lbREBase6.BackColor = System.Drawing.SystemColors.Control;
 				}
 				else
 				{

@@ -246,6 +246,17 @@ namespace ELDETO
 				{
 					lbLEBaseCurrent.Visible = true;
 					lbLEbaseSTSNC.Visible = true;
+					lbLEBaseDate.Text = "";
+					lbLEBaseCL.Text = "";
+					lbLEBase05.Text = "";
+					lbLEBase1.Text = "";
+					lbLEBase2.Text = "";
+					lbLEBase3.Text = "";
+					lbLEBase4.Text = "";
+					lbLEBase6.Text = "";
+					lbLEBase8.Text = "";
+					lbLEBase3.BackColor = System.Drawing.SystemColors.Control;
+					lbLEBase6.BackColor = System.Drawing.SystemColors.Control;
 				}
 				else
 				{

@@ -101,9 +101,10 @@ namespace ELDETO.Tests.Part002
 				fill(2, true);
 				Assert.Equal("10", label("lbREBase05").Text);
 				fill(1, true);
-				foreach (string name in new string[] { "lbREBaseDate", "lbREBaseCL", "lbREBase05", "lbREBase3" })
+				foreach (string name in new string[] { "lbREBaseDate", "lbREBaseCL", "lbREBase05", "lbREBase3", "lbLEBaseDate", "lbLEBaseCL", "lbLEBase05", "lbLEBase3" })
 					Assert.Equal("", label(name).Text);
 				Assert.Equal(SystemColors.Control, label("lbREBase3").BackColor);
+				Assert.Equal(SystemColors.Control, label("lbLEBase3").BackColor);
 				graphic.Dispose();
 				stats.Dispose();
 			});

@@ -775,19 +775,24 @@ namespace ELDETO
                                                   RectCadre.X + 5 + RectCadre.Width,
                                                   RectCadre.Y);
 
-                            // With the right-ear baseline box checked, only the single text from
-                            // lbREBaseCurrent is shown at column 95, in both ear tables. No
-                            // per-frequency baseline values are drawn in that case.
+                            // An ear whose baseline box is checked shows only the single text
+                            // from its lbREBaseCurrent or lbLEBaseCurrent at column 95 of its
+                            // table. Its per-frequency baseline labels are empty then, so the
+                            // values drawn below show only the other ear's baseline.
                             if (this.cbREBaseline.Checked)
                             {
                                 text = this.lbREBaseCurrent.Text;
                                 e.Graphics.DrawString(text, TitleFont, Brushes.Black,
                                                       RectCadre.X + 95, RectCadre.Y);
+                            }
+                            if (this.cbLEBaseline.Checked)
+                            {
+                                text = this.lbLEBaseCurrent.Text;
                                 e.Graphics.DrawString(text, TitleFont, Brushes.Black,
                                                       RectCadre.X + 95 + RectCadre.Width,
                                                       RectCadre.Y);
                             }
-                            else
+                            if (!this.cbREBaseline.Checked || !this.cbLEBaseline.Checked)
                             {
                                 text = this.lbREBase05.Text;
                                 e.Graphics.DrawString(text, TitleFont, Brushes.Black,
@@ -1076,23 +1081,29 @@ namespace ELDETO
                                                   RectCadre.X + 110 + RectCadre.Width,
                                                   RectCadre.Y);
 
-                            // When the right-ear baseline box is checked, the text from
-                            // lbREbaseSTSNC appears in both ear tables. Otherwise each ear shows
-                            // its own value.
+                            // An ear whose baseline box is checked shows the text from its
+                            // lbREbaseSTSNC or lbLEbaseSTSNC. Otherwise it shows its own value.
                             if (this.cbREBaseline.Checked)
                             {
                                 text = this.lbREbaseSTSNC.Text;
                                 e.Graphics.DrawString(text, TitleFont, Brushes.Black,
                                                       RectCadre.X + 170, RectCadre.Y);
-                                e.Graphics.DrawString(text, TitleFont, Brushes.Black,
-                                                      RectCadre.X + 170 + RectCadre.Width,
-                                                      RectCadre.Y);
                             }
                             else
                             {
                                 text = this.lbRECurrentSTSOSHA.Text;
                                 e.Graphics.DrawString(text, TitleFont, Brushes.Black,
                                                       RectCadre.X + 170, RectCadre.Y);
+                            }
+                            if (this.cbLEBaseline.Checked)
+                            {
+                                text = this.lbLEbaseSTSNC.Text;
+                                e.Graphics.DrawString(text, TitleFont, Brushes.Black,
+                                                      RectCadre.X + 170 + RectCadre.Width,
+                                                      RectCadre.Y);
+                            }
+                            else
+                            {
                                 text = this.lbLECurrentSTSOSHA.Text;
                                 e.Graphics.DrawString(text, TitleFont, Brushes.Black,
                                                       RectCadre.X + 170 + RectCadre.Width,

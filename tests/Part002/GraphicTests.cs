@@ -110,5 +110,58 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// The printed audiogram page of the dialog, drawn on a bitmap a pixel a print unit.
+		static Bitmap Page(DlgGraphic graphic)
+		{
+			Bitmap page = new Bitmap(850, 1100);
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				g.Clear(Color.White);
+				typeof(DlgGraphic).GetMethod("m_PrintDocument_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(graphic,
+					new object[] { null, new System.Drawing.Printing.PrintPageEventArgs(g, new Rectangle(50, 100, 750, 900), new Rectangle(0, 0, 850, 1100), null) });
+			}
+			return page;
+		}
+
+		// Bounds of the pixels that the text of the named label changes on the printed page.
+		static Rectangle Printed(DlgGraphic graphic, string name)
+		{
+			Bitmap before = Page(graphic);
+			RefDataTests.Field<Control>(graphic, name).Text += "55";
+			Bitmap after = Page(graphic);
+			Rectangle changed = Rectangle.Empty;
+			for (int x = 0; x < before.Width; x++)
+				for (int y = 0; y < before.Height; y++)
+					if (before.GetPixel(x, y) != after.GetPixel(x, y))
+						changed = changed.IsEmpty ? new Rectangle(x, y, 1, 1) : Rectangle.Union(changed, new Rectangle(x, y, 1, 1));
+			return changed;
+		}
+
+		// Job: the printed report has a table an ear; a test that is the baseline of one ear only
+		// prints its "current" marker in that ear's table, and the other ear's own baseline values.
+		[Fact]
+		public void PrintedEarTablesShowEachTheirOwnBaseline()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				DataSetAudAudiogram audiograms = new DataSetAudAudiogram();
+				DlgIndividualStats stats;
+				DlgGraphic graphic = Graphic(audiograms, out stats);
+				audiograms.AudAudiogram.FindByfAudAudiogramId(1).fIsRBaseline = false;
+				audiograms.AudAudiogram.FindByfAudAudiogramId(2).fIsRBaseline = true;
+				graphic.DlgGraphic_Load(graphic, EventArgs.Empty);
+
+				Rectangle marker = Printed(graphic, "lbREBaseCurrent");
+				Rectangle leftBaseline = Printed(graphic, "lbLEBase1");
+				Rectangle leftShift = Printed(graphic, "lbLECurrentSTSOSHA");
+				Assert.False(marker.IsEmpty);
+				Assert.False(leftBaseline.IsEmpty);
+				Assert.False(leftShift.IsEmpty);
+				// the right ear's marker stays in the right ear's table, left of the left one's values
+				Assert.True(marker.Right <= leftBaseline.Left, marker + " " + leftBaseline);
+				graphic.Dispose();
+				stats.Dispose();
+			});
+		}
 	}
 }

@@ -1048,12 +1048,21 @@ namespace ELDETO
                 {
                     position = Convert.ToInt32(FoundRows[0]["f" + tableName + "Id"]);
 
-                    // When the current audiogram is itself the right baseline, only the marker
-                    // labels are shown and the baseline value labels are not rewritten.
+                    // When the current audiogram is itself the right baseline, the marker labels
+                    // are shown and the baseline value labels are emptied, as when there is no baseline.
                     if (currentAudiogramId == position)
                     {
                         lbREBaseCurrent.Visible = true;
                         LBRECurrentSTSNC.Visible = true;
+                        lbREBaseDate.Text = "";
+                        lbREBase05.Text = "";
+                        lbREBase1.Text = "";
+                        lbREBase2.Text = "";
+                        lbREBase3.Text = "";
+                        lbREBase4.Text = "";
+                        lbREBase6.Text = "";
+                        lbREBase8.Text = "";
+                        lbREBaseCL.Text = "";
                     }
                     else
                     {
@@ -1079,6 +1088,8 @@ namespace ELDETO
                 }
                 else
                 {
+                    lbREBaseCurrent.Visible = false;
+                    LBRECurrentSTSNC.Visible = false;
                     lbREBaseDate.Text = "";
 
                     lbREBase05.Text = "";
@@ -1103,11 +1114,20 @@ namespace ELDETO
                     position = Convert.ToInt32(FoundRows[0]["f" + tableName + "Id"]);
 
                     // Same rule as for the right ear: the current audiogram being the left
-                    // baseline shows only the markers.
+                    // baseline shows the markers and empties the value labels.
                     if (currentAudiogramId == position)
                     {
                         lbLEBaseCurrent.Visible = true;
                         lbLECurrentSTSNC.Visible = true;
+                        lbLEBaseDate.Text = "";
+                        lbLEBase05.Text = "";
+                        lbLEBase1.Text = "";
+                        lbLEBase2.Text = "";
+                        lbLEBase3.Text = "";
+                        lbLEBase4.Text = "";
+                        lbLEBase6.Text = "";
+                        lbLEBase8.Text = "";
+                        lbLEBaseCL.Text = "";
                     }
                     else
                     {
@@ -1133,6 +1153,8 @@ namespace ELDETO
                 }
                 else
                 {
+                    lbLEBaseCurrent.Visible = false;
+                    lbLECurrentSTSNC.Visible = false;
                     lbLEBaseDate.Text = "";
 
                     lbLEBase05.Text = "";

@@ -388,6 +388,36 @@ namespace ELDETO.Tests.Part002
 			});
 		}
 
+		// Job: the window on the 2020 test, whose baseline is the 2010 test, shows that baseline;
+		// made its own baseline (as the Baseline dialog does), it shows only the 'current'
+		// markers, and with no baseline left, neither the markers nor any baseline value.
+		[Fact]
+		public void ShownTestMadeItsOwnBaselineShowsNoEarlierBaselineAndNoBaselineNoMarker()
+		{
+			Part009Host.OnUiThread(() =>
+			{
+				WndAudiogram wnd = ShowWindow(Site());
+				wnd.BindingContext[wnd.GetDefaultView()].Position = 1;
+				Assert.Equal(eErrorCode.SUCCESS_OK, wnd.LastRow(""));
+				DataTable table = wnd.GetDefaultView().Table;
+				string[] labels = { "lbREBaseDate", "lbREBaseCL", "lbREBase3", "lbLEBaseDate", "lbLEBaseCL", "lbLEBase3" };
+				string[] markers = { "lbREBaseCurrent", "LBRECurrentSTSNC", "lbLEBaseCurrent", "lbLECurrentSTSNC" };
+				Func<string[]> texts = () => labels.Select(name => RefDataTests.Field<Label>(wnd, name).Text).ToArray();
+				Func<bool[]> shown = () => markers.Select(name => RefDataTests.Field<Label>(wnd, name).Visible).ToArray();
+				Assert.DoesNotContain("", texts());
+				foreach (bool ownBaseline in new bool[] { true, false })
+				{
+					foreach (DataRow row in table.Rows)
+						row["fIsRBaseline"] = row["fIsLBaseline"] = ownBaseline && Convert.ToInt32(row["fAudAudiogramId"]) == 2;
+					Assert.Equal(eErrorCode.SUCCESS_OK, wnd.GetType().GetMethod("DisplayBaseline", System.Reflection.BindingFlags.Instance
+						| System.Reflection.BindingFlags.NonPublic).Invoke(wnd, null));
+					Assert.Equal(Enumerable.Repeat("", labels.Length), texts());
+					Assert.Equal(Enumerable.Repeat(ownBaseline, markers.Length), shown());
+				}
+				wnd.Dispose();
+			});
+		}
+
 		// Job: NITTS compares a test before an exposure with one after it on the same day: both,
 		// made in the window, keep their times, and the later names the earlier as its pre-exposure.
 		[Fact]

@@ -10,8 +10,8 @@ namespace ELDETO
     /// <summary>
     /// Edits an XML settings file by streaming. OpenWrite copies the file to a ".old" twin, reads
     /// forward from the copy and writes a fresh file. Sections therefore have to be accessed in
-    /// file order, and Close copies whatever was not yet read. Only elements and their attributes
-    /// are carried over.
+    /// file order; GetString and SetString copy the elements they read past, and Close copies
+    /// whatever was not yet read. Only elements and their attributes are carried over.
     /// </summary>
     public class LocalConfigFile
     {
@@ -209,6 +209,7 @@ namespace ELDETO
                 }
 
                 writer.Close();
+                writer = null;
             }
             if (reader != null)
                 reader.Close();
@@ -385,7 +386,14 @@ namespace ELDETO
                 if (bFound == false && reader != null)
                 {
                     // The reader only moves forward. A section that lies before the current
-                    // position is not found again and yields the default.
+                    // position is not found again and yields the default. When the file is open
+                    // for writing, the section left open is closed and every element read past is
+                    // copied, as in SetString.
+                    if (sectionAttributes != null)
+                    {
+                        EndSection();
+                        lastElement = null;
+                    }
                     while (reader.Read())
                     {
                         reader.MoveToContent();
@@ -399,9 +407,26 @@ namespace ELDETO
                             // next lookup in the same section can use the fast path.
                             reader.MoveToElement();
                             lastElement = reader.Name;
+                            // The found section stays open in the writer, as after SetString.
+                            if (writer != null)
+                            {
+                                writer.WriteStartElement(reader.LocalName);
+                                sectionAttributes = new ListDictionary();
+                                while (reader.MoveToNextAttribute() && reader.NodeType != XmlNodeType.Element)
+                                {
+                                    sectionAttributes[reader.LocalName] = reader.Value;
+                                }
+                                reader.MoveToElement();
+                            }
 
                             erReturned = eErrorCode.SUCCESS_OK;
                             break;
+                        }
+                        else if ((writer != null) && (reader.NodeType == XmlNodeType.Element) && (reader.Name != "root"))
+                        {
+                            writer.WriteStartElement(reader.LocalName);
+                            writer.WriteAttributes(reader, true);
+                            writer.WriteEndElement();
                         }
                     }
                 }

@@ -34,5 +34,29 @@ namespace ELDETO.Tests.Part004
 			Assert.True(config.SCBackup.Equals(read.SCBackup));
 			Assert.Equal(new DateTime(2024, 11, 3), read.SCBackup.SCStartDate.Date);
 		}
+
+		// Config file: a value read while the file is open for writing keeps the sections read past.
+		[Fact]
+		public void ConfigFileReadWhileWritingKeepsSections()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "cfg" + Guid.NewGuid().ToString("N") + ".xml");
+			File.WriteAllText(file, "<root><A a=\"1\" /><B b=\"2\" /><C c=\"3\" /></root>");
+			LocalConfigFile config = new LocalConfigFile();
+			string value = "";
+			config.OpenWrite(file, false);
+			Assert.Equal(eErrorCode.SUCCESS_OK, config.GetString("C", "c", ref value, ""));
+			Assert.Equal("3", value);
+			config.SetString("C", "d", "4");
+			config.Close();
+
+			config.OpenRead(file);
+			foreach (string entry in new string[] { "A a 1", "B b 2", "C c 3", "C d 4" })
+			{
+				string[] part = entry.Split(' ');
+				Assert.Equal(eErrorCode.SUCCESS_OK, config.GetString(part[0], part[1], ref value, ""));
+				Assert.Equal(part[2], value);
+			}
+			config.Close();
+		}
 	}
 }

@@ -122,6 +122,8 @@ namespace OVRemote
 			// BIG ASSUMPTION: Reply to the message will be a self contained message without pipe traffic over lapping (rely on the 'SendMessage' mechanism and LOW TIMEOUT)
 			_pipe.InvokeReplies = false;
 
+			// cleared before sending: a quick reply can arrive before the send returns
+			_lastResponse = "";
 			if (!SendMessage(message))
 			{
 				// looks like the pipe is not in action so we can't wait for a reply and need to assume a blank response will never come ...
@@ -130,7 +132,6 @@ namespace OVRemote
 			}
 
 			// process any messages that arrive
-			_lastResponse = "";
 			_messageNotifyEvent.WaitOne(timeOutMS, true);
 
 			// no reply arrived

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -52,9 +53,11 @@ namespace ELDETO.Tests.Part010
 
 		readonly Owner owner = new Owner();
 		readonly OVClient client;
+		readonly string share;
 
 		public OVClientTests(Settings settings)
 		{
+			share = Path.Combine(settings.Folder, "share.txt");
 			IntPtr handle = owner.Window.Handle;
 			client = new OVClient(owner);
 		}
@@ -93,6 +96,37 @@ namespace ELDETO.Tests.Part010
 			Assert.True(client.Initialise());
 			Assert.Equal("TIMEOUT", client.SendMessageWaitReply("GETSTATUS", 1500));
 			Assert.False(client.StartServer("user", " ", 1000));
+		}
+
+		[Fact]
+		public void ReplyArrivingBeforeTheSendReturnsIsKept()
+		{
+			// The share file is a named pipe here, so the send lasts until the server end opens it.
+			// The server waits until the last message (TESTFINISHED) is cleared, or 3 s, then hands
+			// its reply over as the pipe's timer does, and only then opens the pipe.
+			File.Delete(share);
+			Process.Start("mkfifo", share).WaitForExit();
+			Assert.True(client.Initialise());
+			client.ProcessMessage("TESTFINISHED 42");
+			string read = null;
+			Thread server = new Thread(() =>
+			{
+				for (DateTime end = DateTime.Now.AddSeconds(3); client.LastResponse != "" && DateTime.Now < end; Thread.Sleep(10)) ;
+				client.ProcessMessageNonUIThread("1,1,0");
+				using (StreamReader reader = new StreamReader(new FileStream(share, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+					read = reader.ReadLine();
+			});
+			server.Start();
+			try
+			{
+				Assert.Equal("1,1,0", client.SendMessageWaitReply("GETSTATUS", 1000));
+			}
+			finally
+			{
+				server.Join();
+				File.Delete(share);
+			}
+			Assert.Equal("GETSTATUS", read);
 		}
 	}
 }

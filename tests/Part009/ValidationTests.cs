@@ -97,6 +97,10 @@ namespace ELDETO.Tests.Part009
 			Validation validation = new Validation();
 			Assert.Equal(eErrorCode.ERR_VALID_INVALID_RANGE, validation.Init(new ObjValidation[] { new ObjValidation("fAge", 10, 10, "Age") }, ref ds, "Person"));
 			Assert.Equal(eErrorCode.ERR_VALID_COLUMN_NOT_EXISTS, validation.Init(new ObjValidation[] { new ObjValidation("fCity", ObjValidation.validParam.NOT_EMPTY, "City") }, ref ds, "Person"));
+			// Another table of the set that lacks the rule's column is none of the rules' concern.
+			ds.Tables.Add("Department").Columns.Add("fCode", typeof(string));
+			row["fAge"] = 70;
+			Assert.Equal(eErrorCode.ERR_VALID_DATA_BIGGER_MAX, Check(ds, row, age));
 		}
 	}
 }

@@ -432,8 +432,8 @@ namespace ELDETO
 			return err;
 		}
 		/// <summary>
-		/// Every table in the set must contain every rule's column, not only the named table; the
-		/// first problem ends the checks.
+		/// The named table must contain every rule's column; the set's other tables are not
+		/// checked. The first problem ends the checks.
 		/// </summary>
 		public eErrorCode Init(ObjValidation[] objValid, ref DataSet currentDS, string name, IValidateControl iValidateControl)
 		{
@@ -447,6 +447,8 @@ namespace ELDETO
 
 			foreach(DataTable dt in dataSet.Tables)
 			{
+				if(dt != dataSet.Tables[tableName])
+					continue;
 				foreach(ObjValidation objValid2 in objValidation)
 				{
 					if(!dt.Columns.Contains(objValid2.name))

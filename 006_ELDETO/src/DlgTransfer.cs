@@ -36,7 +36,7 @@ namespace ELDETO
         /// <summary>
         /// Each chosen archive is unpacked into a folder named after it without ".lorrefen",
         /// restored from there, and the folder is deleted. For example, D:\bk\sales.lorrefen unpacks
-        /// to D:\bk\sales.
+        /// to D:\bk\sales, or to D:\bk\sales_ when D:\bk\sales exists already.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -61,6 +61,12 @@ namespace ELDETO
                 {
                     int extIndex = ofile.LastIndexOf(".lorrefen", StringComparison.OrdinalIgnoreCase);
                     selectedFileFolder = extIndex >= 0 ? ofile.Substring(0, extIndex) : Path.Combine(Path.GetDirectoryName(ofile), Path.GetFileNameWithoutExtension(ofile));
+                    // A folder of that name that is already there is not this restore's, so the name
+                    // takes a "_" until it is free, and only the folder made here is deleted.
+                    while (Directory.Exists(selectedFileFolder))
+                    {
+                        selectedFileFolder += "_";
+                    }
                     try
                     {
                         Directory.CreateDirectory(selectedFileFolder);

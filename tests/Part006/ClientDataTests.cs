@@ -193,7 +193,8 @@ namespace ELDETO.Tests.Part006
 		// Job: backup and restore of a site. The client's dialog offers restore beside backup to a user
 		// with the add right; its Backup packs the site into a .lorrefen file;
 		// DlgTransfer restores that file straight into the database (011), where the site's lost
-		// employees come back, read through the server again.
+		// employees come back, read through the server again; a folder of the user's own beside the
+		// file, named as the file without ".lorrefen", keeps its contents.
 		[Fact]
 		public void SiteBackedUpByTheClientIsRestoredByDlgTransfer()
 		{
@@ -223,6 +224,10 @@ namespace ELDETO.Tests.Part006
 				Assert.StartsWith("Backup_", Path.GetFileName(backup));
 				Assert.EndsWith("_Acme.lorrefen", backup);
 
+				string own = Path.Combine(Path.ChangeExtension(backup, null), "notes.txt");
+				Directory.CreateDirectory(Path.GetDirectoryName(own));
+				File.WriteAllText(own, "mine");
+
 				server.Execute("ELDETO_1", "DELETE FROM Employee");
 				messages.Clear();
 				using (Drive(messages, form =>
@@ -238,6 +243,7 @@ namespace ELDETO.Tests.Part006
 				}))
 					Click(application, "menuItem4_Click");
 				Assert.StartsWith("Restore is sucessfully finished", messages.Single());
+				Assert.Equal("mine", File.ReadAllText(own));
 
 				DataSet sites = new DataSetSite();
 				Assert.Equal(eErrorCode.SUCCESS_OK, Remote.FillDataSet(ref sites));

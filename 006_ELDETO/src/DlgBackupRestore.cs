@@ -28,6 +28,8 @@ namespace ELDETO
 		private string TargetDir;
 		private string[] TargetFiles;
 		private string TargetName ;
+		// The folder Unzip made for each archive of TargetFiles, keyed by the archive.
+		private Hashtable TargetPaths = new Hashtable();
 
 		private IApplication m_application;
 		private eErrorCode m_errorCode = eErrorCode.SUCCESS_OK;
@@ -432,9 +434,13 @@ FUNC_END:
 
 				// Each archive is extracted into a sibling folder named after it without its
 				// extension. For example, C:\B\Backup_x_SITE.lorrefen extracts to
-				// C:\B\Backup_x_SITE\. Import rebuilds the same path to find and later delete this
-				// folder.
-				targetPath = Path.GetDirectoryName(file) + "\\" + Path.GetFileNameWithoutExtension(file)+"\\";
+				// C:\B\Backup_x_SITE\, or to C:\B\Backup_x_SITE_\ when C:\B\Backup_x_SITE exists
+				// already. Import reads this folder from TargetPaths to find and later delete it.
+				targetPath = Path.GetDirectoryName(file) + "\\" + Path.GetFileNameWithoutExtension(file);
+				while(Directory.Exists(targetPath))
+					targetPath += "_";
+				targetPath += "\\";
+				TargetPaths[file] = targetPath;
 						
 				Directory.CreateDirectory(targetPath);
 					
@@ -603,7 +609,7 @@ FUNC_END:
 
 			foreach(string file in TargetFiles)
 			{
-				targetPath = Path.GetDirectoryName(file) +"\\"+ Path.GetFileNameWithoutExtension(file)+"\\";
+				targetPath = (string)TargetPaths[file];
 				if(Directory.Exists(targetPath))
 				{
 					// The core list is imported first with site id -1. The SiteID it ends up with
@@ -633,7 +639,7 @@ FUNC_END:
 FUNC_END:
 			foreach(string file in TargetFiles) 
 			{
-				targetPath = Path.GetDirectoryName(file) +"\\"+ Path.GetFileNameWithoutExtension(file)+"\\";
+				targetPath = (string)TargetPaths[file];
 				Directory.Delete(targetPath, true);
 			}
 			return eCode;

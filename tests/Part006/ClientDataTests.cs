@@ -194,7 +194,8 @@ namespace ELDETO.Tests.Part006
 		// with the add right; its Backup packs the site into a .lorrefen file;
 		// DlgTransfer restores that file straight into the database (011), where the site's lost
 		// employees come back, read through the server again; a folder of the user's own beside the
-		// file, named as the file without ".lorrefen", keeps its contents.
+		// file, named as the file without ".lorrefen", keeps its contents, and keeps them too when the
+		// dialog's own Restore reads the file again and stops at the site that is back.
 		[Fact]
 		public void SiteBackedUpByTheClientIsRestoredByDlgTransfer()
 		{
@@ -251,6 +252,24 @@ namespace ELDETO.Tests.Part006
 				DataSet employees = new DataSetEmployee();
 				Assert.Equal(eErrorCode.SUCCESS_OK, Remote.FillDataSet(ref employees));
 				Assert.Equal(new object[] { "Roy" }, employees.Tables["Employee"].Rows.Cast<DataRow>().Select(r => r["fLastName"]).ToArray());
+
+				messages.Clear();
+				using (Drive(messages, form =>
+				{
+					if (form is DlgBackupRestore)
+					{
+						Find<RadioButton>(form, "rbRestore").Checked = true;
+						Find<Button>(form, "buBrowse").PerformClick();
+						Find<Button>(form, "buOk").PerformClick();
+						form.Close();
+					}
+					else if (form.Text == "Select file to restore")
+						PickFile(form, backup);
+				}))
+					Click(application, "miBackupRestoreDB_Click");
+				Assert.Equal(new[] { StringRes.GetInstance().RES_ERR_IE_SITECHECK }, messages);
+				Assert.Equal("mine", File.ReadAllText(own));
+				Assert.False(Directory.Exists(Path.GetDirectoryName(own) + "_"));
 				application.Dispose();
 			});
 		}
